@@ -1,0 +1,412 @@
+namespace Neo.ApplicationFramework.Generated
+{
+	using System;
+	using System.Windows.Forms;
+	using Neo.ApplicationFramework.Interfaces;
+	using Neo.ApplicationFramework.Controls;
+	using Globals = Neo.ApplicationFramework.Generated.Globals;
+	
+	
+	public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form
+	{
+		
+		private void DParaLubPress_Opened(object sender, System.EventArgs e)
+		{
+			Globals.Tags.ParChanged.Value = 0;
+			Globals.Tags.Alarmnummer1.Value = 5;
+			Globals.Tags.Alarmnummer2.Value = 6;
+			Globals.Tags.Alarmnummer3.Value = 7;
+		}
+		
+		#region DECLARE d_Parameter
+		private void CheckBox1_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit0.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)1);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)1);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox2_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit1.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)2);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)2);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox3_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit2.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)4);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)4);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox4_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit3.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)8);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)8);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox5_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit4.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)16);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)16);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox6_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit5.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)32);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)32);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox7_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit6.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)64);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)64);
+			}
+			RefreshBitValues1();
+		}
+		
+		private void CheckBox8_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.ParameterBit7.Value)
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)128);
+			}
+			else
+			{
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)128);
+			}
+			RefreshBitValues1();
+		}
+
+		private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+		{
+		  long RC;
+		  uint TMPR;
+		  TMPR = Convert.ToUInt16(Parameter.Value);
+		  RC = TMPR & 1;
+		  Globals.Tags.ParameterBit0.Value = !(RC == 0);
+		  RC = TMPR & 2;
+		  Globals.Tags.ParameterBit1.Value = !(RC == 0);
+		  RC = TMPR & 4;
+		  Globals.Tags.ParameterBit2.Value = !(RC == 0);
+		  RC = TMPR & 8;
+		  Globals.Tags.ParameterBit3.Value = !(RC == 0);
+		  RC = TMPR & 16;
+		  Globals.Tags.ParameterBit4.Value = !(RC == 0);
+		  RC = TMPR & 32;
+		  Globals.Tags.ParameterBit5.Value = !(RC == 0);
+		  RC = TMPR & 64;
+		  Globals.Tags.ParameterBit6.Value = !(RC == 0);
+		  RC = TMPR & 128;
+		  Globals.Tags.ParameterBit7.Value = !(RC == 0);
+		  Globals.Tags.Parameter.Value = TMPR;
+		  RefreshBitValues1();
+		}
+		#endregion DECLARE d_Parameter
+		#region DECLARE d_Parameter3
+		private void CheckBox101_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit0.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)1);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)1);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox102_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit1.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)2);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)2);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox103_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit2.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)4);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)4);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox104_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit3.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)8);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)8);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox105_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit4.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)16);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)16);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox106_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit5.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)32);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)32);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox107_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit6.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)64);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)64);
+			}
+			RefreshBitValues3();
+		}
+		
+		private void CheckBox108_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter3Bit7.Value)
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)128);
+			}
+			else
+			{
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)128);
+			}
+			RefreshBitValues3();
+		}
+
+		private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+		{
+		  long RC;
+		  uint TMPR;
+		  TMPR = Convert.ToUInt16(Parameter3.Value);
+		  RC = TMPR & 1;
+		  Globals.Tags.Parameter3Bit0.Value = !(RC == 0);
+		  RC = TMPR & 2;
+		  Globals.Tags.Parameter3Bit1.Value = !(RC == 0);
+		  RC = TMPR & 4;
+		  Globals.Tags.Parameter3Bit2.Value = !(RC == 0);
+		  RC = TMPR & 8;
+		  Globals.Tags.Parameter3Bit3.Value = !(RC == 0);
+		  RC = TMPR & 16;
+		  Globals.Tags.Parameter3Bit4.Value = !(RC == 0);
+		  RC = TMPR & 32;
+		  Globals.Tags.Parameter3Bit5.Value = !(RC == 0);
+		  RC = TMPR & 64;
+		  Globals.Tags.Parameter3Bit6.Value = !(RC == 0);
+		  RC = TMPR & 128;
+		  Globals.Tags.Parameter3Bit7.Value = !(RC == 0);
+		  Globals.Tags.Parameter3.Value = TMPR;
+		  RefreshBitValues3();
+		}
+		#endregion DECLARE d_Parameter3
+		#region DECLARE d_Parameter5
+		private void CheckBox201_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit0.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)1);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)1);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox202_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit1.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)2);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)2);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox203_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit2.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)4);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)4);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox204_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit3.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)8);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)8);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox205_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit4.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)16);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)16);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox206_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit5.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)32);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)32);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox207_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit6.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)64);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)64);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void CheckBox208_Click(object sender, EventArgs e)
+		{
+			if(Globals.Tags.Parameter5Bit7.Value)
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)128);
+			}
+			else
+			{
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)128);
+			}
+			RefreshBitValues5();
+		}
+		
+		private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+		{
+		  long RC;
+		  uint TMPR;
+		  TMPR = Convert.ToUInt16(Parameter5.Value);
+		  RC = TMPR & 1;
+		  Globals.Tags.Parameter5Bit0.Value = !(RC == 0);
+		  RC = TMPR & 2;
+		  Globals.Tags.Parameter5Bit1.Value = !(RC == 0);
+		  RC = TMPR & 4;
+		  Globals.Tags.Parameter5Bit2.Value = !(RC == 0);
+		  RC = TMPR & 8;
+		  Globals.Tags.Parameter5Bit3.Value = !(RC == 0);
+		  RC = TMPR & 16;
+		  Globals.Tags.Parameter5Bit4.Value = !(RC == 0);
+		  RC = TMPR & 32;
+		  Globals.Tags.Parameter5Bit5.Value = !(RC == 0);
+		  RC = TMPR & 64;
+		  Globals.Tags.Parameter5Bit6.Value = !(RC == 0);
+		  RC = TMPR & 128;
+		  Globals.Tags.Parameter5Bit7.Value = !(RC == 0);
+		  Globals.Tags.Parameter5.Value = TMPR;
+		  RefreshBitValues5();
+		}
+		#endregion DECLARE d_Parameter5
+	}
+}

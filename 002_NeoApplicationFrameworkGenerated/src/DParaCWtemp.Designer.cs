@@ -1,0 +1,668 @@
+namespace Neo.ApplicationFramework.Generated
+{
+    using System;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Interfaces;
+    
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form
+    {
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox4;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox5;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox6;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox7;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox8;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox101;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox102;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox103;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox104;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox105;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox106;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox107;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox108;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox201;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox202;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox203;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox204;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox205;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox206;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox207;
+        
+        private Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox208;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Parameter;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Alarmtext1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Delay1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Parameter3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Alarmtext2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Delay2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Wort1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle4;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_RemainingDelay1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_RemainingDelay2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button4;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Line m_Line1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button5;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Button m_Button6;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Parameter5;
+        
+        private Neo.ApplicationFramework.Controls.Controls.Label m_Alarmtext3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Delay3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle5;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Wort2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Wort3;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AlStatus1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_AlStatus2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Countdown1;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Countdown2;
+        
+        private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_Countdown3;
+        
+        private System.ComponentModel.IContainer components;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf1;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf2;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf3;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf4;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf5;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf6;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf7;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf8;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf9;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf10;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf11;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf12;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf13;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf14;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf15;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf16;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf17;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf18;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf19;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf20;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf21;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf22;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf23;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf24;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf25;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf26;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf27;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf28;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf29;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf3;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf30;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf31;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf32;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf33;
+        
+        private Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf34;
+        
+        public DParaCWtemp()
+        {
+            InitializeComponent();
+            Parameter.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Parameter_InputValueChanged);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox1)).Click += new System.EventHandler(CheckBox1_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox2)).Click += new System.EventHandler(CheckBox2_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox3)).Click += new System.EventHandler(CheckBox3_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox4)).Click += new System.EventHandler(CheckBox4_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox5)).Click += new System.EventHandler(CheckBox5_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox6)).Click += new System.EventHandler(CheckBox6_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox7)).Click += new System.EventHandler(CheckBox7_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox8)).Click += new System.EventHandler(CheckBox8_Click);
+            Delay1.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Delay1_InputValueChanged);
+            Parameter3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Parameter3_InputValueChanged);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox101)).Click += new System.EventHandler(CheckBox101_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox102)).Click += new System.EventHandler(CheckBox102_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox103)).Click += new System.EventHandler(CheckBox103_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox104)).Click += new System.EventHandler(CheckBox104_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox105)).Click += new System.EventHandler(CheckBox105_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox106)).Click += new System.EventHandler(CheckBox106_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox107)).Click += new System.EventHandler(CheckBox107_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox108)).Click += new System.EventHandler(CheckBox108_Click);
+            Delay2.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Delay2_InputValueChanged);
+            Wort1.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Wort1_ValueChanged);
+            RemainingDelay1.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(RemainingDelay1_ValueChanged);
+            RemainingDelay2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(RemainingDelay2_ValueChanged);
+            Parameter5.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Parameter5_InputValueChanged);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox201)).Click += new System.EventHandler(CheckBox201_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox202)).Click += new System.EventHandler(CheckBox202_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox203)).Click += new System.EventHandler(CheckBox203_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox204)).Click += new System.EventHandler(CheckBox204_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox205)).Click += new System.EventHandler(CheckBox205_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox206)).Click += new System.EventHandler(CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox207)).Click += new System.EventHandler(CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox208)).Click += new System.EventHandler(CheckBox208_Click);
+            Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Delay3_InputValueChanged);
+            Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Wort2_ValueChanged);
+            Wort3.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Wort3_ValueChanged);
+            AlStatus1.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(AlStatus1_ValueChanged);
+            AlStatus2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(AlStatus2_ValueChanged);
+            this.Adapter.Opened += new System.EventHandler(DParaLubPress_Opened);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button3)).Click += new System.EventHandler(this.m_Button3_Action_Click);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button2)).Click += new System.EventHandler(this.m_Button2_Action_Click);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button4)).Click += new System.EventHandler(this.m_Button4_Action_Click);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button1)).Click += new System.EventHandler(this.m_Button1_Action_Click);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button5)).Click += new System.EventHandler(this.m_Button5_Action_Click);
+            ((Neo.ApplicationFramework.Controls.Controls.BaseObject)(m_Button6)).Click += new System.EventHandler(this.m_Button6_Action_Click);
+            this.ApplyLanguageInternal();
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Parameter)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox4
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox4)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox5
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox5)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox6
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox6)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox7
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox7)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox8
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox8)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Parameter3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox101
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox101)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox102
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox102)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox103
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox103)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox104
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox104)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox105
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox105)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox106
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox106)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox107
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox107)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox108
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox108)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Wort1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Wort1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.LineCFAdapter Line1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.LineCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button6)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter5
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Parameter5)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox201
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox201)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox202
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox202)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox203
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox203)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox204
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox204)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox205
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox205)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox206
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox206)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox207
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox207)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox208
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox208)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle5
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle5)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Wort2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Wort2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Wort3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Wort3)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown1)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown2
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown2)));
+            }
+        }
+        
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown3
+        {
+            get
+            {
+                return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown3)));
+            }
+        }
+    }
+}

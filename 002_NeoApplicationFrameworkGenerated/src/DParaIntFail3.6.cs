@@ -1,0 +1,177 @@
+namespace Neo.ApplicationFramework.Generated
+{
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Common;
+    using Common.Collections;
+    using Common.Dynamics;
+    using Common.Graphics;
+    using Controls;
+    using Controls.Controls;
+    using Controls.Primitives;
+    using Interfaces;
+
+    #pragma warning disable 1591
+
+    public partial class DParaIntFail3 : Controls.Controls.Form
+    {
+        /// <summary>
+        /// Required method for Designer support - do not modify the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            StringIntervalMapperCF @__StringIntervalMapperCF = new StringIntervalMapperCF();
+
+            this.m_DEEPchecksumme.ScreenOwnerName = "DParaIntFail3";
+            this.m_DEEPchecksumme.TextHorizontalAlignment = "Right";
+            this.m_DEEPchecksumme.Top = 368;
+            this.m_DEEPchecksumme.VisibleDynamicsValue = true;
+            this.m_DEEPchecksumme.Width = 146;
+            this.m_DEEPchecksumme.ZeroFill = true;
+            this.m_Text12.BlinkDynamicsValue = false;
+            this.m_Text12.EnabledDynamicsValue = true;
+            this.m_Text12.FontSizePixels = 20;
+            this.m_Text12.Height = 21;
+            this.m_Text12.Left = 555;
+            this.m_Text12.Name = "m_Text12";
+            this.m_Text12.ScreenOwnerName = "DParaIntFail3";
+            @__StringIntervalMapperCF.DefaultValue = "Chks:";
+            this.m_Text12.TextIntervalMapper = @__StringIntervalMapperCF;
+            this.m_Text12.Top = 371;
+            this.m_Text12.VisibleDynamicsValue = true;
+            this.m_Text12.Width = 34;
+            this.DrawingPrimitives.Add(this.m_Parameter);
+            this.DrawingPrimitives.Add(this.m_Alarmtext1);
+            this.DrawingPrimitives.Add(this.m_Delay1);
+            this.DrawingPrimitives.Add(this.m_Parameter3);
+            this.DrawingPrimitives.Add(this.m_Alarmtext2);
+            this.DrawingPrimitives.Add(this.m_Delay2);
+            this.DrawingPrimitives.Add(this.m_Wort1);
+            this.DrawingPrimitives.Add(this.m_Rectangle2);
+            this.DrawingPrimitives.Add(this.m_Rectangle4);
+            this.DrawingPrimitives.Add(this.m_RemainingDelay1);
+            this.DrawingPrimitives.Add(this.m_RemainingDelay2);
+            this.DrawingPrimitives.Add(this.m_Button3);
+            this.DrawingPrimitives.Add(this.m_Button2);
+            this.DrawingPrimitives.Add(this.m_Button4);
+            this.DrawingPrimitives.Add(this.m_Line1);
+            this.DrawingPrimitives.Add(this.m_Button1);
+            this.DrawingPrimitives.Add(this.m_Button5);
+            this.DrawingPrimitives.Add(this.m_Button6);
+            this.DrawingPrimitives.Add(this.m_Parameter5);
+            this.DrawingPrimitives.Add(this.m_Alarmtext3);
+            this.DrawingPrimitives.Add(this.m_Delay3);
+            this.DrawingPrimitives.Add(this.m_Rectangle5);
+            this.DrawingPrimitives.Add(this.m_Wort2);
+            this.DrawingPrimitives.Add(this.m_Wort3);
+            this.DrawingPrimitives.Add(this.m_AlStatus1);
+            this.DrawingPrimitives.Add(this.m_AlStatus2);
+            this.DrawingPrimitives.Add(this.m_Countdown1);
+            this.DrawingPrimitives.Add(this.m_Countdown2);
+            this.DrawingPrimitives.Add(this.m_Countdown3);
+            this.DrawingPrimitives.Add(this.m_EEP);
+            this.DrawingPrimitives.Add(this.m_Checksum);
+            this.DrawingPrimitives.Add(this.m_DEEPchecksumme);
+            this.DrawingPrimitives.Add(this.m_Text12);
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.ClientSize = new Size(800, 480);
+            this.Location = new Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "DParaIntFail3";
+            this.PopupScreen = false;
+            this.ScreenID = null;
+            this.ScreenTitle = "";
+            this.StyleName = "";
+            this.WindowState = FormWindowState.Normal;
+            ((ISupportInitialize) this.m_CheckBox1).EndInit();
+            ((ISupportInitialize) this.m_CheckBox2).EndInit();
+            ((ISupportInitialize) this.m_CheckBox3).EndInit();
+            ((ISupportInitialize) this.m_CheckBox4).EndInit();
+            ((ISupportInitialize) this.m_CheckBox5).EndInit();
+            ((ISupportInitialize) this.m_CheckBox6).EndInit();
+            ((ISupportInitialize) this.m_CheckBox7).EndInit();
+            ((ISupportInitialize) this.m_CheckBox8).EndInit();
+            ((ISupportInitialize) this.m_CheckBox101).EndInit();
+            ((ISupportInitialize) this.m_CheckBox102).EndInit();
+            ((ISupportInitialize) this.m_CheckBox103).EndInit();
+            ((ISupportInitialize) this.m_CheckBox104).EndInit();
+            ((ISupportInitialize) this.m_CheckBox105).EndInit();
+            ((ISupportInitialize) this.m_CheckBox106).EndInit();
+            ((ISupportInitialize) this.m_CheckBox107).EndInit();
+            ((ISupportInitialize) this.m_CheckBox108).EndInit();
+            ((ISupportInitialize) this.m_CheckBox201).EndInit();
+            ((ISupportInitialize) this.m_CheckBox202).EndInit();
+            ((ISupportInitialize) this.m_CheckBox203).EndInit();
+            ((ISupportInitialize) this.m_CheckBox204).EndInit();
+            ((ISupportInitialize) this.m_CheckBox205).EndInit();
+            ((ISupportInitialize) this.m_CheckBox206).EndInit();
+            ((ISupportInitialize) this.m_CheckBox207).EndInit();
+            ((ISupportInitialize) this.m_CheckBox208).EndInit();
+            ((ISupportInitialize) this.m_Parameter).EndInit();
+            ((ISupportInitialize) this.m_Alarmtext1).EndInit();
+            ((ISupportInitialize) this.m_Delay1).EndInit();
+            ((ISupportInitialize) this.m_Parameter3).EndInit();
+            ((ISupportInitialize) this.m_Alarmtext2).EndInit();
+            ((ISupportInitialize) this.m_Delay2).EndInit();
+            ((ISupportInitialize) this.m_Wort1).EndInit();
+            ((ISupportInitialize) this.m_RemainingDelay1).EndInit();
+            ((ISupportInitialize) this.m_RemainingDelay2).EndInit();
+            ((ISupportInitialize) this.m_Button3).EndInit();
+            ((ISupportInitialize) this.m_Button2).EndInit();
+            ((ISupportInitialize) this.m_Button4).EndInit();
+            ((ISupportInitialize) this.m_Button1).EndInit();
+            ((ISupportInitialize) this.m_Button5).EndInit();
+            ((ISupportInitialize) this.m_Button6).EndInit();
+            ((ISupportInitialize) this.m_Parameter5).EndInit();
+            ((ISupportInitialize) this.m_Alarmtext3).EndInit();
+            ((ISupportInitialize) this.m_Delay3).EndInit();
+            ((ISupportInitialize) this.m_Wort2).EndInit();
+            ((ISupportInitialize) this.m_Wort3).EndInit();
+            ((ISupportInitialize) this.m_AlStatus1).EndInit();
+            ((ISupportInitialize) this.m_AlStatus2).EndInit();
+            ((ISupportInitialize) this.m_Countdown1).EndInit();
+            ((ISupportInitialize) this.m_Countdown2).EndInit();
+            ((ISupportInitialize) this.m_Countdown3).EndInit();
+            ((ISupportInitialize) this.m_EEP).EndInit();
+            ((ISupportInitialize) this.m_Checksum).EndInit();
+            ((ISupportInitialize) this.m_DEEPchecksumme).EndInit();
+            ((ISupportInitialize) this.m_Text12).EndInit();
+            this.ResumeLayout(false);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter3, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter5, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox201, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox202, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox203, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox204, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox205, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox206, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox207, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox208, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay3, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown3, SecurityGroups.Group2);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Checksum, SecurityGroups.Group2);
+        }
+    }
+}

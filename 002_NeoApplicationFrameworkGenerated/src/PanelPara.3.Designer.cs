@@ -1,0 +1,152 @@
+namespace Neo.ApplicationFramework.Generated
+{
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Script;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools;
+    using Neo.ApplicationFramework.Tools.OpcClient;
+    using System;
+    using System.Windows.Forms;
+
+    public partial class PanelPara : Neo.ApplicationFramework.Controls.Controls.Form
+    {
+        private void CheckBox11_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit10.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(1024)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-1025)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox12_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit11.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(2048)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-2049)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox13_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit12.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(4096)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-4097)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox14_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit13.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(8192)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-8193)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox15_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit14.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(16384)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-16385)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox16_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit15.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(32768)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-32769)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void Parameter_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        {
+            Globals.Tags.ParameterBit8.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(256)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit9.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(512)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit10.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(1024)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit11.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(2048)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit12.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(4096)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit13.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(8192)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit14.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(16384)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit15.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(32768)) == (VariantValue)0)));
+        }
+
+        private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        {
+            Globals.Tags.ParameterBit8.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(256)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit9.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(512)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit10.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(1024)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit11.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(2048)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit12.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(4096)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit13.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(8192)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit14.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(16384)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit15.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(32768)) == (VariantValue)0)));
+            this.RefreshBitValues();
+        }
+
+        private void RefreshBitValues()
+        {
+            uint data0076 = System.Convert.ToUInt32(Function1.Value);
+            Globals.Tags.data0076.Value = (VariantValue)(data0076 & unchecked((uint)(-65536))) + (Globals.Tags.Parameter.Value & (VariantValue)(65535));
+        }
+
+        private void Function1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        {
+            uint data0076 = System.Convert.ToUInt32(Function1.Value);
+            Globals.Tags.Parameter.Value = ((VariantValue)(data0076 & 65535));
+        }
+
+        private void CheckBox3_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void CheckBox2_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void DW243_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        {
+            Globals.Tags.NoPanelActive.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(15)));
+            Globals.Tags.Panel1active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(0)));
+            Globals.Tags.Panel2active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(1)));
+            Globals.Tags.Panel3active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(2)));
+            Globals.Tags.Panel4active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(3)));
+        }
+    }
+}

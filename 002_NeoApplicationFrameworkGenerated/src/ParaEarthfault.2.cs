@@ -1,0 +1,496 @@
+#region Using directives
+
+using log4net;
+using log4net.Config;
+using log4net.Appender;
+using log4net.Layout;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+using Neo.ApplicationFramework.Attributes;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Common.Dynamics;
+using Neo.ApplicationFramework.Common.Graphics.Logic;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools.ApplicationServices;
+using Neo.ApplicationFramework.Tools.Authorization;
+using Neo.ApplicationFramework.Tools.ControlBinding;
+using Neo.ApplicationFramework.Tools.DataSourceManager;
+using Neo.ApplicationFramework.Tools.Datatypes;
+using Neo.ApplicationFramework.Tools.DialogServices;
+using Neo.ApplicationFramework.Tools.Logging;
+using Neo.ApplicationFramework.Tools.Forms;
+using Neo.ApplicationFramework.Tools.IOManager;
+using Neo.ApplicationFramework.Tools.LanguageSwitcher;
+using Neo.ApplicationFramework.Tools.SequentialFunctionChart;
+using Neo.ApplicationFramework.Tools.Symbols;
+using Neo.ApplicationFramework.Tools.Toolset;
+#endregion
+
+#region Namespace declaration
+
+namespace Neo.ApplicationFramework.Generated
+{
+    
+    public partial class ParaEarthfault : Neo.ApplicationFramework.Controls.Controls.Form
+    {
+        /// <summary>
+        /// Builds the screen's controls inside BeginInit and SuspendLayout, with setup continuing
+        /// in parts 2 to 8 in order. Each brush converter maps a value of exactly 1 (Start = End =
+        /// 1) to green (157, 218, 78); any other value gets the grey (244) default.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.messagelibrarydynamicsconvertercf12 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf66 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf11 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf65 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf10 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf64 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf9 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf63 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf62 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf8 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf61 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf7 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf60 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf59 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf58 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf57 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf56 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf6 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf5 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf55 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf4 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf54 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf53 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf52 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf3 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf2 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf51 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf50 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf49 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf48 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf47 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf46 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf45 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf44 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf43 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf42 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf41 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf40 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf39 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf38 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf37 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf36 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf35 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf34 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf33 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf32 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf31 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf30 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf29 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf28 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf27 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf26 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf25 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf24 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf23 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf22 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf21 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf20 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf19 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf18 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf17 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf16 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf15 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf14 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf13 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf12 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf11 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf10 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf9 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf8 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf7 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf6 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf5 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf4 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf3 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf2 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.components = new System.ComponentModel.Container();
+            this.m_CheckBox1 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox2 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox3 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox4 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox5 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox6 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox7 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox8 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox9 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox10 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox11 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox12 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox13 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox14 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox15 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox16 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox101 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox102 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox103 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox104 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox105 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox106 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox107 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox108 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox109 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox110 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox111 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox112 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox113 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox114 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox115 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox116 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox27 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox28 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox29 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox40 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox41 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox42 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox43 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox44 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox45 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox56 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox57 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox58 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox69 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox70 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox71 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox72 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox73 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_CheckBox74 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
+            this.m_Parameter = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Rectangle3 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Alarmtext1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Alarmcode1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Limit1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Delay1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Parameter4 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Alarmtext2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Alarmcode2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Limit2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Delay2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DWpar1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DWpar2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Function1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Rectangle2 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Rectangle4 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Function2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Countdown1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Countdown2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_RemainingDelay1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_RemainingDelay2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_AlStatus1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_AlStatus2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_TRVconfiguration = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_GroundCurrent2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_GroundCurrent1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DWground2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DWground1 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DWwinkel = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Direction = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Button3 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Button4 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Line1 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Button1 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Button5 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Button2 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric4 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text5 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox101)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox102)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox103)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox104)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox105)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox106)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox107)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox108)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox109)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox110)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox111)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox112)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox113)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox114)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox115)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox116)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox56)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox69)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox70)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox71)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox72)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox73)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_CheckBox74)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Parameter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Alarmtext1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Alarmcode1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Limit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Delay1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Parameter4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Alarmtext2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Alarmcode2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Limit2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Delay2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_DWpar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_DWpar2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Function1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Function2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Countdown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Countdown2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_RemainingDelay1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_RemainingDelay2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AlStatus1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AlStatus2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_TRVconfiguration)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_GroundCurrent2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_GroundCurrent1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_DWground2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_DWground1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_DWwinkel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Direction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Button3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Button4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Button1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Button5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Button2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ParaEarthfault
+            // 
+            this.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(224)))), ((int)(((byte)(236))))), Neo.ApplicationFramework.Interfaces.FillDirection.Bottom);
+            this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            this.ControlBox = false;
+            this.brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval2.End = 1;
+            brushcfinterval2.Start = 1;
+            brushcfinterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval1);
+            this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval2);
+            // 
+            // m_CheckBox1
+            // 
+            this.m_CheckBox1.EnabledDynamicsValue = true;
+            this.m_CheckBox1.FontFamily = "Tahoma";
+            this.m_CheckBox1.FontSizePixels = 22;
+            this.m_CheckBox1.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox1.Location = new System.Drawing.Point(648, 104);
+            this.m_CheckBox1.Name = "m_CheckBox1";
+            this.m_CheckBox1.Size = new System.Drawing.Size(52, 28);
+            this.m_CheckBox1.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox1.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf2.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval4 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval4.End = 1;
+            brushcfinterval4.Start = 1;
+            brushcfinterval4.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushcfinterval3);
+            this.brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushcfinterval4);
+            // 
+            // m_CheckBox2
+            // 
+            this.m_CheckBox2.EnabledDynamicsValue = true;
+            this.m_CheckBox2.FontFamily = "Tahoma";
+            this.m_CheckBox2.FontSizePixels = 22;
+            this.m_CheckBox2.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox2.Location = new System.Drawing.Point(588, 103);
+            this.m_CheckBox2.Name = "m_CheckBox2";
+            this.m_CheckBox2.Size = new System.Drawing.Size(51, 28);
+            this.m_CheckBox2.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox2.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf3.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval5 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval5.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval6 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval6.End = 1;
+            brushcfinterval6.Start = 1;
+            brushcfinterval6.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(brushcfinterval5);
+            this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(brushcfinterval6);
+            // 
+            // m_CheckBox3
+            // 
+            this.m_CheckBox3.EnabledDynamicsValue = true;
+            this.m_CheckBox3.FontFamily = "Tahoma";
+            this.m_CheckBox3.FontSizePixels = 22;
+            this.m_CheckBox3.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox3.Location = new System.Drawing.Point(516, 104);
+            this.m_CheckBox3.Name = "m_CheckBox3";
+            this.m_CheckBox3.Size = new System.Drawing.Size(64, 28);
+            this.m_CheckBox3.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox3.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf4.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval7 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval7.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval8 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval8.End = 1;
+            brushcfinterval8.Start = 1;
+            brushcfinterval8.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(brushcfinterval7);
+            this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(brushcfinterval8);
+            // 
+            // m_CheckBox4
+            // 
+            this.m_CheckBox4.EnabledDynamicsValue = true;
+            this.m_CheckBox4.FontFamily = "Tahoma";
+            this.m_CheckBox4.FontSizePixels = 22;
+            this.m_CheckBox4.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox4.Location = new System.Drawing.Point(448, 104);
+            this.m_CheckBox4.Name = "m_CheckBox4";
+            this.m_CheckBox4.Size = new System.Drawing.Size(61, 28);
+            this.m_CheckBox4.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox4.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf5.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval9 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval9.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval10 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval10.End = 1;
+            brushcfinterval10.Start = 1;
+            brushcfinterval10.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(brushcfinterval9);
+            this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(brushcfinterval10);
+            // 
+            // m_CheckBox5
+            // 
+            this.m_CheckBox5.EnabledDynamicsValue = true;
+            this.m_CheckBox5.FontFamily = "Tahoma";
+            this.m_CheckBox5.FontSizePixels = 22;
+            this.m_CheckBox5.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox5.Location = new System.Drawing.Point(390, 104);
+            this.m_CheckBox5.Name = "m_CheckBox5";
+            this.m_CheckBox5.Size = new System.Drawing.Size(51, 28);
+            this.m_CheckBox5.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox5.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf6.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval11 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval11.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval12 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval12.End = 1;
+            brushcfinterval12.Start = 1;
+            brushcfinterval12.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf6.BrushIntervalMapper.Intervals.Add(brushcfinterval11);
+            this.brushdynamicsconvertercf6.BrushIntervalMapper.Intervals.Add(brushcfinterval12);
+            // 
+            // m_CheckBox6
+            // 
+            this.m_CheckBox6.EnabledDynamicsValue = true;
+            this.m_CheckBox6.FontFamily = "Tahoma";
+            this.m_CheckBox6.FontSizePixels = 22;
+            this.m_CheckBox6.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox6.Location = new System.Drawing.Point(320, 104);
+            this.m_CheckBox6.Name = "m_CheckBox6";
+            this.m_CheckBox6.Size = new System.Drawing.Size(62, 28);
+            this.m_CheckBox6.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox6.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf7.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval13 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval13.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval14 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval14.End = 1;
+            brushcfinterval14.Start = 1;
+            brushcfinterval14.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf7.BrushIntervalMapper.Intervals.Add(brushcfinterval13);
+            this.brushdynamicsconvertercf7.BrushIntervalMapper.Intervals.Add(brushcfinterval14);
+            // 
+            // m_CheckBox7
+            // 
+            this.m_CheckBox7.EnabledDynamicsValue = true;
+            this.m_CheckBox7.FontFamily = "Tahoma";
+            this.m_CheckBox7.FontSizePixels = 22;
+            this.m_CheckBox7.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox7.Location = new System.Drawing.Point(266, 104);
+            this.m_CheckBox7.Name = "m_CheckBox7";
+            this.m_CheckBox7.Size = new System.Drawing.Size(48, 28);
+            this.m_CheckBox7.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox7.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf8.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval15 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval15.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval16 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            brushcfinterval16.End = 1;
+            brushcfinterval16.Start = 1;
+            brushcfinterval16.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.brushdynamicsconvertercf8.BrushIntervalMapper.Intervals.Add(brushcfinterval15);
+            this.brushdynamicsconvertercf8.BrushIntervalMapper.Intervals.Add(brushcfinterval16);
+            // 
+            // m_CheckBox8
+            // 
+            this.m_CheckBox8.EnabledDynamicsValue = true;
+            this.m_CheckBox8.FontFamily = "Tahoma";
+            this.m_CheckBox8.FontSizePixels = 22;
+            this.m_CheckBox8.ForeColor = System.Drawing.Color.Black;
+            this.m_CheckBox8.Location = new System.Drawing.Point(196, 104);
+            this.m_CheckBox8.Name = "m_CheckBox8";
+            this.m_CheckBox8.Size = new System.Drawing.Size(63, 28);
+            this.m_CheckBox8.TabIndex = System.Int32.MaxValue;
+            this.m_CheckBox8.VisibleDynamicsValue = true;
+            this.brushdynamicsconvertercf9.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+        }
+    }
+}
+
+#endregion

@@ -1,0 +1,327 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    using System.Drawing;
+    using System.ComponentModel;
+    
+    using Peldevio.ApplicationFramework.Common;
+    using Peldevio.ApplicationFramework.Common.Serialization;
+    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+    using Peldevio.ApplicationFramework.Common.Dynamics;
+    using Peldevio.ApplicationFramework.Data;
+    
+    using Peldevio.ApplicationFramework.Controls;
+    using Peldevio.ApplicationFramework.Controls.Controls;
+    using Peldevio.ApplicationFramework.Controls.PropertyConverters;
+    using Peldevio.ApplicationFramework.Interfaces;
+    using Peldevio.ApplicationFramework.Tools.UndoFramework;    
+    
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public partial class Screen1 : Peldevio.ApplicationFramework.Controls.Controls.Form
+    {
+        /// <summary>
+        /// Each mapper matches exact values 1, 2 and 3 (Start equals End) to green, red and yellow,
+        /// beside a black first interval; these lines leave Stroke null.
+        /// </summary>
+        private void InitializeComponentPart6() {
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fa = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fb = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fc = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fd = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fe = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ff = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fg = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fh = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fi = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fj = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fk = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fl = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fm = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fn = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fo = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fp = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fq = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fr = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fs = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ft = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fu = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fv = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fw = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fx = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fy = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fz = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ga = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval gb = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            
+            fa.Value = new BrushCF(System.Drawing.Color.Black);
+            fb.End = 1d;
+            fb.Start = 1d;
+            fb.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fc.End = 2d;
+            fc.Start = 2d;
+            fc.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            fd.End = 3d;
+            fd.Start = 3d;
+            fd.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(fa);
+            brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(fb);
+            brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(fc);
+            brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(fd);
+            
+            this.m_Line22.EnabledDynamicsValue = true;
+            this.m_Line22.Fill = null;
+            this.m_Line22.Name = "m_Line22";
+            this.m_Line22.ScreenOwnerName = "Screen1";
+            this.m_Line22.Stroke = null;
+            this.m_Line22.StrokeThickness = 3;
+            this.m_Line22.VisibleDynamicsValue = true;
+            this.m_Line22.X1 = 99;
+            this.m_Line22.X2 = 99;
+            this.m_Line22.Y1 = 101;
+            this.m_Line22.Y2 = 83;
+            
+            this.m_Line13.BlinkDynamicsValue = false;
+            this.m_Line13.EnabledDynamicsValue = true;
+            this.m_Line13.Fill = null;
+            this.m_Line13.Name = "m_Line13";
+            this.m_Line13.ScreenOwnerName = "Screen1";
+            this.m_Line13.Stroke = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.m_Line13.StrokeThickness = 5;
+            this.m_Line13.VisibleDynamicsValue = true;
+            this.m_Line13.X1 = 140;
+            this.m_Line13.X2 = 180;
+            this.m_Line13.Y1 = 71;
+            this.m_Line13.Y2 = 71;
+            
+            this.m_Line14.BlinkDynamicsValue = false;
+            this.m_Line14.EnabledDynamicsValue = true;
+            this.m_Line14.Fill = null;
+            this.m_Line14.Name = "m_Line14";
+            this.m_Line14.ScreenOwnerName = "Screen1";
+            this.m_Line14.Stroke = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.m_Line14.StrokeThickness = 5;
+            this.m_Line14.VisibleDynamicsValue = true;
+            this.m_Line14.X1 = 160;
+            this.m_Line14.X2 = 160;
+            this.m_Line14.Y1 = 51;
+            this.m_Line14.Y2 = 93;
+            
+            this.m_Line15.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fe.Value = new BrushCF(System.Drawing.Color.Black);
+            ff.End = 1d;
+            ff.Start = 1d;
+            ff.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fg.End = 2d;
+            fg.Start = 2d;
+            fg.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            fh.End = 3d;
+            fh.Start = 3d;
+            fh.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(fe);
+            brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(ff);
+            brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(fg);
+            brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(fh);
+            
+            this.m_Line15.EnabledDynamicsValue = true;
+            this.m_Line15.Fill = null;
+            this.m_Line15.Name = "m_Line15";
+            this.m_Line15.ScreenOwnerName = "Screen1";
+            this.m_Line15.Stroke = null;
+            this.m_Line15.StrokeThickness = 5;
+            this.m_Line15.VisibleDynamicsValue = true;
+            this.m_Line15.X1 = 160;
+            this.m_Line15.X2 = 160;
+            this.m_Line15.Y1 = 91;
+            this.m_Line15.Y2 = 104;
+            
+            this.m_Rectangle5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle5.BlinkDynamicsValue = false;
+            this.m_Rectangle5.EnabledDynamicsValue = true;
+            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle5.Height = 45;
+            this.m_Rectangle5.Left = 528;
+            this.m_Rectangle5.Name = "m_Rectangle5";
+            this.m_Rectangle5.ScreenOwnerName = "Screen1";
+            this.m_Rectangle5.Stroke = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.m_Rectangle5.StrokeThickness = 4;
+            this.m_Rectangle5.Top = 285;
+            this.m_Rectangle5.VisibleDynamicsValue = true;
+            this.m_Rectangle5.Width = 45;
+            
+            this.m_Line16.BlinkDynamicsValue = false;
+            this.m_Line16.EnabledDynamicsValue = true;
+            this.m_Line16.Fill = null;
+            this.m_Line16.Name = "m_Line16";
+            this.m_Line16.ScreenOwnerName = "Screen1";
+            this.m_Line16.Stroke = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.m_Line16.StrokeThickness = 5;
+            this.m_Line16.VisibleDynamicsValue = true;
+            this.m_Line16.X1 = 530;
+            this.m_Line16.X2 = 572;
+            this.m_Line16.Y1 = 307;
+            this.m_Line16.Y2 = 307;
+            
+            this.m_Line17.BlinkDynamicsValue = false;
+            this.m_Line17.EnabledDynamicsValue = true;
+            this.m_Line17.Fill = null;
+            this.m_Line17.Name = "m_Line17";
+            this.m_Line17.ScreenOwnerName = "Screen1";
+            this.m_Line17.Stroke = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.m_Line17.StrokeThickness = 5;
+            this.m_Line17.VisibleDynamicsValue = true;
+            this.m_Line17.X1 = 550;
+            this.m_Line17.X2 = 550;
+            this.m_Line17.Y1 = 287;
+            this.m_Line17.Y2 = 328;
+            
+            this.m_Line18.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf33.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fi.Value = new BrushCF(System.Drawing.Color.Black);
+            fj.End = 1d;
+            fj.Start = 1d;
+            fj.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fk.End = 2d;
+            fk.Start = 2d;
+            fk.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            fl.End = 3d;
+            fl.Start = 3d;
+            fl.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(fi);
+            brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(fj);
+            brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(fk);
+            brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(fl);
+            
+            this.m_Line18.EnabledDynamicsValue = true;
+            this.m_Line18.Fill = null;
+            this.m_Line18.Name = "m_Line18";
+            this.m_Line18.ScreenOwnerName = "Screen1";
+            this.m_Line18.Stroke = null;
+            this.m_Line18.StrokeThickness = 5;
+            this.m_Line18.VisibleDynamicsValue = true;
+            this.m_Line18.X1 = 475;
+            this.m_Line18.X2 = 528;
+            this.m_Line18.Y1 = 308;
+            this.m_Line18.Y2 = 308;
+            
+            this.m_Line26.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf34.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fm.Value = new BrushCF(System.Drawing.Color.Black);
+            fn.End = 1d;
+            fn.Start = 1d;
+            fn.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fo.End = 2d;
+            fo.Start = 2d;
+            fo.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            fp.End = 3d;
+            fp.Start = 3d;
+            fp.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(fm);
+            brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(fn);
+            brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(fo);
+            brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(fp);
+            
+            this.m_Line26.EnabledDynamicsValue = true;
+            this.m_Line26.Fill = null;
+            this.m_Line26.Name = "m_Line26";
+            this.m_Line26.ScreenOwnerName = "Screen1";
+            this.m_Line26.Stroke = null;
+            this.m_Line26.StrokeThickness = 3;
+            this.m_Line26.VisibleDynamicsValue = true;
+            this.m_Line26.X1 = 506;
+            this.m_Line26.X2 = 506;
+            this.m_Line26.Y1 = 252;
+            this.m_Line26.Y2 = 285;
+            
+            this.m_Line25.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf35.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fq.Value = new BrushCF(System.Drawing.Color.Black);
+            fr.End = 1d;
+            fr.Start = 1d;
+            fr.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fs.End = 2d;
+            fs.Start = 2d;
+            fs.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            ft.End = 3d;
+            ft.Start = 3d;
+            ft.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(fq);
+            brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(fr);
+            brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(fs);
+            brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(ft);
+            
+            this.m_Line25.EnabledDynamicsValue = true;
+            this.m_Line25.Fill = null;
+            this.m_Line25.Name = "m_Line25";
+            this.m_Line25.ScreenOwnerName = "Screen1";
+            this.m_Line25.Stroke = null;
+            this.m_Line25.StrokeThickness = 3;
+            this.m_Line25.VisibleDynamicsValue = true;
+            this.m_Line25.X1 = 495;
+            this.m_Line25.X2 = 495;
+            this.m_Line25.Y1 = 291;
+            this.m_Line25.Y2 = 245;
+            
+            this.m_Line24.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf36.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fu.Value = new BrushCF(System.Drawing.Color.Black);
+            fv.End = 1d;
+            fv.Start = 1d;
+            fv.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            fw.End = 2d;
+            fw.Start = 2d;
+            fw.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            fx.End = 3d;
+            fx.Start = 3d;
+            fx.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(fu);
+            brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(fv);
+            brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(fw);
+            brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(fx);
+            
+            this.m_Line24.EnabledDynamicsValue = true;
+            this.m_Line24.Fill = null;
+            this.m_Line24.Name = "m_Line24";
+            this.m_Line24.ScreenOwnerName = "Screen1";
+            this.m_Line24.Stroke = null;
+            this.m_Line24.StrokeThickness = 3;
+            this.m_Line24.VisibleDynamicsValue = true;
+            this.m_Line24.X1 = 517;
+            this.m_Line24.X2 = 517;
+            this.m_Line24.Y1 = 258;
+            this.m_Line24.Y2 = 279;
+            
+            this.m_Line23.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf37.BrushIntervalMapper.DefaultValue = new BrushCF(System.Drawing.Color.Black);
+            fy.Value = new BrushCF(System.Drawing.Color.Black);
+            fz.End = 1d;
+            fz.Start = 1d;
+            fz.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))));
+            ga.End = 2d;
+            ga.Start = 2d;
+            ga.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))));
+            gb.End = 3d;
+            gb.Start = 3d;
+            gb.Value = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))));
+            brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(fy);
+            brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(fz);
+            brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(ga);
+            brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(gb);
+            
+            this.m_Line23.EnabledDynamicsValue = true;
+            this.m_Line23.Fill = null;
+            this.m_Line23.Name = "m_Line23";
+            this.m_Line23.ScreenOwnerName = "Screen1";
+            this.m_Line23.Stroke = null;
+            this.m_Line23.StrokeThickness = 3;
+            this.m_Line23.VisibleDynamicsValue = true;
+            this.m_Line23.X1 = 495;
+            this.m_Line23.X2 = 476;
+            this.m_Line23.Y1 = 266;
+            this.m_Line23.Y2 = 266;
+            
+            this.m_AnalogNumeric3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_AnalogNumeric3.BlinkDynamicsValue = false;
+            brushdynamicsconvertercf38.BrushIntervalMapper.DefaultValue = new BrushCF();
+        }
+    }
+}
