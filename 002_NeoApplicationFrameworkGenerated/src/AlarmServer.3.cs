@@ -485,7 +485,7 @@ namespace Neo.ApplicationFramework.Generated
             GlobalsBase.AuditTrailService.LogAction("DPM_59",
                 "AlarmAcknowledge", 
                 "Set Analog", "Tags.dpm0347", "");
-            Globals.Tags.dpm0347.SetAnalog(15231U);
+            Globals.Tags.dpm0347.SetAnalog(15213U);
         }
 
         private void DPM_60_Action_AlarmAcknowledge(object sender, EventArgs e)

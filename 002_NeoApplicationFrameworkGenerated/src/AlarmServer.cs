@@ -21,6 +21,8 @@ namespace Neo.ApplicationFramework.Generated
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_3;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_4;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_5;
+		// repeat of the fields beside their properties in Peldevio/ApplicationFramework/Generated/AlarmServer.cs
+#if REPEAT
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_6;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_7;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_8;
@@ -166,6 +168,7 @@ namespace Neo.ApplicationFramework.Generated
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_70;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_71;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_72;
+#endif
 		
 		/// <summary>
 		/// The order of steps matters: populate the items, attach the acknowledge handlers, then

@@ -10,7 +10,7 @@ namespace Neo.ApplicationFramework.Generated
 		#region GPM_1_Action_AlarmAcknowledge
 		/// <summary>
 		/// Acknowledges GPM_1 by writing its code to data0347. In this and the following handlers
-		/// the code usually grows by 256 per module number on a fixed remainder of 109. Here that
+		/// the code grows by 256 per module number on a fixed remainder of 109. Here that
 		/// gives 256 × 1 + 109 = 365, and for GPM_2 it gives 256 × 2 + 109 = 621.
 		/// </summary>
 		private void GPM_1_Action_AlarmAcknowledge(object sender, EventArgs e)
@@ -232,8 +232,8 @@ namespace Neo.ApplicationFramework.Generated
 		#region GPM_28_Action_AlarmAcknowledge
 		private void GPM_28_Action_AlarmAcknowledge(object sender, EventArgs e)
 		{
-			Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("GPM_28", "AlarmAcknowledge", "Set Analog", "Tags.dat0347", "");
-			Globals.Tags.dat0347.SetAnalog(7277);
+			Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("GPM_28", "AlarmAcknowledge", "Set Analog", "Tags.data0347", "");
+			Globals.Tags.data0347.SetAnalog(7277);
 		}
 		#endregion
 		#region GPM_29_Action_AlarmAcknowledge
@@ -305,7 +305,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void GPM_38_Action_AlarmAcknowledge(object sender, EventArgs e)
 		{
 			Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("GPM_38", "AlarmAcknowledge", "Set Analog", "Tags.data0347", "");
-			Globals.Tags.data0347.SetAnalog(1u);
+			Globals.Tags.data0347.SetAnalog(9837u);
 		}
 		#endregion
 		#region GPM_39_Action_AlarmAcknowledge
@@ -334,7 +334,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void GPM_42_Action_AlarmAcknowledge(object sender, EventArgs e)
 		{
 			Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("GPM_42", "AlarmAcknowledge", "Set Analog", "Tags.data0347", "");
-			Globals.Tags.data0347.SetAnalog(1u);
+			Globals.Tags.data0347.SetAnalog(10861u);
 		}
 		#endregion
 		#region GPM_43_Action_AlarmAcknowledge
@@ -370,7 +370,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void GPM_47_Action_AlarmAcknowledge(object sender, EventArgs e)
 		{
 			Neo.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("GPM_47", "AlarmAcknowledge", "Set Analog", "Tags.data0347", "");
-			Globals.Tags.data0347.SetAnalog(1u);
+			Globals.Tags.data0347.SetAnalog(12141u);
 		}
 		#endregion
 		#region GPM_48_Action_AlarmAcknowledge

@@ -18,6 +18,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Controls.Script;
     using Neo.ApplicationFramework.Interfaces;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Tools.MultiLanguage;
     using Control = Neo.ApplicationFramework.Controls.Controls.Control;
     using Panel = System.Windows.Forms.Panel;

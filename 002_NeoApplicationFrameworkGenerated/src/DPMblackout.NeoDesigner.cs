@@ -1,6 +1,8 @@
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DPMblackout.Designer.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DPMblackout : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
@@ -1106,6 +1108,8 @@ namespace Neo.ApplicationFramework.Generated
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_MODBUS, Neo.ApplicationFramework.Interfaces.SecurityGroups.Administrator);
         }
         
+        // repeat of the fields in DPMblackout.Designer.cs
+#if REPEAT
         /// <summary>
         /// Converters 1 to 6 map a value of 1 to a green brush and their first interval to white.
         /// They default to light grey.
@@ -1236,5 +1240,6 @@ namespace Neo.ApplicationFramework.Generated
         private Neo.ApplicationFramework.Controls.Controls.Label m_Text8;
         
         private Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_DDW80;
+#endif
     }
 }

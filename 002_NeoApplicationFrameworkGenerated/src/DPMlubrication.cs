@@ -4,6 +4,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.Collections.Generic;
     using System.Resources;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using System.Drawing;
     using System.Linq;
     using System.Runtime.CompilerServices;

@@ -4,6 +4,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Common;
     using Neo.ApplicationFramework.Common.Alias;
     using Neo.ApplicationFramework.Common.Alias.Entities;

@@ -46,7 +46,9 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
 	///<br>Application: </br><br>GarmeVik</br><br>Screen  : DParaBearingTemp</br>
 	///</summary>
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>

@@ -22,9 +22,13 @@ namespace Neo.ApplicationFramework.Generated
     ///<summary>
     ///Class to represent the DParaBearingTemp screen type.
     ///</summary>
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
+        // repeat of the adapter properties in DParaBearingTemp.Designer.cs
+#if REPEAT
         /// <summary>
         /// Provides access to the Parameter behavior inside this screen.
         /// </summary>
@@ -89,6 +93,7 @@ namespace Neo.ApplicationFramework.Generated
         /// Provides access to the Countdown3 behavior inside this screen.
         /// </summary>
         protected AnalogNumericCFAdapter Countdown3 { get; }
+#endif
         private void Wort1_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             // Skript

@@ -9,7 +9,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.Messaging;
     
     
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
@@ -652,7 +654,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox204)).Click += new EventHandler(this.CheckBox204_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox205)).Click += new EventHandler(this.CheckBox205_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox206)).Click += new EventHandler(this.CheckBox206_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += new EventHandler(this.CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += new EventHandler(this.CheckBox207_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox208)).Click += new EventHandler(this.CheckBox208_Click);
             this.Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Delay3_InputValueChanged);
             this.Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Wort2_ValueChanged);

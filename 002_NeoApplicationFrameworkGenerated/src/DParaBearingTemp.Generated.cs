@@ -3,6 +3,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using System.Xml.Serialization;
     using Neo.ApplicationFramework.Controls;
     using Neo.ApplicationFramework.Interfaces;

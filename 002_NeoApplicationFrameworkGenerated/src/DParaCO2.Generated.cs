@@ -2,7 +2,9 @@ using System;
 namespace Neo.ApplicationFramework.Generated
 {
     #region DParaCO2
+#if REPEAT // repeat of the class attribute in DParaCO2.4.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaCO2 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
@@ -173,7 +175,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox204)).Click += new System.EventHandler(this.CheckBox204_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox205)).Click += new System.EventHandler(this.CheckBox205_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox206)).Click += new System.EventHandler(this.CheckBox206_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += new System.EventHandler(this.CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += new System.EventHandler(this.CheckBox207_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox208)).Click += new System.EventHandler(this.CheckBox208_Click);
             // Delay3 closes the third alarm's entry fields. From here on the constructor only
             // wires readouts, the form's Opened event and the buttons.

@@ -22,8 +22,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Trends.Common;
     using Neo.ApplicationFramework.Generated;
 
-    using ButtonCF = Neo.ApplicationFramework.Controls.ButtonCF;
-    using StatusbarCF = Neo.ApplicationFramework.Controls.StatusbarCF;
 
     #endregion
 

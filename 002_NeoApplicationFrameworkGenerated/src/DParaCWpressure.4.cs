@@ -13,10 +13,10 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DParaLubPress_Opened(object sender, System.EventArgs e)
         {
-            global::Globals.Tags.ParChanged.Value = 0;
-            global::Globals.Tags.Alarmnummer1.Value = 8;
-            global::Globals.Tags.Alarmnummer2.Value = 9;
-            global::Globals.Tags.Alarmnummer3.Value = 10;
+            Globals.Tags.ParChanged.Value = 0;
+            Globals.Tags.Alarmnummer1.Value = 8;
+            Globals.Tags.Alarmnummer2.Value = 9;
+            Globals.Tags.Alarmnummer3.Value = 10;
         }
         
 
@@ -27,17 +27,17 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox1_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit0.Value)
+            (Globals.Tags.ParameterBit0.Value)
             {
                 // OR with 1 sets bit 0 only. Every other bit of Parameter, including bits 8 and
                 // up, stays as it was, and setting a bit that is already set changes nothing.
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 1;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1;
             }
             else
             {
                 // In two's complement, -2 is all ones except bit 0, so this clears bit 0 only. For
                 // example, 0x0F & -2 = 0x0E. Clearing a bit that is already clear changes nothing.
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -2;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -2;
             }
             // Called after the word is written, so it sees the updated value.
             RefreshBitValues1();
@@ -47,13 +47,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox2_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit1.Value)
+            (Globals.Tags.ParameterBit1.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 2;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2;
             }
             else
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -3;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -3;
             }
             RefreshBitValues1();
         }
@@ -62,13 +62,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox3_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit2.Value)
+            (Globals.Tags.ParameterBit2.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 4;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4;
             }
             else
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -5;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -5;
             }
             RefreshBitValues1();
         }
@@ -77,15 +77,15 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox4_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit3.Value)
+            (Globals.Tags.ParameterBit3.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 8;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8;
             }
             else
             {
                 // Each clear mask equals the complement of its bit value, here -9 = ~8, which
                 // keeps every bit except bit 3.
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -9;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -9;
             }
             RefreshBitValues1();
         }
@@ -94,13 +94,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox5_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit4.Value)
+            (Globals.Tags.ParameterBit4.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 16;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16;
             }
             else
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -17;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -17;
             }
             RefreshBitValues1();
         }
@@ -109,13 +109,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox6_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit5.Value)
+            (Globals.Tags.ParameterBit5.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 32;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32;
             }
             else
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -33;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -33;
             }
             RefreshBitValues1();
         }
@@ -124,13 +124,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox7_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit6.Value)
+            (Globals.Tags.ParameterBit6.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 64;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 64;
             }
             else
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -65;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -65;
             }
             RefreshBitValues1();
         }
@@ -139,15 +139,15 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox8_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.ParameterBit7.Value)
+            (Globals.Tags.ParameterBit7.Value)
             {
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value | 128;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 128;
             }
             else
             {
                 // -129 = ~128 clears bit 7 only. For example, 0x1FF & -129 = 0x17F, so bit 8,
                 // which has no checkbox, survives.
-                global::Globals.Tags.Parameter.Value = global::Globals.Tags.Parameter.Value & -129;
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -129;
             }
             RefreshBitValues1();        
         }
@@ -164,17 +164,17 @@ namespace Neo.ApplicationFramework.Generated
             uint I = System.Convert.ToUInt16(this.Parameter.Value);
             // Each line tests one bit. For example, 300 = 0x12C gives bits 2, 3 and 5 set and bits
             // 0, 1, 4, 6 and 7 clear; its bit 8 is kept only in the word.
-            global::Globals.Tags.ParameterBit0.Value = (((I >> 0) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit1.Value = (((I >> 1) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit2.Value = (((I >> 2) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit3.Value = (((I >> 3) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit4.Value = (((I >> 4) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit5.Value = (((I >> 5) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit6.Value = (((I >> 6) & 0x1U) != 0);
-            global::Globals.Tags.ParameterBit7.Value = (((I >> 7) & 0x1U) != 0);
+            Globals.Tags.ParameterBit0.Value = (((I >> 0) & 0x1U) != 0);
+            Globals.Tags.ParameterBit1.Value = (((I >> 1) & 0x1U) != 0);
+            Globals.Tags.ParameterBit2.Value = (((I >> 2) & 0x1U) != 0);
+            Globals.Tags.ParameterBit3.Value = (((I >> 3) & 0x1U) != 0);
+            Globals.Tags.ParameterBit4.Value = (((I >> 4) & 0x1U) != 0);
+            Globals.Tags.ParameterBit5.Value = (((I >> 5) & 0x1U) != 0);
+            Globals.Tags.ParameterBit6.Value = (((I >> 6) & 0x1U) != 0);
+            Globals.Tags.ParameterBit7.Value = (((I >> 7) & 0x1U) != 0);
             // The word gets the converted value, so the tag holds the same 0 to 65535 integer the
             // bits were taken from.
-            global::Globals.Tags.Parameter.Value = I;
+            Globals.Tags.Parameter.Value = I;
             // Runs last, once both the bit tags and the word hold the new value.
             RefreshBitValues1();
         }
@@ -186,14 +186,14 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox101_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit0.Value)
+            (Globals.Tags.Parameter3Bit0.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 1;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 1;
             }
             else
             {
                 // Same masks as for Parameter: -2 clears bit 0 and leaves bits 1 to 15 untouched.
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -2;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -2;
             }
             RefreshBitValues3();
         }
@@ -202,13 +202,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox102_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit1.Value)
+            (Globals.Tags.Parameter3Bit1.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 2;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 2;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -3;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -3;
             }
             RefreshBitValues3();
         }
@@ -217,13 +217,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox103_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit2.Value)
+            (Globals.Tags.Parameter3Bit2.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 4;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 4;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -5;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -5;
             }
             RefreshBitValues3();
         }
@@ -232,13 +232,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox104_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit3.Value)
+            (Globals.Tags.Parameter3Bit3.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 8;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 8;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -9;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -9;
             }
             RefreshBitValues3();
         }
@@ -247,13 +247,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox105_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit4.Value)
+            (Globals.Tags.Parameter3Bit4.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 16;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 16;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -17;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -17;
             }
             RefreshBitValues3();
         }
@@ -262,13 +262,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox106_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit5.Value)
+            (Globals.Tags.Parameter3Bit5.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 32;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 32;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -33;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -33;
             }
             RefreshBitValues3();
         }
@@ -277,13 +277,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox107_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit6.Value)
+            (Globals.Tags.Parameter3Bit6.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 64;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 64;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -65;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -65;
             }
             RefreshBitValues3();
         }
@@ -292,13 +292,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox108_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter3Bit7.Value)
+            (Globals.Tags.Parameter3Bit7.Value)
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value | 128;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 128;
             }
             else
             {
-                global::Globals.Tags.Parameter3.Value = global::Globals.Tags.Parameter3.Value & -129;
+                Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & -129;
             }
             RefreshBitValues3();
         }
@@ -310,15 +310,15 @@ namespace Neo.ApplicationFramework.Generated
         private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint I = System.Convert.ToUInt16(this.Parameter3.Value);
-            global::Globals.Tags.Parameter3Bit0.Value = (((I >> 0) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit1.Value = (((I >> 1) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit2.Value = (((I >> 2) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit3.Value = (((I >> 3) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit4.Value = (((I >> 4) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit5.Value = (((I >> 5) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit6.Value = (((I >> 6) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3Bit7.Value = (((I >> 7) & 0x1U) != 0);
-            global::Globals.Tags.Parameter3.Value = I;
+            Globals.Tags.Parameter3Bit0.Value = (((I >> 0) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit1.Value = (((I >> 1) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit2.Value = (((I >> 2) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit3.Value = (((I >> 3) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit4.Value = (((I >> 4) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit5.Value = (((I >> 5) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit6.Value = (((I >> 6) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit7.Value = (((I >> 7) & 0x1U) != 0);
+            Globals.Tags.Parameter3.Value = I;
             RefreshBitValues3();
         }
 
@@ -329,13 +329,13 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox201_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit0.Value)
+            (Globals.Tags.Parameter5Bit0.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 1;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 1;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -2;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -2;
             }
 RefreshBitValues5();
         }
@@ -344,13 +344,13 @@ RefreshBitValues5();
         private void CheckBox202_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit1.Value)
+            (Globals.Tags.Parameter5Bit1.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 2;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 2;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -3;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -3;
             }
 RefreshBitValues5();
         }
@@ -359,13 +359,13 @@ RefreshBitValues5();
         private void CheckBox203_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit2.Value)
+            (Globals.Tags.Parameter5Bit2.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 4;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 4;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -5;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -5;
             }
 RefreshBitValues5();
         }
@@ -374,13 +374,13 @@ RefreshBitValues5();
         private void CheckBox204_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit3.Value)
+            (Globals.Tags.Parameter5Bit3.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 8;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 8;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -9;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -9;
             }
 RefreshBitValues5();
         }
@@ -389,13 +389,13 @@ RefreshBitValues5();
         private void CheckBox205_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit4.Value)
+            (Globals.Tags.Parameter5Bit4.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 16;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 16;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -17;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -17;
             }
 RefreshBitValues5();
         }
@@ -404,13 +404,13 @@ RefreshBitValues5();
         private void CheckBox206_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit5.Value)
+            (Globals.Tags.Parameter5Bit5.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 32;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 32;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -33;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -33;
             }
 RefreshBitValues5();
         }
@@ -419,13 +419,13 @@ RefreshBitValues5();
         private void CheckBox207_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit6.Value)
+            (Globals.Tags.Parameter5Bit6.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 64;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 64;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -65;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -65;
             }
 RefreshBitValues5();
         }
@@ -434,13 +434,13 @@ RefreshBitValues5();
         private void CheckBox208_Click(object sender, System.EventArgs e)
         {
             if 
-            (global::Globals.Tags.Parameter5Bit7.Value)
+            (Globals.Tags.Parameter5Bit7.Value)
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value | 128;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 128;
             }
             else
             {
-                global::Globals.Tags.Parameter5.Value = global::Globals.Tags.Parameter5.Value & -129;
+                Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & -129;
             }
 RefreshBitValues5();
         }
@@ -452,15 +452,15 @@ RefreshBitValues5();
         private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
     uint I = System.Convert.ToUInt16(this.Parameter5.Value);
-    global::Globals.Tags.Parameter5Bit0.Value = ((((I >> 0) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit1.Value = ((((I >> 1) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit2.Value = ((((I >> 2) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit3.Value = ((((I >> 3) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit4.Value = ((((I >> 4) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit5.Value = ((((I >> 5) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit6.Value = ((((I >> 6) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5Bit7.Value = ((((I >> 7) & 0x1U) != 0));
-    global::Globals.Tags.Parameter5.Value = I;
+    Globals.Tags.Parameter5Bit0.Value = ((((I >> 0) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit1.Value = ((((I >> 1) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit2.Value = ((((I >> 2) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit3.Value = ((((I >> 3) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit4.Value = ((((I >> 4) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit5.Value = ((((I >> 5) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit6.Value = ((((I >> 6) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit7.Value = ((((I >> 7) & 0x1U) != 0));
+    Globals.Tags.Parameter5.Value = I;
     RefreshBitValues5();
         }
     }

@@ -182,7 +182,7 @@ namespace Neo.ApplicationFramework.Generated
 			((ToggleButtonCFAdapter)this.CheckBox204).Click += CheckBox204_Click;
 			((ToggleButtonCFAdapter)this.CheckBox205).Click += CheckBox205_Click;
 			((ToggleButtonCFAdapter)this.CheckBox206).Click += CheckBox206_Click;
-			((ToggleButtonCFAdapter)this.CheckBox207).Click += CheckBox206_Click;
+			((ToggleButtonCFAdapter)this.CheckBox207).Click += CheckBox207_Click;
 			((ToggleButtonCFAdapter)this.CheckBox208).Click += CheckBox208_Click;
 			this.Delay3.InputValueChanged += Delay3_InputValueChanged;
 			// Wort2 and Wort3 join Wort1 as watched values, and AlStatus1/2 follow them. None of

@@ -4,7 +4,6 @@ namespace Neo.ApplicationFramework.Generated
 	using System.Windows.Forms;
 	using Neo.ApplicationFramework.Interfaces;
 	using Neo.ApplicationFramework.Controls;
-	using Globals = Neo.ApplicationFramework.Generated.Globals;
 	
 	
 	public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form

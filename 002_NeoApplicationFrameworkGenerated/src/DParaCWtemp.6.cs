@@ -10,9 +10,13 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Script;
     using Neo.ApplicationFramework.Interfaces.Events;
 
+#if REPEAT // repeat of the class attribute in DParaCWtemp.3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
+        // repeat of the adapter properties in DParaCWtemp.Designer.cs
+#if REPEAT
 		/// <summary>
 		/// Each adapter property looks up its element by name on every access. The as cast yields
 		/// null if the element is not an AnalogNumericCFAdapter.
@@ -145,6 +149,7 @@ namespace Neo.ApplicationFramework.Generated
                 return this.Element.GetAdapter("Countdown3") as Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter;
             }
         }
+#endif
 		private void Wort1_ValueChanged(object sender, ValueChangedEventArgs e)
 		    {
 		        // Convert.ToUInt32 throws an OverflowException when the value is negative or above

@@ -5,7 +5,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Interfaces;
     
     
+#if REPEAT // repeat of the class attribute in DParaCWtemp.3.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
@@ -224,7 +226,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox204)).Click += new System.EventHandler(CheckBox204_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox205)).Click += new System.EventHandler(CheckBox205_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox206)).Click += new System.EventHandler(CheckBox206_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox207)).Click += new System.EventHandler(CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox207)).Click += new System.EventHandler(CheckBox207_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(CheckBox208)).Click += new System.EventHandler(CheckBox208_Click);
             Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Delay3_InputValueChanged);
             Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Wort2_ValueChanged);

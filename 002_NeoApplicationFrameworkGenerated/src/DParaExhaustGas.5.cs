@@ -3,7 +3,9 @@ using System.ComponentModel;
 
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaExhaustGas.2.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaExhaustGas : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void Wort1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)

@@ -22,7 +22,9 @@ using Neo.ApplicationFramework.Tools.DragAndDrop;
 
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaExhaustGas.2.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaExhaustGas : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Fields
@@ -190,7 +192,7 @@ namespace Neo.ApplicationFramework.Generated
             ((ToggleButtonCFAdapter)this.CheckBox204).Click += new EventHandler(this.CheckBox204_Click);
             ((ToggleButtonCFAdapter)this.CheckBox205).Click += new EventHandler(this.CheckBox205_Click);
             ((ToggleButtonCFAdapter)this.CheckBox206).Click += new EventHandler(this.CheckBox206_Click);
-            ((ToggleButtonCFAdapter)this.CheckBox207).Click += new EventHandler(this.CheckBox206_Click);
+            ((ToggleButtonCFAdapter)this.CheckBox207).Click += new EventHandler(this.CheckBox207_Click);
             ((ToggleButtonCFAdapter)this.CheckBox208).Click += new EventHandler(this.CheckBox208_Click);
             this.Delay3.InputValueChanged += new ValueChangedEventHandler(this.Delay3_InputValueChanged);
             // Wort2 and Wort3 sit in group three's block, while Wort1 was wired with group two.

@@ -8,7 +8,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Common;
     using Neo.ApplicationFramework.Common.Localization;
     using Neo.ApplicationFramework.Controls;
-    using CommonDialogCF = Neo.ApplicationFramework.Controls.CommonDialogCF;
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Controls.Customization;
     using Neo.ApplicationFramework.Controls.DataNavigation;
@@ -23,7 +22,9 @@ namespace Neo.ApplicationFramework.Generated
     #endregion
 
 
+#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Generated.cs
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaFuelLeakage : Neo.ApplicationFramework.Controls.Controls.Form
     {
         

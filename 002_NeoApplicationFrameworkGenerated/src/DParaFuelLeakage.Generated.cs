@@ -7,6 +7,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Interfaces;
     using System.Drawing.Design;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Tools.Dynamics;
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Common.Attributes;

@@ -23,7 +23,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Runtime.UMC;
     using Neo.ApplicationFramework.Tools.DataManager;
 
+#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Generated.cs
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaFuelLeakage : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
@@ -193,7 +195,7 @@ namespace Neo.ApplicationFramework.Generated
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox204).Click += new System.EventHandler(this.CheckBox204_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox205).Click += new System.EventHandler(this.CheckBox205_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox206).Click += new System.EventHandler(this.CheckBox206_Click);
-            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new System.EventHandler(this.CheckBox206_Click);
+            ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new System.EventHandler(this.CheckBox207_Click);
             ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox208).Click += new System.EventHandler(this.CheckBox208_Click);
             // Delay3 closes the wiring of group 3. The remaining ValueChanged subscriptions belong
             // to Wort2, Wort3 and the two AlStatus values.

@@ -13,9 +13,13 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Script to ensure backwards compatibility between scripting and generated code
     /// </summary>
+#if REPEAT // repeat of the class attribute in DParaIntFail1.2.cs
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaIntFail1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
+        // repeat of the adapter properties in DParaIntFail1.cs
+#if REPEAT
         /// <summary>
         /// Accessor for name based access to control 'Parameter'
         /// </summary>
@@ -30,6 +34,7 @@ namespace Neo.ApplicationFramework.Generated
         /// Accessor for name based access to control 'Parameter5'
         /// </summary>
         protected AnalogNumericCFAdapter Parameter5 { get; }
+#endif
 
         private void DParaLubPress_Opened(object sender, EventArgs e)
         {

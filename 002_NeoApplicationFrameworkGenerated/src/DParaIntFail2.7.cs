@@ -18,10 +18,14 @@ namespace Neo.ApplicationFramework.Generated
     /// Each packed word carries an option word in its high 16 bits and a delay in tenths in its low
     /// 16 bits. Edited delays are written back through the dpm tags, not through the Wort adapters.
     /// </summary>
+#if REPEAT // repeat of the class attribute in DParaIntFail2.2.Designer.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public class DParaIntFail2 : Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class DParaIntFail2 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
+        // repeat of the adapter properties in DParaIntFail2.cs
+#if REPEAT
         #region Script Adapter Properties
         
         /// <summary>
@@ -237,6 +241,7 @@ namespace Neo.ApplicationFramework.Generated
             
         }
         #endregion
+#endif
         
         private void Wort1_ValueChanged(object sender, ValueChangedEventArgs e)
         {

@@ -11,7 +11,9 @@ using Neo.ApplicationFramework.Interfaces.Events;
 
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaIntFail2.2.Designer.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class DParaIntFail2 : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>
@@ -589,7 +591,7 @@ namespace Neo.ApplicationFramework.Generated
 			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox204).Click += new EventHandler(CheckBox204_Click);
 			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox205).Click += new EventHandler(CheckBox205_Click);
 			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox206).Click += new EventHandler(CheckBox206_Click);
-			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new EventHandler(CheckBox206_Click);
+			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new EventHandler(CheckBox207_Click);
 			((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox208).Click += new EventHandler(CheckBox208_Click);
 			
 			this.Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Delay3_InputValueChanged);

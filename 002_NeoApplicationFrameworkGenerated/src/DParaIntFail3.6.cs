@@ -9,7 +9,6 @@ namespace Neo.ApplicationFramework.Generated
     using Common.Graphics;
     using Controls;
     using Controls.Controls;
-    using Controls.Primitives;
     using Interfaces;
 
     #pragma warning disable 1591

@@ -13,9 +13,13 @@ namespace Neo.ApplicationFramework.Generated
 	/// This screen edits three words, Parameter, Parameter3 and Parameter5, through eight bit flags
 	/// each. A checkbox click changes one bit, and a typed number replaces all eight flags.
 	/// </summary>
+#if REPEAT // repeat of the class attribute in DParaIntFail3.2.cs
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	public class DParaIntFail3 : Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+	public partial class DParaIntFail3 : Neo.ApplicationFramework.Controls.Controls.Form
 	{
+		// repeat of the adapter properties in DParaIntFail3.cs
+#if REPEAT
 		/// <summary>
 		/// The adapter is looked up by its key string on every access, so each read of
 		/// Parameter.Value goes through GetAdapter again.
@@ -23,6 +27,7 @@ namespace Neo.ApplicationFramework.Generated
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter=> (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)this.GetAdapter("FD49FB31-55E4-4562-A279-DF47C1BF5096-F-1-CF-HMI_SAMMI@Offscreen.Form1@Numeric8@Neo.ApplicationFramework.Controls.AnalogNumeric@Parameter");
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter3=> (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)this.GetAdapter("FD49FB31-55E4-4562-A279-DF47C1BF5096-F-1-CF-HMI_SAMMI@Offscreen.Form1@AnalogNumeric103@Neo.ApplicationFramework.Controls.AnalogNumeric@Parameter3");
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter5=> (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)this.GetAdapter("FD49FB31-55E4-4562-A279-DF47C1BF5096-F-1-CF-HMI_SAMMI@Offscreen.Form1@AnalogNumeric201@Neo.ApplicationFramework.Controls.AnalogNumeric@Parameter5");
+#endif
 		/// <summary>
 		/// This runs every time the screen opens. It resets the change flag to 0 before any edit on
 		/// this screen can set it.

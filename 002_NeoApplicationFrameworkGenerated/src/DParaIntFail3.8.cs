@@ -137,7 +137,7 @@ namespace Neo.ApplicationFramework.Generated
 			// Masking to 16 bits keeps an oversized delay from carrying into the flag half.
 			// Because the two halves do not overlap, the addition acts as a bitwise OR, and the
 			// current flags are kept unchanged.
-			Globals.Tags.dpm0046.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
+			Globals.Tags.dpm0047.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace Neo.ApplicationFramework.Generated
 			{
 				raw = (uint)(10 * delay);
 			}
-			Globals.Tags.dpm0047.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
+			Globals.Tags.dpm0048.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ namespace Neo.ApplicationFramework.Generated
 			{
 				raw = (uint)(10 * delay);
 			}
-			Globals.Tags.dpm0048.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
+			Globals.Tags.dpm0049.Value = (raw & 0xFFFF) + (word & 0xFFFF0000);
 		}
 
 		/// <summary>

@@ -9,7 +9,9 @@
 
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaIntFail3.2.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaIntFail3 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
@@ -67,7 +69,7 @@ namespace Neo.ApplicationFramework.Generated
 			this.CheckBox204.Click += new System.EventHandler(this.CheckBox204_Click);
 			this.CheckBox205.Click += new System.EventHandler(this.CheckBox205_Click);
 			this.CheckBox206.Click += new System.EventHandler(this.CheckBox206_Click);
-			this.CheckBox207.Click += new System.EventHandler(this.CheckBox206_Click);
+			this.CheckBox207.Click += new System.EventHandler(this.CheckBox207_Click);
 			this.CheckBox208.Click += new System.EventHandler(this.CheckBox208_Click);
 			this.Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Delay3_InputValueChanged);
 			this.Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Wort2_ValueChanged);

@@ -1,6 +1,8 @@
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaLubPress.5.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class DParaLubPress : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponent() {

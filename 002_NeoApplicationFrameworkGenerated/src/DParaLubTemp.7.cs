@@ -17,7 +17,9 @@ namespace Neo.ApplicationFramework.Generated
 {
     #pragma warning disable 1591
     
+#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
         

@@ -6,7 +6,9 @@ using Neo.ApplicationFramework.Controls;
 namespace Neo.ApplicationFramework.Generated
 {
     #region Base Class. Do not change.
+#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
@@ -165,7 +167,7 @@ namespace Neo.ApplicationFramework.Generated
     ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox204)).Click += this.CheckBox204_Click;
     ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox205)).Click += this.CheckBox205_Click;
     ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox206)).Click += this.CheckBox206_Click;
-    ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += this.CheckBox206_Click;
+    ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox207)).Click += this.CheckBox207_Click;
     ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)(this.CheckBox208)).Click += this.CheckBox208_Click;
     this.Delay3.InputValueChanged += this.Delay3_InputValueChanged;
     this.Wort2.ValueChanged += this.Wort2_ValueChanged;
@@ -395,10 +397,6 @@ namespace Neo.ApplicationFramework.Generated
         {
             get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox206); }
         }
-        /// <summary>
-        /// CheckBox207's Click is attached in the constructor to CheckBox206_Click, not to a
-        /// handler carrying its own number. Both boxes share that handler as wired.
-        /// </summary>
         protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox207
         {
             get { return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox207); }

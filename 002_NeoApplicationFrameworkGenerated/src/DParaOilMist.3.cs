@@ -10,7 +10,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Common.Graphics.Logic;
     using Neo.ApplicationFramework.Common.Dynamics;
-    using Sres = Neo.ApplicationFramework.Generated.Resources.Strings;
 
     public partial class DParaOilMist : Neo.ApplicationFramework.Controls.Controls.Form
     {

@@ -751,7 +751,7 @@ return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Scrip
 ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox204).Click += new System.EventHandler(this.CheckBox204_Click);
 ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox205).Click += new System.EventHandler(this.CheckBox205_Click);
 ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox206).Click += new System.EventHandler(this.CheckBox206_Click);
-((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new System.EventHandler(this.CheckBox206_Click);
+((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox207).Click += new System.EventHandler(this.CheckBox207_Click);
 ((Neo.ApplicationFramework.Controls.Script.ToggleButtonCFAdapter)this.CheckBox208).Click += new System.EventHandler(this.CheckBox208_Click);
             this.Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Delay3_InputValueChanged);
             this.Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Wort2_ValueChanged);

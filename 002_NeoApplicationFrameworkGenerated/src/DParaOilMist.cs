@@ -5,9 +5,6 @@ namespace Neo.ApplicationFramework.Generated
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using AlarmManager;
-    using AlarmManagerWeb;
-    using ArchiveManager;
     using Neo.ApplicationFramework.Common.Graphics.Logic;
     using Neo.ApplicationFramework.Common.Dynamics;
     using Neo.ApplicationFramework.Common.Graphics;
@@ -21,8 +18,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.Security;
     using Neo.ApplicationFramework.Tools.ToolsCF;
     using Neo.ApplicationFramework.Tools.ToolsCF.ResultNsp;
-    using ReportManager;
+#if REPEAT // repeat of the class attribute in DParaOilMist.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaOilMist : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -23,7 +23,6 @@ namespace Neo.ApplicationFramework.Generated
    using NeoCFScript = Neo.ApplicationFramework.Controls.Script;
    using NeoCFEntities = Neo.ApplicationFramework.Common.Script;
    using NeoCFrameworkControls = Neo.ApplicationFramework.Controls.Controls;
-   using NeoCFrameworkDataSources = Neo.ApplicationFramework.Controls.DataSources;
    using NeoCommonCFRuntime = Neo.ApplicationFramework.Common.Runtime;
 
    #endregion

@@ -144,9 +144,9 @@ namespace Neo.ApplicationFramework.Generated
             m_Wort2.DataBindings.Add(binding26 );
             m_DynamicBindings.Add(binding26);
 
-            // Editing m_AlStatus1 writes Tags.dpm0307. Its visibility follows Tags.Maintenance
+            // Editing m_AlStatus1 writes Tags.dpm0306. Its visibility follows Tags.Maintenance
             // through the binding just above.
-            global::Neo.ApplicationFramework.Common.Data.DynamicBinding binding27 = new global::Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.dpm0307") , "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, global::Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            global::Neo.ApplicationFramework.Common.Data.DynamicBinding binding27 = new global::Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.dpm0306") , "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, global::Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AlStatus1.DataBindings.Add(binding27 );
             m_DynamicBindings.Add(binding27);
 

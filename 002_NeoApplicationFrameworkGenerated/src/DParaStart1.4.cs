@@ -1,8 +1,6 @@
 namespace Neo.ApplicationFramework.Generated
 {
     using System;
-    using Micro.UIFramework;
-    using Micro.UIFramework.Global;
     using Neo.ApplicationFramework.Resources.Languages;
     using Neo.ApplicationFramework.Constants;
     using Neo.ApplicationFramework.Controls;

@@ -594,7 +594,7 @@ namespace Neo.ApplicationFramework.Generated
 
             CheckBox206.Click += new System.EventHandler(CheckBox206_Click);
 
-            CheckBox207.Click += new System.EventHandler(CheckBox206_Click);
+            CheckBox207.Click += new System.EventHandler(CheckBox207_Click);
 
             CheckBox208.Click += new System.EventHandler(CheckBox208_Click);
             Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Wort2_ValueChanged);

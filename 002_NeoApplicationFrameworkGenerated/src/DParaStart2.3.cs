@@ -15,7 +15,6 @@ namespace Neo.ApplicationFramework.Generated {
 	using Neo.ApplicationFramework.Tools.OpcClient;
 	using Neo.ApplicationFramework.Tools.Parameter;
 	using DataItemBase = Neo.ApplicationFramework.Tools.OpcClient.DataItemBase;
-	using AlarmManager = Neo.ApplicationFramework.Tools.Alarm.AlarmManager;
 	
 	
 	public partial class DParaStart2 : Neo.ApplicationFramework.Controls.Controls.Form {

@@ -206,7 +206,7 @@ namespace Neo.ApplicationFramework.Generated
 			CheckBox206.Click += new System.EventHandler(this.CheckBox206_Click);
 
 			// Register event handler for the “Click” event for control CheckBox207.
-			CheckBox207.Click += new System.EventHandler(this.CheckBox206_Click);
+			CheckBox207.Click += new System.EventHandler(this.CheckBox207_Click);
 
 			// Register event handler for the “Click” event for control CheckBox208.
 			CheckBox208.Click += new System.EventHandler(this.CheckBox208_Click);

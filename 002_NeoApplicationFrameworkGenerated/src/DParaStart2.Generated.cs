@@ -33,9 +33,13 @@ namespace Neo.ApplicationFramework.Generated
 
 #endregion
 
+#if REPEAT // repeat of the class attribute in DParaStart2.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaStart2 : Form
     {
+        // repeat of the fields and adapter properties in DParaStart2.Designer.cs
+#if REPEAT
         /// <summary>
         /// The checkboxes form three groups that differ only in their leading digits (1–8, 101–108,
         /// 201–208). Each group uses the endings 1–4 and 6–8, and the language step gives all three
@@ -318,6 +322,7 @@ namespace Neo.ApplicationFramework.Generated
             get;
             private set;
         }
+#endif
 
         /// <summary>
         /// This returns exactly one alias instance, so the list's capacity of 1 is never exceeded.

@@ -2,6 +2,7 @@ namespace Neo.ApplicationFramework.Generated
 {
     using System.ComponentModel;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Interfaces;
     using Neo.ApplicationFramework.Common.Extensions;
     using Neo.ApplicationFramework.Tools;

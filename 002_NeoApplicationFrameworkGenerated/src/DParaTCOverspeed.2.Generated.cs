@@ -171,19 +171,19 @@ namespace Neo.ApplicationFramework.Generated
             uint Temp = System.Convert.ToUInt32(this.Wort1.Value);
             // This rebuilds the word the other way round from the delay handlers. Parameter's low
             // 16 bits go into the high half, and the delay half is taken from the current Wort1.
-            Globals.Tags.dpm0029.Value = ((System.Convert.ToUInt32((Globals.Tags.Parameter.Value & 65535)) << 16) + (Temp & 65535));
+            Globals.Tags.dpm0029.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter.Value & 65535)) << 16) + (Temp & 65535));
         }
         
         private void RefreshBitValues3()
         {
             uint Temp = System.Convert.ToUInt32(this.Wort2.Value);
-            Globals.Tags.dpm0030.Value = ((System.Convert.ToUInt32((Globals.Tags.Parameter3.Value & 65535)) << 16) + (Temp & 65535));
+            Globals.Tags.dpm0030.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter3.Value & 65535)) << 16) + (Temp & 65535));
         }
         
         private void RefreshBitValues5()
         {
             uint Temp = System.Convert.ToUInt32(this.Wort3.Value);
-            Globals.Tags.dpm0031.Value = ((System.Convert.ToUInt32((Globals.Tags.Parameter5.Value & 65535)) << 16) + (Temp & 65535));
+            Globals.Tags.dpm0031.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter5.Value & 65535)) << 16) + (Temp & 65535));
         }
         
         private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)

@@ -9,7 +9,9 @@ using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Tools;
 namespace Neo.ApplicationFramework.Generated
 {
+#if REPEAT // repeat of the class attribute in DParaTCOverspeed.2.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class DParaTCOverspeed : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>

@@ -16,7 +16,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Symbol;
     using Neo.ApplicationFramework.Controls.Runtime;
 
+#if REPEAT // repeat of the class attribute in DParaTCOverspeed.2.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class DParaTCOverspeed : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Controls
@@ -243,7 +245,7 @@ namespace Neo.ApplicationFramework.Generated
             this.CheckBox204.Click += new System.EventHandler(this.CheckBox204_Click);
             this.CheckBox205.Click += new System.EventHandler(this.CheckBox205_Click);
             this.CheckBox206.Click += new System.EventHandler(this.CheckBox206_Click);
-            this.CheckBox207.Click += new System.EventHandler(this.CheckBox206_Click);
+            this.CheckBox207.Click += new System.EventHandler(this.CheckBox207_Click);
             this.CheckBox208.Click += new System.EventHandler(this.CheckBox208_Click);
             this.Delay3.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Delay3_InputValueChanged);
             this.Wort2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.Wort2_ValueChanged);

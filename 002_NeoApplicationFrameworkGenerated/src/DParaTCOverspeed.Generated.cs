@@ -10,17 +10,10 @@ namespace Neo.ApplicationFramework.Generated
     using Common.Controls;
     using Common.Graphics.Logic;
     using Common.Dynamics;
-    using Common.Filters.String;
     using Common.Scripting;
-    using Common.Scripting.UI;
     using Controls.Controls;
     using Drivers;
-    using Drivers.Commons;
-    using Drivers.ModbusRtu;
     using Interfaces;
-    using UI.Menus.Logic;
-    using Drivers.LSIS;
-    using Drivers.Fuji;
     
     /// <summary>
     /// The generated code for Form DParaTCOverspeed.

@@ -1,7 +1,6 @@
 namespace Neo.ApplicationFramework.Generated
 {
     
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Details : global::Neo.ApplicationFramework.Controls.Controls.Form
     {
         

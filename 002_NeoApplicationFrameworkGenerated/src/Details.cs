@@ -228,7 +228,7 @@ namespace Neo.ApplicationFramework.Generated
         }
             
         /// <summary>
-        /// Unlike DW209 to DW213, DW080 has no handler attached in the constructor.
+        /// Like DW209 to DW213, DW080 has its handlers attached in the constructor.
         /// </summary>
         protected AnalogNumericCFAdapter DW080
         {
@@ -831,6 +831,8 @@ namespace Neo.ApplicationFramework.Generated
             InitializeComponent();
         
             //Add any constructor code after InitializeComponent call
+            DW080.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DW080_ValueChanged);
+            DW080.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DW080_InputValueChanged);
             DW209.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DW209_ValueChanged);
             // DW209 through DW213 all subscribe to ValueChanged, each with its own handler. Adding
             // another DW value means adding both the subscription here and the matching handler
@@ -844,7 +846,7 @@ namespace Neo.ApplicationFramework.Generated
             // Moving either one to ValueChanged, or a display value to InputValueChanged, changes
             // which notifications reach its handler.
             Energy.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(Energy_InputValueChanged);
-            // DW725, DW728, DW98 and DW465 also get ValueChanged handlers. DW080, DW726, DW99,
+            // DW725, DW728, DW98 and DW465 also get ValueChanged handlers. DW726, DW99,
             // LoadLimitKW and the other numerics get no handler in this constructor.
             DW725.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DW725_ValueChanged);
             DW728.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DW728_ValueChanged);

@@ -90,7 +90,7 @@ namespace Neo.ApplicationFramework.Generated
 
         public VariantValue Bit1IsSet (VariantValue value)
         {
-            return (value & (VariantValue)8) != 0;
+            return (value & (VariantValue)2) != 0;
         }
 
         public VariantValue AlarmACTIVE4 (VariantValue value)
@@ -315,7 +315,7 @@ namespace Neo.ApplicationFramework.Generated
 
         public VariantValue Bit20IsSet(VariantValue value)
         {
-            return ((Globals.Tags.data0094.Value & (VariantValue)1048576) == 1048576);
+            return ((value & (VariantValue)1048576) == 1048576);
         }
 
         public VariantValue DekodierenStatus (VariantValue value)

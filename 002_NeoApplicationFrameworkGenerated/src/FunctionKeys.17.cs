@@ -6,7 +6,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.MultiLanguage;
  
     
-    public class FunctionKeys : FunctionKeyManager
+    public partial class FunctionKeys : FunctionKeyManager
     {
         /// <summary>
         /// Hidden from editor IntelliSense listings.

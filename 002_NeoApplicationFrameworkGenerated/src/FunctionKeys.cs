@@ -989,6 +989,8 @@ namespace Neo.ApplicationFramework.Generated {
 
         private FunctionKey m_ParaEarthfault_F5;
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         private FunctionKey m_ParaEarthfault_F6;
 
         private FunctionKey m_ParaEarthfault_F7;
@@ -1026,10 +1028,13 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaEarthfault_F23;
 
         private FunctionKey m_ParaEarthfault_F24;
+#endif
 
         #endregion
         #region ParaDispl
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         private FunctionKeyContext m_ParaDispl;
 
         private FunctionKey m_ParaDispl_F1;
@@ -1079,10 +1084,13 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaDispl_F23;
 
         private FunctionKey m_ParaDispl_F24;
+#endif
 
         #endregion
         #region ParaFieldFail
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         private FunctionKeyContext m_ParaFieldFail;
 
         private FunctionKey m_ParaFieldFail_F1;
@@ -1132,10 +1140,13 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaFieldFail_F23;
 
         private FunctionKey m_ParaFieldFail_F24;
+#endif
 
         #endregion
         #region ParaStatorProt
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         private FunctionKeyContext m_ParaStatorProt;
 
         private FunctionKey m_ParaStatorProt_F1;
@@ -1185,10 +1196,13 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaStatorProt_F23;
 
         private FunctionKey m_ParaStatorProt_F24;
+#endif
 
         #endregion
         #region ParaDiff
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         /// <summary>
         /// The stem Diff matches this set and DiffDetails. With the m_ prefix, m_ParaDiff and
         /// m_DiffDetails stay apart.
@@ -1242,10 +1256,13 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaDiff_F23;
 
         private FunctionKey m_ParaDiff_F24;
+#endif
 
         #endregion
         #region ParaReversePower
 
+        // repeat of the fields beside their properties in FunctionKeys.4.cs
+#if REPEAT
         private FunctionKeyContext m_ParaReversePower;
 
         private FunctionKey m_ParaReversePower_F1;
@@ -1281,6 +1298,7 @@ namespace Neo.ApplicationFramework.Generated {
         private FunctionKey m_ParaReversePower_F16;
 
         private FunctionKey m_ParaReversePower_F17;
+#endif
 
         private FunctionKey m_ParaReversePower_F18;
 

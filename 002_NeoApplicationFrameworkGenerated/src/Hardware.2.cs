@@ -8,7 +8,6 @@ namespace Neo.ApplicationFramework.Generated {
     using System.Windows.Forms;
     
     
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Hardware : Neo.ApplicationFramework.Controls.Controls.Form {
         
         /// <summary>

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using Neo.ApplicationFramework.Interfaces;
+using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
 using Neo.ApplicationFramework.Tools.VisualStyles;
 using Neo.ApplicationFramework.Controls.Controls;
 using Neo.ApplicationFramework.Common.Logging;
@@ -12,7 +13,6 @@ using Neo.ApplicationFramework.Controls.Controls.Design.Dynamics;
 using Neo.ApplicationFramework.Generated;
 namespace Neo.ApplicationFramework.Generated 
 {
-    [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class InternalFaults : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -288,6 +288,20 @@ namespace Neo.ApplicationFramework.Generated
             RefreshBitValues();
         }
         
+        /// <summary>
+        /// Writes Parameter back into the upper 16 bits of data0051, the half Function1_ValueChanged
+        /// reads it from. The lower half keeps the value Function1 shows.
+        /// </summary>
+        private void RefreshBitValues()
+        {
+            uint ufunction1;
+            uint uparameter;
+            ufunction1 = System.Convert.ToUInt32(this.Function1.Value);
+            uparameter = ((uint)(Globals.Tags.Parameter.Value));
+            Globals.Tags.data0051.Value = ((ufunction1 & 0xFFFF) 
+                        + ((uparameter & 0xFFFF) << 16));
+        }
+        
         private void DWpar1_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint rh;

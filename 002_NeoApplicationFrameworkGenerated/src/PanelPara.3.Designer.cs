@@ -11,6 +11,34 @@ namespace Neo.ApplicationFramework.Generated
 
     public partial class PanelPara : Neo.ApplicationFramework.Controls.Controls.Form
     {
+        private void CheckBox9_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit8.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(256)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-257)));
+            }
+
+            this.RefreshBitValues();
+        }
+
+        private void CheckBox10_Click(object sender, System.EventArgs e)
+        {
+            if ((bool)Globals.Tags.ParameterBit9.Value)
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(512)));
+            }
+            else
+            {
+                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-513)));
+            }
+
+            this.RefreshBitValues();
+        }
+
         private void CheckBox11_Click(object sender, System.EventArgs e)
         {
             if ((bool)Globals.Tags.ParameterBit10.Value)

@@ -157,6 +157,7 @@ namespace Neo.ApplicationFramework.Generated
 			((ToggleButtonCFAdapter)CheckBox13).Click += new EventHandler (CheckBox13_Click);
 			Function1.ValueChanged += new ValueChangedEventHandler (Function1_ValueChanged);
 			Parameter.ValueChanged += new ValueChangedEventHandler (Parameter_ValueChanged);
+			Parameter.InputValueChanged += new ValueChangedEventHandler (Parameter_InputValueChanged);
 			DW243.ValueChanged += new ValueChangedEventHandler (DW243_ValueChanged);
 			((BaseObject)m_Button3).Click += new EventHandler (m_Button3_Action_Click);
 			((BaseObject)m_Button4).Click += new EventHandler (m_Button4_Action_Click);

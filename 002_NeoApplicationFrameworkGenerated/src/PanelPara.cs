@@ -18,6 +18,7 @@ using Neo.ApplicationFramework.Tools.OPCClient;
 using Neo.ApplicationFramework.Controls.Controls.XYGraph;
 using Neo.ApplicationFramework.Controls.Controls.Trending;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
+using Control = Neo.ApplicationFramework.Controls.Controls.Control;
 using CheckBox = Neo.ApplicationFramework.Controls.Controls.CheckBox;
 using Button = Neo.ApplicationFramework.Controls.Controls.Button;
 using Label = Neo.ApplicationFramework.Controls.Controls.Label;

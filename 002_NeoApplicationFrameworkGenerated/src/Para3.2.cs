@@ -19,7 +19,6 @@ namespace Neo.ApplicationFramework.Generated
 	#region AttributeDeclarations
 	// Hidden from IntelliSense only. Below, converters 9 to 13 default to black, and intervals
 	// whose Start equals End give green, red and yellow for values 1, 2 and 3.
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	#endregion AttributeDeclarations
 	public partial class Para3 : Neo.ApplicationFramework.Controls.Controls.Form
 	{

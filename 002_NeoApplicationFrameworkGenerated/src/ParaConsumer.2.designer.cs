@@ -8,6 +8,7 @@ namespace Neo.ApplicationFramework.Generated
   using System;
   using System.ComponentModel;
   using System.Windows.Forms;
+  using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
   using Neo.ApplicationFramework.Common.Wrapper;
   using Neo.ApplicationFramework.Controls.Common.Wrapper;
   using Neo.ApplicationFramework.Common.Dynamics.Decimal;

@@ -7,7 +7,6 @@ using Neo.ApplicationFramework.Controls.Controls;
 using Neo.ApplicationFramework.Controls.Script;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Controls.Base;
-using NameSpaceExtractor;
 using Neo.ApplicationFramework.Controls.DataConnection;
 using Neo.ApplicationFramework.Controls.Action;
 using Neo.ApplicationFramework.Controls.Button;

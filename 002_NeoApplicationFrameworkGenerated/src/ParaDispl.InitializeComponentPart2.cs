@@ -9,12 +9,13 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Common.Graphics.Logic;
     using Neo.ApplicationFramework.Common.Dynamics;
     using Neo.ApplicationFramework.Common.Widgets.Xaml;
-    using System.Windows.Media;
     using Neo.ApplicationFramework.Common.Graphics.Xaml;
     using Neo.ApplicationFramework.Common.GraphicsConverters;
     
     
+#if REPEAT // repeat of the class attribute in ParaDispl.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+#endif
     public partial class ParaDispl : Neo.ApplicationFramework.Controls.Controls.Form
     {
 

@@ -2,10 +2,8 @@ namespace Neo.ApplicationFramework.Generated {
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using System.Drawing;
-    using DAQMasterTypes = Neo.ApplicationFramework.Interfaces.DAQMasterTypes;
     using LightAngle = Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle;
     using StringIntervalMapperCF = Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF;
-    using SymbolAngle = Neo.ApplicationFramework.Interfaces.SymbolAngle;
     using SymbolIntervalMapper = Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper;
     
     public partial class ParaEDR : 

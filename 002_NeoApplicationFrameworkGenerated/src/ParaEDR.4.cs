@@ -9,7 +9,9 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// partial class ParaEDR, derived from Form
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaEDR.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaEDR : global::Neo.ApplicationFramework.Controls.Controls.Form
     {
         

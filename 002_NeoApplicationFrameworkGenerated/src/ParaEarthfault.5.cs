@@ -27,7 +27,6 @@ namespace Neo.ApplicationFramework.Generated
     using Label = Neo.ApplicationFramework.Controls.Controls.Label;
     using Button = Neo.ApplicationFramework.Controls.Controls.Button;
     using TextControl = Neo.ApplicationFramework.Controls.Controls.TextBase;
-    using TagGroup = Neo.ApplicationFramework.Tags.TagGroup;
 
     #endregion
     public partial class ParaEarthfault : Form

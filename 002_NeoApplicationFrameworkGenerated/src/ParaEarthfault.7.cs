@@ -7,7 +7,6 @@ using Neo.ApplicationFramework.Interfaces.Events;
 using Neo.ApplicationFramework.Controls;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Controls.Script;
-using GarmeVik.Functions.UserLibrary;
 
 namespace Neo.ApplicationFramework.Generated
 {

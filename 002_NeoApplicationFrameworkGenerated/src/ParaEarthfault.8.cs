@@ -5,7 +5,9 @@ namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// Represents the ParaEarthfault
     /// </summary>
+#if REPEAT // repeat of the class attribute in Peldevio/ApplicationFramework/Generated/ParaEarthfault.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaEarthfault : global::Neo.ApplicationFramework.Controls.Controls.Form {
         /// <summary>
         /// Represents the CheckBox111_Click method

@@ -1,6 +1,8 @@
 namespace Neo.ApplicationFramework.Generated 
 {
+#if REPEAT // repeat of the class attribute in ParaFieldFail.Designer.cs
     [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaFieldFail : Neo.ApplicationFramework.Controls.Controls.Form
     {
 

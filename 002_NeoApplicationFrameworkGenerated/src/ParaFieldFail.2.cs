@@ -12,16 +12,16 @@ namespace Neo.ApplicationFramework.Generated
     using Common.Graphics;
     using Common.Graphics.Logic;
     using Controls.Controls;
-    using DataConnect;
     using Graphics;
     using Interfaces;
-    using Security;
-    using Simulator;
+    using Neo.ApplicationFramework.Security;
     using Tools;
     using Tools.Design;
     using System.Windows.Forms;
     
+#if REPEAT // repeat of the class attribute in ParaFieldFail.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaFieldFail : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -6,7 +6,9 @@ namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// ParaFieldFail
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaFieldFail.Designer.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaFieldFail : global::Neo.ApplicationFramework.Controls.Controls.Form {
         
         

@@ -9,7 +9,9 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Implementation of class ParaFieldFail, inherits base class Form
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaFieldFail.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaFieldFail : Form
     {
         #region DataModel Bindings

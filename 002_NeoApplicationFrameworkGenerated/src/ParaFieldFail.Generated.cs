@@ -5,7 +5,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls;
     using Neo.ApplicationFramework.Interfaces;
     using Neo.ApplicationFramework.Tools;
-    using Globals = Neo.ApplicationFramework.Generated.Globals;
     
     
     public partial class ParaFieldFail : Neo.ApplicationFramework.Controls.Controls.Form

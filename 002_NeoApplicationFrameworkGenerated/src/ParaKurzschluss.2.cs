@@ -8,11 +8,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls;
     using Neo.ApplicationFramework.Common.Security;
     using Neo.ApplicationFramework.Common.Logic;
-    using Resource = GarmeVik.Resources.UserManual.Resource;
     using Neo.ApplicationFramework.Tools.Symbols;
     using Neo.ApplicationFramework.Common.Extensions;
     using System.ComponentModel;
-    using GarmeVik.Resources.Graphics;
     using Neo.ApplicationFramework.Common.DataSourceLinkDialog;
     using System.Windows.Forms;
     using System.Drawing;

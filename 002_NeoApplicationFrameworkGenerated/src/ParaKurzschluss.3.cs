@@ -10,7 +10,9 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Class which represents window 'Screen'.
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaKurzschluss.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaKurzschluss : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -14,7 +14,9 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Screen ParaKurzschluss
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaKurzschluss.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaKurzschluss : global::Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Generated Code

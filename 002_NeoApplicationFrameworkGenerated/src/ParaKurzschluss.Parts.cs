@@ -12,9 +12,10 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Controls.Controls;
 	using Neo.ApplicationFramework.Interfaces;
 	using ControlsCF = Neo.ApplicationFramework.Controls.Controls;
-    using NeoSimulator.Scripting;
 	
+#if REPEAT // repeat of the class attribute in ParaKurzschluss.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class ParaKurzschluss : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>

@@ -16,10 +16,6 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Interfaces;
 	using Neo.ApplicationFramework.Controls.DataConnection;
 	using DataSourceInterop;
-	using DataSourceInterop.BindingSource;
-	using DataSourceInterop.TagBindingSource;
-	using DataSourceInterop.TagBindingSource.Parameters;
-	using DataSourceInterop.TagBindingSource.Parameters.Async;
 	public partial class ParaOverFreq : Neo.ApplicationFramework.Controls.Controls.Form // BASE_FORM
 	{
 		protected override Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()

@@ -19,12 +19,15 @@ namespace Neo.ApplicationFramework.Generated
     /// 16-bit halves. The ValueChanged handlers split those halves into tags, and the input and
     /// click handlers pack edited halves back without touching the other half.
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaOverFreq.Generated.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ParaOverFreq : Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class ParaOverFreq : Neo.ApplicationFramework.Controls.Controls.Form
     {
 	
 		#region Control variables
 
+#if REPEAT // repeat of adapter properties built in ParaOverFreq.Generated.cs and ParaOverFreq.cs (AdapterService)
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("Parameter"); } }
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit1 { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("Limit1"); } }
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay1 { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("Delay1"); } }
@@ -41,6 +44,7 @@ namespace Neo.ApplicationFramework.Generated
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2 { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("RemainingDelay2"); } }
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1 { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("AlStatus1"); } }
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2 { get { return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)GetControl("AlStatus2"); } }
+#endif
 
         #endregion
 

@@ -10,7 +10,9 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// This class is the code behind class for ParaOverV.
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaOverV.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaOverV : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Events
@@ -601,6 +603,7 @@ namespace Neo.ApplicationFramework.Generated
 
         #region Properties
 
+#if REPEAT // repeat of the Parameter/Parameter4 adapter properties built in ParaOverV.Designer.cs
         /// <summary>
         /// Gets the AnalogNumericCFAdapter Parameter.
         /// </summary>
@@ -628,6 +631,7 @@ namespace Neo.ApplicationFramework.Generated
                 return this.underlyingParameter4;
             }
         }
+#endif
         #endregion
     }
 }

@@ -23,7 +23,9 @@ namespace Neo.ApplicationFramework.Generated
     #endregion
 
     
+#if REPEAT // repeat of the class attribute in ParaOverV.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaOverV : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -9,14 +9,14 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox111_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit10.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit10.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(1024))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(1024))));
             }
             else
             {
                 // -1025 has every bit set except bit 10, so the AND clears only that flag.
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-1025))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-1025))));
             }
             // Must follow the bit change, because RefreshBitValues reads Parameter4.
             this.RefreshBitValues();
@@ -27,13 +27,13 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox112_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit11.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit11.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(2048))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(2048))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-2049))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-2049))));
             }
             this.RefreshBitValues();
         }
@@ -43,13 +43,13 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox113_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit12.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit12.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(4096))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(4096))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-4097))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-4097))));
             }
             this.RefreshBitValues();
         }
@@ -59,13 +59,13 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox114_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit13.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit13.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(8192))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(8192))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-8193))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-8193))));
             }
             this.RefreshBitValues();
         }
@@ -75,13 +75,13 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox115_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit14.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit14.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(16384))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(16384))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-16385))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-16385))));
             }
             this.RefreshBitValues();
         }
@@ -91,13 +91,13 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox116_Click(object sender, System.EventArgs e)
         {
-            if (((bool)(Neo.ApplicationFramework.Globals.Tags.Parameter4Bit15.Value)))
+            if (((bool)(Globals.Tags.Parameter4Bit15.Value)))
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(32768))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value | ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(32768))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-32769))));
+                Globals.Tags.Parameter4.Value = (Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)((int)(-32769))));
             }
             this.RefreshBitValues();
         }
@@ -119,21 +119,21 @@ namespace Neo.ApplicationFramework.Generated
             // as they are, and 32768 becomes -32768.
             if ((high >= 32768))
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((-1 * (65536 - high))));
+                Globals.Tags.MParameter2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((-1 * (65536 - high))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((1 * high)));
+                Globals.Tags.MParameter2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((1 * high)));
             }
             // The delay is in hundredths. Low 250 shows 2.50, and low 65436 shows -(65536 - 65436)
             // * 0.01 = -1.00.
             if ((low >= 32768))
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
+                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
+                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
             }
         }
         
@@ -147,19 +147,19 @@ namespace Neo.ApplicationFramework.Generated
             uint low = (uint)(raw & 65535);
             if ((high >= 32768))
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((-1 * (65536 - high))));
+                Globals.Tags.MParameter5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((-1 * (65536 - high))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((1 * high)));
+                Globals.Tags.MParameter5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((1 * high)));
             }
             if ((low >= 32768))
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
+                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
             }
             else
             {
-                Neo.ApplicationFramework.Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
+                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
             }
         }
         
@@ -168,53 +168,53 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.Function1.Value);
             // Only the lower half of Function1 holds this screen's flags. ParameterBit0 to
             // ParameterBit15 mirror its bits for display.
-            Neo.ApplicationFramework.Globals.Tags.Parameter.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((raw & 65535));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit0.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1))) 
+            Globals.Tags.Parameter.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((raw & 65535));
+            Globals.Tags.ParameterBit0.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2))) 
+            Globals.Tags.ParameterBit1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4))) 
+            Globals.Tags.ParameterBit2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8))) 
+            Globals.Tags.ParameterBit3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16))) 
+            Globals.Tags.ParameterBit4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32))) 
+            Globals.Tags.ParameterBit5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(64))) 
+            Globals.Tags.ParameterBit6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(64))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit7.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(128))) 
+            Globals.Tags.ParameterBit7.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(128))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit8.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(256))) 
+            Globals.Tags.ParameterBit8.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(256))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit9.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(512))) 
+            Globals.Tags.ParameterBit9.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(512))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit10.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1024))) 
+            Globals.Tags.ParameterBit10.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1024))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit11.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2048))) 
+            Globals.Tags.ParameterBit11.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2048))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit12.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4096))) 
+            Globals.Tags.ParameterBit12.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4096))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit13.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8192))) 
+            Globals.Tags.ParameterBit13.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8192))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit14.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16384))) 
+            Globals.Tags.ParameterBit14.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16384))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.ParameterBit15.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32768))) 
+            Globals.Tags.ParameterBit15.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32768))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
         }
@@ -224,54 +224,54 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.Function2.Value);
             // Function2 carries its flags in the upper half. After the shift, Parameter4 holds 0
             // to 65535, and Parameter4Bit n matches register bit n + 16.
-            Neo.ApplicationFramework.Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 4294901760) 
+            Globals.Tags.Parameter4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 4294901760) 
                         >> 16));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit0.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1))) 
+            Globals.Tags.Parameter4Bit0.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2))) 
+            Globals.Tags.Parameter4Bit1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4))) 
+            Globals.Tags.Parameter4Bit2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8))) 
+            Globals.Tags.Parameter4Bit3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16))) 
+            Globals.Tags.Parameter4Bit4.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32))) 
+            Globals.Tags.Parameter4Bit5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(64))) 
+            Globals.Tags.Parameter4Bit6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(64))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit7.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(128))) 
+            Globals.Tags.Parameter4Bit7.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(128))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit8.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(256))) 
+            Globals.Tags.Parameter4Bit8.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(256))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit9.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(512))) 
+            Globals.Tags.Parameter4Bit9.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(512))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit10.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1024))) 
+            Globals.Tags.Parameter4Bit10.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(1024))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit11.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2048))) 
+            Globals.Tags.Parameter4Bit11.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(2048))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit12.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4096))) 
+            Globals.Tags.Parameter4Bit12.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(4096))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit13.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8192))) 
+            Globals.Tags.Parameter4Bit13.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(8192))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit14.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16384))) 
+            Globals.Tags.Parameter4Bit14.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(16384))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
-            Neo.ApplicationFramework.Globals.Tags.Parameter4Bit15.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Neo.ApplicationFramework.Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32768))) 
+            Globals.Tags.Parameter4Bit15.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((Globals.Tags.Parameter4.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(32768))) 
                         == ((Neo.ApplicationFramework.Interfaces.VariantValue)(0))) 
                         == false));
         }
@@ -298,7 +298,7 @@ namespace Neo.ApplicationFramework.Generated
             // Replaces only the lower half and takes the upper half, the limit, from DWpar1, so a
             // delay edit keeps the limit. Only delays from -327.68 to 327.67 read back unchanged
             // through DWpar1_ValueChanged, because the mask keeps just the low 16 bits.
-            Neo.ApplicationFramework.Globals.Tags.data0009.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((word & 65535) 
+            Globals.Tags.data0009.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((word & 65535) 
                         + (current & 4294901760)));
         }
         
@@ -321,7 +321,7 @@ namespace Neo.ApplicationFramework.Generated
             // Moves the limit into the upper half and keeps the delay from the lower half of
             // DWpar1. Limit -2 with DWpar1 0x000000FA gives 0xFFFE00FA. Only limits from -32768 to
             // 32767 read back unchanged.
-            Neo.ApplicationFramework.Globals.Tags.data0009.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((word & 65535) 
+            Globals.Tags.data0009.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((word & 65535) 
                         * 65536) 
                         + (current & 65535)));
         }
@@ -342,7 +342,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 word = ((uint)((100 * input)));
             }
-            Neo.ApplicationFramework.Globals.Tags.data0010.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((word & 65535) 
+            Globals.Tags.data0010.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((word & 65535) 
                         + (current & 4294901760)));
         }
         
@@ -362,7 +362,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 word = ((uint)((1 * input)));
             }
-            Neo.ApplicationFramework.Globals.Tags.data0010.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((word & 65535) 
+            Globals.Tags.data0010.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((((word & 65535) 
                         * 65536) 
                         + (current & 65535)));
         }
@@ -384,14 +384,14 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.RemainingDelay1.Value);
             // Remaining time is unsigned hundredths with no sign handling, unlike the delay
             // parameter. Low half 1234 shows 12.34.
-            Neo.ApplicationFramework.Globals.Tags.DelayCountdown1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((0.01 * (raw & 65535)));
+            Globals.Tags.DelayCountdown1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((0.01 * (raw & 65535)));
         }
         
         private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint raw = System.Convert.ToUInt32(this.RemainingDelay2.Value);
             // Channel 2 keeps its remaining time in the upper half of the register, in hundredths.
-            Neo.ApplicationFramework.Globals.Tags.DelayCountdown2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((0.01 * ((raw & 4294901760) 
+            Globals.Tags.DelayCountdown2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((0.01 * ((raw & 4294901760) 
                         >> 16)));
         }
         
@@ -400,9 +400,9 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.AlStatus1.Value);
             // Bit 10 (1024) is the trigger flag, and bits 8 and 9 (768) give a state from 0 to 3.
             // Raw 0x0600 gives triggered with state 2.
-            Neo.ApplicationFramework.Globals.Tags.AlarmTriggered1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 1024) 
+            Globals.Tags.AlarmTriggered1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 1024) 
                         == 1024));
-            Neo.ApplicationFramework.Globals.Tags.AlarmState1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 768) >> 
+            Globals.Tags.AlarmState1.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 768) >> 
                         8));
         }
         
@@ -411,9 +411,9 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.AlStatus2.Value);
             // Uses the same layout as channel 1, 16 bits higher. Bit 26 (67108864) is the trigger
             // flag, and bits 24 and 25 (50331648) give the state.
-            Neo.ApplicationFramework.Globals.Tags.AlarmTriggered2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 67108864) 
+            Globals.Tags.AlarmTriggered2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 67108864) 
                         == 67108864));
-            Neo.ApplicationFramework.Globals.Tags.AlarmState2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 50331648) 
+            Globals.Tags.AlarmState2.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((raw & 50331648) 
                         >> 24));
         }
         
@@ -428,12 +428,12 @@ namespace Neo.ApplicationFramework.Generated
             uint function2 = System.Convert.ToUInt32(this.Function2.Value);
             uint function1 = System.Convert.ToUInt32(this.Function1.Value);
             // Parameter4 0x8400 with Function2 0x12345678 gives 0x84005678.
-            Neo.ApplicationFramework.Globals.Tags.data0055.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((function2 & 65535) 
-                        + ((((uint)(Neo.ApplicationFramework.Globals.Tags.Parameter4.Value)) 
+            Globals.Tags.data0055.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((function2 & 65535) 
+                        + ((((uint)(Globals.Tags.Parameter4.Value)) 
                             & 65535) 
                             * 65536)));
-            Neo.ApplicationFramework.Globals.Tags.data0054.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((function1 & 4294901760) 
-                        + (Neo.ApplicationFramework.Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(65535)))));
+            Globals.Tags.data0054.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((function1 & 4294901760) 
+                        + (Globals.Tags.Parameter.Value & ((Neo.ApplicationFramework.Interfaces.VariantValue)(65535)))));
         }
     }
 }

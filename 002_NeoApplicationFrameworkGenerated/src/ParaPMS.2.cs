@@ -8,7 +8,6 @@ using Neo.ApplicationFramework.Common.Graphics.Logic;
 using Neo.ApplicationFramework.Common.Dynamics;
 using Neo.ApplicationFramework.Interfaces;
 
-using DataSourceInterop;
 
 namespace Neo.ApplicationFramework.Generated  
 {

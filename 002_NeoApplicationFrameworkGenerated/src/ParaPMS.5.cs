@@ -287,11 +287,11 @@ namespace Neo.ApplicationFramework.Generated
             // DWalarm_ValueChanged reads this same bit.
             if(this.PMSalarmOP.Checked)
             {
-                Globals.Tags.data0072.Value = Globals.Tags.data0047.Value  | 0x00010000;
+                Globals.Tags.data0072.Value = Globals.Tags.data0072.Value  | 0x00010000;
             }
             else
             {
-                Globals.Tags.data0072.Value = Globals.Tags.data0047.Value  & ~0x00010000;
+                Globals.Tags.data0072.Value = Globals.Tags.data0072.Value  & ~0x00010000;
             }
         }
 

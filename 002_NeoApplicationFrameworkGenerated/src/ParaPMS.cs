@@ -3,8 +3,6 @@ namespace Neo.ApplicationFramework.Generated
     using System;
     using System.Web;
     using System.ComponentModel;
-    using System.ServiceModel;
-    using System.ServiceModel.Description;
 
     using Neo.ApplicationFramework.Common.Dynamics;
     using Neo.ApplicationFramework.Controls;

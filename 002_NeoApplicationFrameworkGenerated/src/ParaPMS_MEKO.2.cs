@@ -10,6 +10,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Interfaces;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using System.ComponentModel;
 
     #endregion

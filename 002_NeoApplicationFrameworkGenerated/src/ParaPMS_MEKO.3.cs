@@ -13,12 +13,9 @@ using Neo.ApplicationFramework.Tools.DataLogging;
 using Neo.ApplicationFramework.Tools.Database;
 using Neo.ApplicationFramework.Tools.Database.Generated;
 using Neo.ApplicationFramework.Tools.OpcClient;
-using CommonControlParameters = Neo.ApplicationFramework.Interfaces.CommonControlParameters;
 using Control = Neo.ApplicationFramework.Controls.Controls.Control;
 using DataItemBase = Neo.ApplicationFramework.Tools.OpcClient.DataItemBase;
-using DataSet = Neo.ApplicationFramework.Interfaces.DataSet;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
-using Font = Neo.ApplicationFramework.Controls.Controls.Font;
 using Neo.ApplicationFramework.Controls.Script;
 
 namespace Neo.ApplicationFramework.Generated

@@ -16,7 +16,9 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Common.Graphics.Logic;
 	using log4net;
 
+#if REPEAT // repeat of the class attribute in ParaPT.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class ParaPT : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		private void InitializeComponent()

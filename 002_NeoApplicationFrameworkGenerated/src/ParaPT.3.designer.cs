@@ -14,7 +14,9 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Common.Dynamics;
 	using ECT = Neo.ApplicationFramework.Common.Dynamics.ExpressionConverterTypes;
 
+#if REPEAT // repeat of the class attribute in ParaPT.Designer.cs
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
+#endif
 	public partial class ParaPT : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 

@@ -16,11 +16,8 @@ namespace Neo.ApplicationFramework.Generated
     using System.Windows.Forms;
     using Neo.ApplicationFramework.Common.Multilink;
     using Neo.ApplicationFramework.Common.Synchronization;
-    using Tag = Neo.ApplicationFramework.Common.Tag;
     using Form = Neo.ApplicationFramework.Controls.Controls.Form;
-    using Timer = Neo.ApplicationFramework.Controls.Timer;
     using Font = System.Drawing.Font;
-    using TrackBar = Neo.ApplicationFramework.Controls.TrackBar;
     using Bitmap = System.Drawing.Bitmap;
     
     public partial class ParaRateValues : Neo.ApplicationFramework.Controls.Controls.Form

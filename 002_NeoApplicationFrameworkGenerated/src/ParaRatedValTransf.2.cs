@@ -34,6 +34,7 @@ namespace Neo.ApplicationFramework.Generated
         {
         }
 
+#if REPEAT // repeat of Dispose; the null-safe copy in ParaRatedValTransf.cs is built
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -42,6 +43,7 @@ namespace Neo.ApplicationFramework.Generated
             base.Dispose(disposing);
             components.Dispose();
         }
+#endif
 
         /// <summary>
         /// Action handler for the Click event of m_Button1.

@@ -15,14 +15,18 @@ namespace Neo.ApplicationFramework.Generated
     /// </para>
     /// </summary>
     // +++ Start of non-modifiable area +++
+#if REPEAT // repeat of the class attribute in ParaRatedValTransf_CommonCF_generated.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaRatedValTransf : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Component Designer generated code
+#if REPEAT // repeat of the components field built in ParaRatedValTransf_CommonCF_generated.cs
         /// <summary>
         /// Required by designer
         /// </summary>
         private System.ComponentModel.IContainer components;
+#endif
         
         #region Controls
 
@@ -971,6 +975,7 @@ namespace Neo.ApplicationFramework.Generated
         #endregion
         // +++ End of non-modifiable area +++
 
+#if REPEAT // repeat of the control fields built in ParaRatedValTransf_CommonCF_generated.cs
         public Neo.ApplicationFramework.Controls.Controls.Line m_Line1;
         public Neo.ApplicationFramework.Controls.Controls.Label m_Text1;
         public Neo.ApplicationFramework.Controls.Controls.Label m_Text2;
@@ -1007,6 +1012,7 @@ namespace Neo.ApplicationFramework.Generated
         public Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_DW89;
         public Neo.ApplicationFramework.Controls.Controls.AnalogNumeric m_DW88;
         public Neo.ApplicationFramework.Controls.Controls.Button m_Button5;
+#endif
         #endregion
     }
     // +++ Start of non-modifiable area +++

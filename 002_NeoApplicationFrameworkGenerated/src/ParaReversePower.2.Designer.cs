@@ -7,7 +7,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Common;
     
     
+#if REPEAT // repeat of the class attribute in ParaReversePower.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaReversePower : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponent()

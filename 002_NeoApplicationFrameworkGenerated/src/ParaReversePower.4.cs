@@ -13,10 +13,13 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
 	/// Provides the base class for the <see cref="ParaReversePower"/> screen.
 	/// </summary>
+#if REPEAT // repeat of the class attribute in ParaReversePower.Designer.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 	public partial class ParaReversePower : global::Neo.ApplicationFramework.Controls.Controls.Form
 
 	{
+#if REPEAT // repeat of the control fields and adapter properties built in ParaReversePower.Designer.cs and Peldevio/ApplicationFramework/Generated/ParaReversePower.cs
 		/// <summary>
 		/// This is the first bank of sixteen flag check boxes, and the second bank starts at
 		/// m_CheckBox101. Each field is exposed by a property that builds a new adapter on every
@@ -355,6 +358,7 @@ namespace Neo.ApplicationFramework.Generated
 		protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4 { get { return new Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter(m_Button4); } }
 
 		#endregion
+#endif
 
 		/// <summary>
 		/// Method that gets called when the form is instantiated.
@@ -396,7 +400,9 @@ namespace Neo.ApplicationFramework.Generated
 		{
 		}
 
+#if REPEAT // repeat of the components field built in ParaReversePower.Designer.cs
 		private System.ComponentModel.IContainer components;
+#endif
 		
 		/// <summary>
 		/// Clean up any resources being used.

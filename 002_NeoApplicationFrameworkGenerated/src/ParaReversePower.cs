@@ -6,17 +6,8 @@ using System.Drawing;
 using System.ComponentModel;
 using Neo.ApplicationFramework.Tools.TypeConversion;
 using Neo.ApplicationFramework;
-using FormAttribute = Neo.ApplicationFramework.Common.Attributes.FormAttribute;
-using ChannelAttribute = Neo.ApplicationFramework.Interfaces.ChannelAttribute;
-using ValueType = Neo.ApplicationFramework.Interfaces.ValueType;
 using Neo.ApplicationFramework.Common.ClassExtensions;
 using Neo.ApplicationFramework.Controls;
-using XltAccessLevel = Neo.ApplicationFramework.Interfaces.XltAccessLevel;
-using NativeRectangle3D = Neo.ApplicationFramework.Common.Graphics.Native.Rectangle3D;
-using StringHorizontalAlignment = Neo.ApplicationFramework.Common.StringFormatting.StringHorizontalAlignment;
-using StringVerticalAlignment = Neo.ApplicationFramework.Common.StringFormatting.StringVerticalAlignment;
-using UpdateMode = Neo.ApplicationFramework.Interfaces.UpdateMode;
-using AccessRight = Neo.ApplicationFramework.Interfaces.AccessRight;
 using Keys = System.Windows.Forms.Keys;
 using Brush = Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF;
 namespace Neo.ApplicationFramework.Generated

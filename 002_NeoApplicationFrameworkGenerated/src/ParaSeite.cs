@@ -14,7 +14,6 @@
 
         #region ParaSeite
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public partial class ParaSeite : Neo.ApplicationFramework.Controls.Controls.Form
         {
             #region Methods

@@ -8,7 +8,6 @@ namespace Neo.ApplicationFramework.Generated
 	using System.ComponentModel;
 	using Neo.ApplicationFramework.Interfaces;
 
-[EditorBrowsable(EditorBrowsableState.Never)]
 public partial class ParaSeiteDPM : Neo.ApplicationFramework.Controls.Controls.Form
 {
    	/// <summary>

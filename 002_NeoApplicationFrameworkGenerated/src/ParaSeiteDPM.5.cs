@@ -14,7 +14,6 @@ using Globals = Neo.ApplicationFramework.Generated.Globals;
 
 namespace Neo.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ParaSeiteDPM : Neo.ApplicationFramework.Controls.Controls.Form
     {
 

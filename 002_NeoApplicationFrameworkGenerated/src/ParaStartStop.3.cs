@@ -127,14 +127,14 @@ namespace Neo.ApplicationFramework.Generated
 			// value.
 			uint functionValue = Convert.ToUInt32(Function1.Value);
 			Globals.Tags.Parameter.Value = ((functionValue & 0xFF0000) >> 16);
-			Globals.Tags.ParameterBit0.Value = !((functionValue & 1) == 0);
-			Globals.Tags.ParameterBit1.Value = !((functionValue & 2) == 0);
-			Globals.Tags.ParameterBit2.Value = !((functionValue & 4) == 0);
-			Globals.Tags.ParameterBit3.Value = !((functionValue & 8) == 0);
-			Globals.Tags.ParameterBit4.Value = !((functionValue & 16) == 0);
-			Globals.Tags.ParameterBit5.Value = !((functionValue & 32) == 0);
-			Globals.Tags.ParameterBit6.Value = !((functionValue & 64) == 0);
-			Globals.Tags.ParameterBit7.Value = !((functionValue & 128) == 0);
+			Globals.Tags.ParameterBit0.Value = !((functionValue & 0x10000) == 0);
+			Globals.Tags.ParameterBit1.Value = !((functionValue & 0x20000) == 0);
+			Globals.Tags.ParameterBit2.Value = !((functionValue & 0x40000) == 0);
+			Globals.Tags.ParameterBit3.Value = !((functionValue & 0x80000) == 0);
+			Globals.Tags.ParameterBit4.Value = !((functionValue & 0x100000) == 0);
+			Globals.Tags.ParameterBit5.Value = !((functionValue & 0x200000) == 0);
+			Globals.Tags.ParameterBit6.Value = !((functionValue & 0x400000) == 0);
+			Globals.Tags.ParameterBit7.Value = !((functionValue & 0x800000) == 0);
 			NoOfAttempts.Value = ((functionValue & 0xFF000000) >> 24);
 			Globals.Tags.Parameter4.Value = (functionValue & 0xFFFF);
 			Globals.Tags.Parameter4Bit0.Value = !((Globals.Tags.Parameter4.Value & 1) == 0);

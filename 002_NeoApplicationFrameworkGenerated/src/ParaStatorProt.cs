@@ -17,7 +17,6 @@ namespace Neo.ApplicationFramework.Generated
    using CommonCF = global::Neo.ApplicationFramework.Common;
    using Neo.ApplicationFramework.Common.Toolkit.Attributes;
 
-   using sysObjectIF = global::Neo.ApplicationFramework.Interfaces.ISystemObject;
    #endregion
 
    /// <summary>

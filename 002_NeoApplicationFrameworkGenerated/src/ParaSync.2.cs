@@ -1,6 +1,8 @@
 namespace Neo.ApplicationFramework.Generated
 {   
+#if REPEAT // repeat of the class attribute in ParaSync.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaSync : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

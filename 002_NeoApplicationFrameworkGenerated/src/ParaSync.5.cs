@@ -31,8 +31,8 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			
 			#line 3 "ParaSync"
-this.Globals.Tags.ParChanged.Value = 0;
-			this.Globals.Tags.Alarmnummer1.Value = 47;
+Globals.Tags.ParChanged.Value = 0;
+			Globals.Tags.Alarmnummer1.Value = 47;
 		}
 		
 		#line default
@@ -44,10 +44,10 @@ this.Globals.Tags.ParChanged.Value = 0;
 // By the time the click arrives, the check box has already changed ParameterBit0. The matching bit
 // in the Parameter word is set or cleared to mirror it, and every other bit is left as it was.
 // Check box n uses mask 1 << (n - 1).
-if (this.Globals.Tags.ParameterBit0.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)1;
+if (Globals.Tags.ParameterBit0.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)1;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)1;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)1;
 			// Every path that changes Parameter ends with this call.
 			this.RefreshBitValues();
 
@@ -61,10 +61,10 @@ if (this.Globals.Tags.ParameterBit0.Value)
 		{
 			
 			#line 12 "ParaSync"
-if (this.Globals.Tags.ParameterBit1.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)2;
+if (Globals.Tags.ParameterBit1.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)2;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)2;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)2;
 			this.RefreshBitValues();
 		}
 		
@@ -74,10 +74,10 @@ if (this.Globals.Tags.ParameterBit1.Value)
 		{
 			
 			#line 18 "ParaSync"
-if (this.Globals.Tags.ParameterBit2.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)4;
+if (Globals.Tags.ParameterBit2.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)4;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)4;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)4;
 			this.RefreshBitValues();
 
 			#line default
@@ -90,10 +90,10 @@ if (this.Globals.Tags.ParameterBit2.Value)
 		{
 			
 			#line 24 "ParaSync"
-if (this.Globals.Tags.ParameterBit3.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)8;
+if (Globals.Tags.ParameterBit3.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)8;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)8;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)8;
 			this.RefreshBitValues();
 
 			#line default
@@ -106,10 +106,10 @@ if (this.Globals.Tags.ParameterBit3.Value)
 		{
 			
 			#line 30 "ParaSync"
-if (this.Globals.Tags.ParameterBit4.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)16;
+if (Globals.Tags.ParameterBit4.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)16;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)16;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)16;
 			this.RefreshBitValues();
 
 			#line default
@@ -122,10 +122,10 @@ if (this.Globals.Tags.ParameterBit4.Value)
 		{
 			
 			#line 36 "ParaSync"
-if (this.Globals.Tags.ParameterBit5.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)32;
+if (Globals.Tags.ParameterBit5.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)32;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)32;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)32;
 			this.RefreshBitValues();
 
 			#line default
@@ -138,10 +138,10 @@ if (this.Globals.Tags.ParameterBit5.Value)
 		{
 			
 			#line 42 "ParaSync"
-if (this.Globals.Tags.ParameterBit6.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)64;
+if (Globals.Tags.ParameterBit6.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)64;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)64;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)64;
 			this.RefreshBitValues();
 
 			#line default
@@ -154,10 +154,10 @@ if (this.Globals.Tags.ParameterBit6.Value)
 		{
 			
 			#line 48 "ParaSync"
-if (this.Globals.Tags.ParameterBit7.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)128;
+if (Globals.Tags.ParameterBit7.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)128;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)128;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)128;
 			this.RefreshBitValues();
 
 			#line default
@@ -170,10 +170,10 @@ if (this.Globals.Tags.ParameterBit7.Value)
 		{
 			
 			#line 54 "ParaSync"
-if (this.Globals.Tags.ParameterBit8.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)256;
+if (Globals.Tags.ParameterBit8.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)256;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)256;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)256;
 			this.RefreshBitValues();
 
 			#line default
@@ -186,10 +186,10 @@ if (this.Globals.Tags.ParameterBit8.Value)
 		{
 			
 			#line 60 "ParaSync"
-if (this.Globals.Tags.ParameterBit9.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)512;
+if (Globals.Tags.ParameterBit9.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)512;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)512;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)512;
 			this.RefreshBitValues();
 
 			#line default
@@ -202,10 +202,10 @@ if (this.Globals.Tags.ParameterBit9.Value)
 		{
 			
 			#line 66 "ParaSync"
-if (this.Globals.Tags.ParameterBit10.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)1024;
+if (Globals.Tags.ParameterBit10.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)1024;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)1024;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)1024;
 			this.RefreshBitValues();
 
 			#line default
@@ -218,10 +218,10 @@ if (this.Globals.Tags.ParameterBit10.Value)
 		{
 			
 			#line 72 "ParaSync"
-if (this.Globals.Tags.ParameterBit11.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)2048;
+if (Globals.Tags.ParameterBit11.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)2048;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)2048;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)2048;
 			this.RefreshBitValues();
 
 			#line default
@@ -234,10 +234,10 @@ if (this.Globals.Tags.ParameterBit11.Value)
 		{
 			
 			#line 78 "ParaSync"
-if (this.Globals.Tags.ParameterBit12.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)4096;
+if (Globals.Tags.ParameterBit12.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)4096;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)4096;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)4096;
 			this.RefreshBitValues();
 
 			#line default
@@ -250,10 +250,10 @@ if (this.Globals.Tags.ParameterBit12.Value)
 		{
 			
 			#line 84 "ParaSync"
-if (this.Globals.Tags.ParameterBit13.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)8192;
+if (Globals.Tags.ParameterBit13.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)8192;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)8192;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)8192;
 			this.RefreshBitValues();
 		}
 		
@@ -263,10 +263,10 @@ if (this.Globals.Tags.ParameterBit13.Value)
 		{
 			
 			#line 90 "ParaSync"
-if (this.Globals.Tags.ParameterBit14.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)16384;
+if (Globals.Tags.ParameterBit14.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)16384;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)16384;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)16384;
 			this.RefreshBitValues();
 
 			#line default
@@ -279,10 +279,10 @@ if (this.Globals.Tags.ParameterBit14.Value)
 		{
 			
 			#line 96 "ParaSync"
-if (this.Globals.Tags.ParameterBit15.Value)
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value | (int)32768;
+if (Globals.Tags.ParameterBit15.Value)
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)32768;
 			else
-				this.Globals.Tags.Parameter.Value = this.Globals.Tags.Parameter.Value & ~(int)32768;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)32768;
 			this.RefreshBitValues();
 
 			#line default
@@ -298,25 +298,25 @@ if (this.Globals.Tags.ParameterBit15.Value)
 // Convert.ToUInt16 throws an OverflowException when the entered value is negative or above 65535.
 // Only the sixteen bits shown by the check boxes can therefore reach the tags.
 System.UInt32 value = System.Convert.ToUInt16(this.Parameter.Value);
-			this.Globals.Tags.ParameterBit0.Value = !((value & 1) == 0);
-			this.Globals.Tags.ParameterBit1.Value = !((value & 2) == 0);
-			this.Globals.Tags.ParameterBit2.Value = !((value & 4) == 0);
-			this.Globals.Tags.ParameterBit3.Value = !((value & 8) == 0);
-			this.Globals.Tags.ParameterBit4.Value = !((value & 16) == 0);
-			this.Globals.Tags.ParameterBit5.Value = !((value & 32) == 0);
-			this.Globals.Tags.ParameterBit6.Value = !((value & 64) == 0);
-			this.Globals.Tags.ParameterBit7.Value = !((value & 128) == 0);
-			this.Globals.Tags.ParameterBit8.Value = !((value & 256) == 0);
-			this.Globals.Tags.ParameterBit9.Value = !((value & 512) == 0);
-			this.Globals.Tags.ParameterBit10.Value = !((value & 1024) == 0);
-			this.Globals.Tags.ParameterBit11.Value = !((value & 2048) == 0);
-			this.Globals.Tags.ParameterBit12.Value = !((value & 4096) == 0);
-			this.Globals.Tags.ParameterBit13.Value = !((value & 8192) == 0);
-			this.Globals.Tags.ParameterBit14.Value = !((value & 16384) == 0);
-			this.Globals.Tags.ParameterBit15.Value = !((value & 32768) == 0);
+			Globals.Tags.ParameterBit0.Value = !((value & 1) == 0);
+			Globals.Tags.ParameterBit1.Value = !((value & 2) == 0);
+			Globals.Tags.ParameterBit2.Value = !((value & 4) == 0);
+			Globals.Tags.ParameterBit3.Value = !((value & 8) == 0);
+			Globals.Tags.ParameterBit4.Value = !((value & 16) == 0);
+			Globals.Tags.ParameterBit5.Value = !((value & 32) == 0);
+			Globals.Tags.ParameterBit6.Value = !((value & 64) == 0);
+			Globals.Tags.ParameterBit7.Value = !((value & 128) == 0);
+			Globals.Tags.ParameterBit8.Value = !((value & 256) == 0);
+			Globals.Tags.ParameterBit9.Value = !((value & 512) == 0);
+			Globals.Tags.ParameterBit10.Value = !((value & 1024) == 0);
+			Globals.Tags.ParameterBit11.Value = !((value & 2048) == 0);
+			Globals.Tags.ParameterBit12.Value = !((value & 4096) == 0);
+			Globals.Tags.ParameterBit13.Value = !((value & 8192) == 0);
+			Globals.Tags.ParameterBit14.Value = !((value & 16384) == 0);
+			Globals.Tags.ParameterBit15.Value = !((value & 32768) == 0);
 			// The Parameter tag is written only after all sixteen bit tags have been updated from
 			// the same value.
-			this.Globals.Tags.Parameter.Value = value;
+			Globals.Tags.Parameter.Value = value;
 			this.RefreshBitValues();
 		}
 		
@@ -380,11 +380,11 @@ System.UInt32 value = System.Convert.ToUInt32(this.DW90.Value);
 			System.UInt32 val2 = (value & 65535);
 			if (val1 >= 32768)
 			{
-				this.Globals.Tags.SyncAngleMax.Value = -1.0*(65536 - val1);
+				Globals.Tags.SyncAngleMax.Value = -1.0*(65536 - val1);
 			}
 			else
 			{
-				this.Globals.Tags.SyncAngleMax.Value = 1.0*val1;
+				Globals.Tags.SyncAngleMax.Value = 1.0*val1;
 			}
 
 			#line default
@@ -393,11 +393,11 @@ System.UInt32 value = System.Convert.ToUInt32(this.DW90.Value);
 			#line 222 "ParaSync"
 if (val2 >= 32768)
 			{
-				this.Globals.Tags.SyncVoltageMax.Value = -1.0*(65536 - val2);
+				Globals.Tags.SyncVoltageMax.Value = -1.0*(65536 - val2);
 			}
 			else
 			{
-				this.Globals.Tags.SyncVoltageMax.Value = 1.0*val2;
+				Globals.Tags.SyncVoltageMax.Value = 1.0*val2;
 			}
 
 			#line default
@@ -420,11 +420,11 @@ System.UInt32 value = System.Convert.ToUInt32(this.DW91.Value);
 			System.UInt32 val2 = (value & 65535);
 			if (val1 >= 32768)
 			{
-				this.Globals.Tags.SyncFrequencyMax.Value = -0.01*(65536 - val1);
+				Globals.Tags.SyncFrequencyMax.Value = -0.01*(65536 - val1);
 			}
 			else
 			{
-				this.Globals.Tags.SyncFrequencyMax.Value = 0.01*val1;
+				Globals.Tags.SyncFrequencyMax.Value = 0.01*val1;
 			}
 
 			#line default
@@ -433,11 +433,11 @@ System.UInt32 value = System.Convert.ToUInt32(this.DW91.Value);
 			#line 242 "ParaSync"
 if (val2 >= 32768)
 			{
-				this.Globals.Tags.SyncLevMax.Value = -1.0*(65536 - val2);
+				Globals.Tags.SyncLevMax.Value = -1.0*(65536 - val2);
 			}
 			else
 			{
-				this.Globals.Tags.SyncLevMax.Value = 1.0*val2;
+				Globals.Tags.SyncLevMax.Value = 1.0*val2;
 			}
 
 			#line default
@@ -456,23 +456,23 @@ if (val2 >= 32768)
 System.UInt32 value = System.Convert.ToUInt32(this.Function1.Value);
 			// The parameter bits come from the high 16 bits of Function1, so 0x00050000 sets
 			// Parameter to 5 and turns on bits 0 and 2. The low half of Function1 is not used.
-			this.Globals.Tags.Parameter.Value = (value & 4294901760) >> 16;
-			this.Globals.Tags.ParameterBit0.Value = !((this.Globals.Tags.Parameter.Value & 1) == 0);
-			this.Globals.Tags.ParameterBit1.Value = !((this.Globals.Tags.Parameter.Value & 2) == 0);
-			this.Globals.Tags.ParameterBit2.Value = !((this.Globals.Tags.Parameter.Value & 4) == 0);
-			this.Globals.Tags.ParameterBit3.Value = !((this.Globals.Tags.Parameter.Value & 8) == 0);
-			this.Globals.Tags.ParameterBit4.Value = !((this.Globals.Tags.Parameter.Value & 16) == 0);
-			this.Globals.Tags.ParameterBit5.Value = !((this.Globals.Tags.Parameter.Value & 32) == 0);
-			this.Globals.Tags.ParameterBit6.Value = !((this.Globals.Tags.Parameter.Value & 64) == 0);
-			this.Globals.Tags.ParameterBit7.Value = !((this.Globals.Tags.Parameter.Value & 128) == 0);
-			this.Globals.Tags.ParameterBit8.Value = !((this.Globals.Tags.Parameter.Value & 256) == 0);
-			this.Globals.Tags.ParameterBit9.Value = !((this.Globals.Tags.Parameter.Value & 512) == 0);
-			this.Globals.Tags.ParameterBit10.Value = !((this.Globals.Tags.Parameter.Value & 1024) == 0);
-			this.Globals.Tags.ParameterBit11.Value = !((this.Globals.Tags.Parameter.Value & 2048) == 0);
-			this.Globals.Tags.ParameterBit12.Value = !((this.Globals.Tags.Parameter.Value & 4096) == 0);
-			this.Globals.Tags.ParameterBit13.Value = !((this.Globals.Tags.Parameter.Value & 8192) == 0);
-			this.Globals.Tags.ParameterBit14.Value = !((this.Globals.Tags.Parameter.Value & 16384) == 0);
-			this.Globals.Tags.ParameterBit15.Value = !((this.Globals.Tags.Parameter.Value & 32768) == 0);
+			Globals.Tags.Parameter.Value = (value & 4294901760) >> 16;
+			Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 1) == 0);
+			Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & 2) == 0);
+			Globals.Tags.ParameterBit2.Value = !((Globals.Tags.Parameter.Value & 4) == 0);
+			Globals.Tags.ParameterBit3.Value = !((Globals.Tags.Parameter.Value & 8) == 0);
+			Globals.Tags.ParameterBit4.Value = !((Globals.Tags.Parameter.Value & 16) == 0);
+			Globals.Tags.ParameterBit5.Value = !((Globals.Tags.Parameter.Value & 32) == 0);
+			Globals.Tags.ParameterBit6.Value = !((Globals.Tags.Parameter.Value & 64) == 0);
+			Globals.Tags.ParameterBit7.Value = !((Globals.Tags.Parameter.Value & 128) == 0);
+			Globals.Tags.ParameterBit8.Value = !((Globals.Tags.Parameter.Value & 256) == 0);
+			Globals.Tags.ParameterBit9.Value = !((Globals.Tags.Parameter.Value & 512) == 0);
+			Globals.Tags.ParameterBit10.Value = !((Globals.Tags.Parameter.Value & 1024) == 0);
+			Globals.Tags.ParameterBit11.Value = !((Globals.Tags.Parameter.Value & 2048) == 0);
+			Globals.Tags.ParameterBit12.Value = !((Globals.Tags.Parameter.Value & 4096) == 0);
+			Globals.Tags.ParameterBit13.Value = !((Globals.Tags.Parameter.Value & 8192) == 0);
+			Globals.Tags.ParameterBit14.Value = !((Globals.Tags.Parameter.Value & 16384) == 0);
+			Globals.Tags.ParameterBit15.Value = !((Globals.Tags.Parameter.Value & 32768) == 0);
 		}
 		
 		#line default
@@ -502,7 +502,7 @@ uint value = System.Convert.ToUInt32(this.DWpar1.Value);
 			// Only the high half is replaced. The low 16 bits are carried over from the current
 			// DWpar1 word, so whatever the device keeps there is written back unchanged into
 			// data0043.
-			this.Globals.Tags.data0043.Value = ((ret & 65535)<< 16) + (value & 65535);
+			Globals.Tags.data0043.Value = ((ret & 65535)<< 16) + (value & 65535);
 
 			#line default
 			#line hidden
@@ -516,7 +516,7 @@ uint value = System.Convert.ToUInt32(this.DWpar1.Value);
 			#line 299 "ParaSync"
 // This takes the low 16 bits of the data0372 tag rather than the value of the control that raised
 // the event.
-this.Globals.Tags.CurrentMax.Value = this.Globals.Tags.data0372.Value & 65535;
+Globals.Tags.CurrentMax.Value = Globals.Tags.data0372.Value & 65535;
 
 			#line default
 			#line hidden
@@ -531,7 +531,7 @@ this.Globals.Tags.CurrentMax.Value = this.Globals.Tags.data0372.Value & 65535;
 System.UInt32 value = System.Convert.ToUInt32(this.RemainingDelay1.Value);
 			// The countdown is read as unsigned, with no sign handling, in hundredths. For
 			// example, 0x01F40000 gives 500, which is shown as 5.0.
-			this.Globals.Tags.DelayCountdown1.Value = 0.01*((value & 4294901760) >> 16);
+			Globals.Tags.DelayCountdown1.Value = 0.01*((value & 4294901760) >> 16);
 
 			#line default
 			#line hidden
@@ -545,9 +545,9 @@ System.UInt32 value = System.Convert.ToUInt32(this.RemainingDelay1.Value);
 			#line 308 "ParaSync"
 System.UInt32 value = System.Convert.ToUInt32(this.AlStatus1.Value);
 			// Bit 26 of the status word flags that the alarm has triggered.
-			this.Globals.Tags.AlarmTriggered1.Value = ((value & 0x04000000) == 0x04000000);
+			Globals.Tags.AlarmTriggered1.Value = ((value & 0x04000000) == 0x04000000);
 			// Bits 24 and 25 hold the alarm state, so the result is always in the range 0 to 3.
-			this.Globals.Tags.AlarmState1.Value = (value&0x03000000) >> 24;
+			Globals.Tags.AlarmState1.Value = (value&0x03000000) >> 24;
 
 			#line default
 			#line hidden

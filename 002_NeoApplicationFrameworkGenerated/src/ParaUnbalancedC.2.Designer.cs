@@ -6,6 +6,7 @@ namespace Neo.ApplicationFramework.Generated{
     using MColdskript = System.Object;
     using MCSystem = System;
     using Neo.ApplicationFramework.Controls;
+    using Script = Neo.ApplicationFramework.Controls.Script;
     
     
     public partial class ParaUnbalancedC : Neo.ApplicationFramework.Controls.Controls.Form {

@@ -7,7 +7,6 @@ using Neo.ApplicationFramework.Controls.Script;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Tools.DataSourceInterop;
 using Neo.ApplicationFramework.Tools.OpcClient;
-using ToolTip = Neo.ApplicationFramework.Controls.Controls.ToolTip;
 
 #endregion //Using directives
 

@@ -23,7 +23,9 @@ namespace Neo.ApplicationFramework.Generated
     using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     
     
+#if REPEAT // repeat of the class attribute in ParaUnderFrequenz.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaUnderFreq : Form
     {
         #region Component Designer generated code

@@ -8,8 +8,9 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
 	/// Summary description for ParaUnderV.
 	/// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)]	public class ParaUnderV : Neo.ApplicationFramework.Controls.Controls.Form
+[EditorBrowsable(EditorBrowsableState.Never)]	public partial class ParaUnderV : Neo.ApplicationFramework.Controls.Controls.Form
 	{
+#if REPEAT // repeat of adapter properties built in ParaUnderV.cs and ParaUnderV.Designer.cs (AdapterService)
 		/// <summary>
 		/// Each property looks the control up by name on every access, so the string must match the
 		/// control's name on the form.
@@ -30,12 +31,13 @@ namespace Neo.ApplicationFramework.Generated
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2{ get {return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(Controls["RemainingDelay2"]);}}
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1{ get {return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(Controls["AlStatus1"]);}}
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2{ get {return (Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(Controls["AlStatus2"]);}}
+#endif
 
 		private void CheckBox111_Click(object sender, System.EventArgs e)
 		{
 			// The bit tag is read as it stands when the click is handled. The word is updated
 			// before RefreshBitValues so the write-back includes this bit.
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit10.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit10.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 1024;
 			}
@@ -49,7 +51,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox112_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit11.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit11.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 2048;
 			}
@@ -62,7 +64,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox113_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit12.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit12.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 4096;
 			}
@@ -75,7 +77,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox114_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit13.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit13.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 8192;
 			}
@@ -88,7 +90,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox115_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit14.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit14.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 16384;
 			}
@@ -101,7 +103,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox116_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean(Globals.Tags.Parameter4Bit15.Value)==true)
+			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit15.Value)==true)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 32768;
 			}

@@ -9,7 +9,6 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.DataSourceInterop.Base;
 	using Neo.ApplicationFramework.DataSourceInterop.KalypsoDataSourceProxies;
 	using Neo.ApplicationFramework.DataSourceInterop.System;
-	using Function = Neo.ApplicationFramework.Interfaces.Function;
 		
 	/// <summary>
 	/// ParaUnderV

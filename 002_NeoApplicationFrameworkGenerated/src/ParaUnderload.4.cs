@@ -24,7 +24,9 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Controls;
 
 #line 1 "ParaUnderload.Designer.cs"
+#if REPEAT // repeat of the class attribute in ParaUnderload.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+#endif
     public partial class ParaUnderload : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponentPart3()

@@ -10,7 +10,9 @@ namespace Neo.ApplicationFramework.Generated
     /// Provides direct access to all controls on screen ParaVoltageControl<para/>
     /// Language: Default
     /// </summary>
+#if REPEAT // repeat of the class attribute in ParaVoltageControl.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+#endif
     public partial class ParaVoltageControl : Neo.ApplicationFramework.Controls.Controls.Form
     {
         

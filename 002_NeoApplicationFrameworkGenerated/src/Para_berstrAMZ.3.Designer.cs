@@ -269,8 +269,8 @@ namespace Neo.ApplicationFramework.Generated
                         == 0x04000000))));
             Globals.Tags.AlarmState2.Value = ((VariantValue)((((Wert & 0x000003FF) 
                         >> 8))));
-            Globals.Tags.AlarmTriggered2.Value = ((VariantValue)((((Wert & 0x04000000) 
-                        == 0x04000000))));
+            Globals.Tags.AlarmTriggered2.Value = ((VariantValue)((((Wert & 0x00000400) 
+                        == 0x00000400))));
             Globals.Tags.AlarmState1.Value = ((VariantValue)((((Wert & 0x03000000) 
                         >> 24))));
         }

@@ -22,7 +22,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Common.Graphics.Resources;
     using Neo.ApplicationFramework.Attributes;
     using Neo.ApplicationFramework.Tools.Configuration;
-    using Prod;
     using Neo.ApplicationFramework.Controls.Server;
     using Neo.ApplicationFramework.Controls.ScriptControls;
     using Neo.ApplicationFramework.Tools.Client;

@@ -6,6 +6,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Common;
     using Neo.ApplicationFramework.Common.Data;
     using Neo.ApplicationFramework.Common.Dynamics;

@@ -18,7 +18,9 @@ namespace Neo.ApplicationFramework.Generated
 	///			<li><see cref="Neo.ApplicationFramework.Controls.Controls.Form"/> - base form class for most of the screen types that can be configured within the project.</li>
 	///		</ul>
 	///	</remarks>
+#if REPEAT // repeat of the class attribute in Para_berstrom.Designer.cs
 	[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+#endif
 	public partial class ParaÜberstrom : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		private void InitializeComponent()

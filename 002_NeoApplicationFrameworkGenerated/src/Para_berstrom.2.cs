@@ -43,6 +43,7 @@ namespace Neo.ApplicationFramework.Generated
             InitializeComponent();
         }
 
+#if REPEAT // repeat of the default constructor built in Para_berstrom.Designer.cs
 		/// <summary>
 		///		This is the default constuctor for the <see cref="ParaÜberstrom" /> Class. 
 		/// </summary>
@@ -56,6 +57,7 @@ namespace Neo.ApplicationFramework.Generated
 			///
 			InitializeComponent();
 		}
+#endif
 		#endregion
 	}
 }

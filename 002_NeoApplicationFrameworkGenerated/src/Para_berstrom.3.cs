@@ -26,7 +26,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Interfaces.Controls;
     using Neo.ApplicationFramework.Tools.SequencerConfiguration;
     using Neo.ApplicationFramework.Tools.UserManagementCF;
-    using Neo.ApplicationFramework.Object;
     using Neo.ApplicationFramework.Tools.DataSourceConfiguration.DataSource;
     using Neo.ApplicationFramework.Tools.DataSourceConfiguration.DataSourceForFilter;
     using Neo.ApplicationFramework.Tools.DataSourceConfiguration.DataSourceForGroup;

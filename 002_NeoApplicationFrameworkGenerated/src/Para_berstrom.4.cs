@@ -9,10 +9,13 @@ namespace Neo.ApplicationFramework.Generated
     /// check box groups are numbered 1–16 and 101–116. The attribute keeps the type out of
     /// IntelliSense, as it does for the language methods below.
     /// </summary>
+#if REPEAT // repeat of the class attribute in Para_berstrom.Designer.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public class ParaÜberstrom : global::Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class ParaÜberstrom : global::Neo.ApplicationFramework.Controls.Controls.Form
     {
         
+#if REPEAT // repeat of the control fields, components and adapter properties built in Para_berstrom.Designer.cs and Para_berstrom.cs
         private global::Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox1;
         
         private global::Neo.ApplicationFramework.Controls.Controls.CheckBox m_CheckBox2;
@@ -567,6 +570,7 @@ namespace Neo.ApplicationFramework.Generated
                 return ((global::Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter)(this.DataAdapters["Button6"]));
             }
         }
+#endif
         
         /// <summary>
         /// Builds the alias instance set with exactly one entry, named "Default". The list is sized

@@ -6,6 +6,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.Diagnostics.CodeAnalysis;
     using System.Resources;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Common;
     using Neo.ApplicationFramework.Common.Data;
     using Neo.ApplicationFramework.Common.Dynamics;
@@ -20,7 +21,9 @@ namespace Neo.ApplicationFramework.Generated
 
     #endregion
 
+#if REPEAT // repeat of the class attribute in Para_berstrom.Designer.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
     public partial class ParaÜberstrom : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

@@ -7,10 +7,13 @@ namespace Neo.ApplicationFramework.Generated
     /// Screen for one overcurrent relay. Each device word holds two 16-bit halves. A negative value
     /// uses two's complement within its half, so 65535 reads as -1, and -1 is written as 65535.
     /// </summary>
+#if REPEAT // repeat of the class attribute in Para_berstrom.Designer.cs
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public class ParaÜberstrom : Neo.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class ParaÜberstrom : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
+#if REPEAT // repeat of adapter properties built in Para_berstrom.Designer.cs and Para_berstrom.cs (AdapterService)
         protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter
         {
             get
@@ -138,6 +141,7 @@ namespace Neo.ApplicationFramework.Generated
                 return ((Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter)(this.GetAdapter(typeof(Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter), "AlStatus2")));
             }
         }
+#endif
         
         /// <summary>
         /// Makes bit 10 of Parameter4 match the Parameter4Bit10 tag. -1025 is ~1024 in two's

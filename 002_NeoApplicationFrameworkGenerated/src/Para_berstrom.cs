@@ -7,7 +7,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.PropertyEditor;
     using Neo.ApplicationFramework.Tools.Screen;
     using Neo.ApplicationFramework.Tools.ScreenLink;
-    using Element=Neo.ApplicationFramework.Interfaces.Element;
 
 
     /// <summary>

@@ -20,6 +20,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Script;
     using Neo.ApplicationFramework.Generated;
     using Neo.ApplicationFramework.Interfaces;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Neo.ApplicationFramework.Tools.MultiLanguage;
     using Neo.ApplicationFramework.Common.Data;
     using Neo.ApplicationFramework.Common.Alias.Entities;

@@ -5,7 +5,6 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Screen1 bildschirmklasse
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         

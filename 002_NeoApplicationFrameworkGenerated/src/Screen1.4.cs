@@ -13,7 +13,6 @@ using Neo.ApplicationFramework.Common.Converter;
 
 namespace Neo.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
 

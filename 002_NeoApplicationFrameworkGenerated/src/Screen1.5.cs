@@ -1,6 +1,5 @@
 namespace Neo.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

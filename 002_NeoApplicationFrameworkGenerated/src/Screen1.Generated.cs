@@ -9,18 +9,8 @@ using Neo.ApplicationFramework.Controls.Script;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interfaces.Events;
-using AlarmCondition = Neo.ApplicationFramework.Interfaces.AlarmCondition;
-using AlarmConditionsFlags = Neo.ApplicationFramework.Interfaces.AlarmConditionsFlags;
-using HorizontalAlignment = Neo.ApplicationFramework.Interfaces.HorizontalAlignment;
-using HTMLAlarmSummaryCF = Neo.ApplicationFramework.Controls.HTMLAlarmSummaryCF;
-using IAdapter = Neo.ApplicationFramework.Interfaces.IAdapter;
 using IPropertyConvertersAssociable = Neo.ApplicationFramework.Interfaces.IPropertyConvertersAssociable;
-using MouseButton = Neo.ApplicationFramework.Interfaces.MouseButton;
-using Orientation = Neo.ApplicationFramework.Interfaces.Orientation;
 using Timer = System.Windows.Forms.Timer;
-using VerticalAlignment = Neo.ApplicationFramework.Interfaces.VerticalAlignment;
-using XAxis = Neo.ApplicationFramework.Controls.XAxis;
-using YAxis = Neo.ApplicationFramework.Controls.YAxis;
 #endregion
 namespace Neo.ApplicationFramework.Generated
 {
@@ -413,6 +403,7 @@ namespace Neo.ApplicationFramework.Generated
 			DW87.ValueChanged += new ValueChangedEventHandler (DW87_ValueChanged);
 			DW761.ValueChanged += new ValueChangedEventHandler (DW761_ValueChanged);
 			DW217.ValueChanged += new ValueChangedEventHandler (DW217_ValueChanged);
+			DDW223.ValueChanged += new ValueChangedEventHandler (DDW223_ValueChanged);
 			// Button clicks are hooked on the control fields directly. Each button maps to exactly
 			// one handler named after it with the _Action_Click suffix. Renaming a field without
 			// renaming its handler breaks this pairing.

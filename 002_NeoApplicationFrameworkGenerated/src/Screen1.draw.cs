@@ -24,7 +24,6 @@ using Neo.ApplicationFramework.Interfaces.Configuration;
 using Neo.ApplicationFramework.Common.Configuration;
 using Neo.ApplicationFramework.Common.Scripting.Api;
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 

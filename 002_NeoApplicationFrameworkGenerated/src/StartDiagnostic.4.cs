@@ -33,13 +33,10 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Tools.Table;
 	
     
-	using Logic;
    
     
-	using ProgressBar = Neo.ApplicationFramework.Controls.Graphics.ProgressBar;
 	
 	
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class StartDiagnostic : Neo.ApplicationFramework.Controls.Controls.Form
 	{
    		/// <summary>

@@ -6,8 +6,6 @@ using Neo.ApplicationFramework.Controls.Controls;
 using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Common.Alias.Entities;
 using Neo.ApplicationFramework.Controls.Script;
-using Cicero.IO;
-using Cicero.Utilities;
 using Neo.ApplicationFramework.Tools.MultiLanguage;
 using Neo.ApplicationFramework.Common.MultiLanguage;
 

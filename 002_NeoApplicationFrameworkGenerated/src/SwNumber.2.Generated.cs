@@ -2,8 +2,6 @@ using Neo.ApplicationFramework.Controls;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Common.MultiLanguage;
 using System.ComponentModel;
-using RuntimeActiveEntityManager = Neo.ApplicationFramework.Common.Runtime.ActiveEntityManager;
-using RuntimeAssetBrowser = Neo.ApplicationFramework.Common.Runtime.AssetBrowser;
 using AliasCF = Neo.ApplicationFramework.Common.Alias;
 
 namespace Neo.ApplicationFramework.Generated {

@@ -14,7 +14,10 @@ namespace Neo.ApplicationFramework.Generated
 		/// points run from dpm0676 to dpm0836 without gaps, which gives 836 − 676 + 1 = 161 points.
 		/// A field starts as null, so every point reads as null until something assigns it.
 		/// </summary>
+		// repeat of m_dpm0676 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0676;
+#endif
 		/// <summary>
 		/// The attribute set is the same on every point except the CDDescription text, which
 		/// repeats the property name. When a block is copied to add a point, change the property
@@ -47,7 +50,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0676 = value;
 			}
 		}
+		// repeat of m_dpm0677 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0677;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -65,7 +71,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0677 = value;
 			}
 		}
+		// repeat of m_dpm0678 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0678;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -83,7 +92,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0678 = value;
 			}
 		}
+		// repeat of m_dpm0679 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0679;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -101,7 +113,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0679 = value;
 			}
 		}
+		// repeat of m_dpm0680 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0680;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -119,7 +134,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0680 = value;
 			}
 		}
+		// repeat of m_dpm0681 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0681;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -137,7 +155,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0681 = value;
 			}
 		}
+		// repeat of m_dpm0682 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0682;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -155,7 +176,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0682 = value;
 			}
 		}
+		// repeat of m_dpm0683 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0683;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -173,7 +197,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0683 = value;
 			}
 		}
+		// repeat of m_dpm0684 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0684;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -191,7 +218,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0684 = value;
 			}
 		}
+		// repeat of m_dpm0685 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0685;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -209,7 +239,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0685 = value;
 			}
 		}
+		// repeat of m_dpm0686 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0686;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -227,7 +260,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0686 = value;
 			}
 		}
+		// repeat of m_dpm0687 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0687;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -245,7 +281,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0687 = value;
 			}
 		}
+		// repeat of m_dpm0688 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0688;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -263,7 +302,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0688 = value;
 			}
 		}
+		// repeat of m_dpm0689 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0689;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -281,7 +323,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0689 = value;
 			}
 		}
+		// repeat of m_dpm0690 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0690;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -299,7 +344,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0690 = value;
 			}
 		}
+		// repeat of m_dpm0691 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0691;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -317,7 +365,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0691 = value;
 			}
 		}
+		// repeat of m_dpm0692 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0692;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -335,7 +386,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0692 = value;
 			}
 		}
+		// repeat of m_dpm0693 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0693;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -353,7 +407,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0693 = value;
 			}
 		}
+		// repeat of m_dpm0694 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0694;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -371,7 +428,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0694 = value;
 			}
 		}
+		// repeat of m_dpm0695 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0695;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -389,7 +449,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0695 = value;
 			}
 		}
+		// repeat of m_dpm0696 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0696;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -407,7 +470,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0696 = value;
 			}
 		}
+		// repeat of m_dpm0697 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0697;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -425,7 +491,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0697 = value;
 			}
 		}
+		// repeat of m_dpm0698 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0698;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -443,7 +512,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0698 = value;
 			}
 		}
+		// repeat of m_dpm0699 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0699;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -461,7 +533,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0699 = value;
 			}
 		}
+		// repeat of m_dpm0700 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0700;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -479,7 +554,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0700 = value;
 			}
 		}
+		// repeat of m_dpm0701 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0701;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -497,7 +575,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0701 = value;
 			}
 		}
+		// repeat of m_dpm0702 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0702;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -515,7 +596,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0702 = value;
 			}
 		}
+		// repeat of m_dpm0703 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0703;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -533,7 +617,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0703 = value;
 			}
 		}
+		// repeat of m_dpm0704 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0704;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -551,7 +638,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0704 = value;
 			}
 		}
+		// repeat of m_dpm0705 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0705;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -569,7 +659,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0705 = value;
 			}
 		}
+		// repeat of m_dpm0706 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0706;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -587,7 +680,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0706 = value;
 			}
 		}
+		// repeat of m_dpm0707 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0707;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -605,7 +701,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0707 = value;
 			}
 		}
+		// repeat of m_dpm0708 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0708;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -623,7 +722,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0708 = value;
 			}
 		}
+		// repeat of m_dpm0709 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0709;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -641,7 +743,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0709 = value;
 			}
 		}
+		// repeat of m_dpm0710 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0710;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -659,7 +764,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0710 = value;
 			}
 		}
+		// repeat of m_dpm0711 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0711;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -677,7 +785,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0711 = value;
 			}
 		}
+		// repeat of m_dpm0712 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0712;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -695,7 +806,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0712 = value;
 			}
 		}
+		// repeat of m_dpm0713 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0713;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -713,7 +827,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0713 = value;
 			}
 		}
+		// repeat of m_dpm0714 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0714;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -731,7 +848,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0714 = value;
 			}
 		}
+		// repeat of m_dpm0715 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0715;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -749,7 +869,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0715 = value;
 			}
 		}
+		// repeat of m_dpm0716 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0716;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -767,7 +890,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0716 = value;
 			}
 		}
+		// repeat of m_dpm0717 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0717;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -785,7 +911,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0717 = value;
 			}
 		}
+		// repeat of m_dpm0718 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0718;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -803,7 +932,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0718 = value;
 			}
 		}
+		// repeat of m_dpm0719 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0719;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -821,7 +953,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0719 = value;
 			}
 		}
+		// repeat of m_dpm0720 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0720;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -839,7 +974,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0720 = value;
 			}
 		}
+		// repeat of m_dpm0721 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0721;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -857,7 +995,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0721 = value;
 			}
 		}
+		// repeat of m_dpm0722 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0722;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -875,7 +1016,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0722 = value;
 			}
 		}
+		// repeat of m_dpm0723 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0723;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -893,7 +1037,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0723 = value;
 			}
 		}
+		// repeat of m_dpm0724 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0724;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -911,7 +1058,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0724 = value;
 			}
 		}
+		// repeat of m_dpm0725 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0725;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -929,7 +1079,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0725 = value;
 			}
 		}
+		// repeat of m_dpm0726 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0726;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -947,7 +1100,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0726 = value;
 			}
 		}
+		// repeat of m_dpm0727 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0727;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -965,7 +1121,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0727 = value;
 			}
 		}
+		// repeat of m_dpm0728 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0728;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -983,7 +1142,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0728 = value;
 			}
 		}
+		// repeat of m_dpm0729 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0729;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1001,7 +1163,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0729 = value;
 			}
 		}
+		// repeat of m_dpm0730 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0730;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1019,7 +1184,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0730 = value;
 			}
 		}
+		// repeat of m_dpm0731 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0731;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1037,7 +1205,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0731 = value;
 			}
 		}
+		// repeat of m_dpm0732 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0732;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1055,7 +1226,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0732 = value;
 			}
 		}
+		// repeat of m_dpm0733 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0733;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1073,7 +1247,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0733 = value;
 			}
 		}
+		// repeat of m_dpm0734 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0734;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1091,7 +1268,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0734 = value;
 			}
 		}
+		// repeat of m_dpm0735 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0735;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1109,7 +1289,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0735 = value;
 			}
 		}
+		// repeat of m_dpm0736 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0736;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1127,7 +1310,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0736 = value;
 			}
 		}
+		// repeat of m_dpm0737 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0737;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1145,7 +1331,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0737 = value;
 			}
 		}
+		// repeat of m_dpm0738 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0738;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1163,7 +1352,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0738 = value;
 			}
 		}
+		// repeat of m_dpm0739 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0739;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1181,7 +1373,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0739 = value;
 			}
 		}
+		// repeat of m_dpm0740 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0740;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1199,7 +1394,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0740 = value;
 			}
 		}
+		// repeat of m_dpm0741 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0741;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1217,7 +1415,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0741 = value;
 			}
 		}
+		// repeat of m_dpm0742 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0742;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1235,7 +1436,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0742 = value;
 			}
 		}
+		// repeat of m_dpm0743 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0743;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1253,7 +1457,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0743 = value;
 			}
 		}
+		// repeat of m_dpm0744 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0744;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1271,7 +1478,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0744 = value;
 			}
 		}
+		// repeat of m_dpm0745 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0745;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1289,7 +1499,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0745 = value;
 			}
 		}
+		// repeat of m_dpm0746 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0746;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1307,7 +1520,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0746 = value;
 			}
 		}
+		// repeat of m_dpm0747 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0747;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1325,7 +1541,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0747 = value;
 			}
 		}
+		// repeat of m_dpm0748 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0748;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1343,7 +1562,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0748 = value;
 			}
 		}
+		// repeat of m_dpm0749 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0749;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1361,7 +1583,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0749 = value;
 			}
 		}
+		// repeat of m_dpm0750 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0750;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1379,7 +1604,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0750 = value;
 			}
 		}
+		// repeat of m_dpm0751 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0751;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1397,7 +1625,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0751 = value;
 			}
 		}
+		// repeat of m_dpm0752 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0752;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1415,7 +1646,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0752 = value;
 			}
 		}
+		// repeat of m_dpm0753 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0753;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1433,7 +1667,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0753 = value;
 			}
 		}
+		// repeat of m_dpm0754 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0754;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1451,7 +1688,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0754 = value;
 			}
 		}
+		// repeat of m_dpm0755 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0755;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1469,7 +1709,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0755 = value;
 			}
 		}
+		// repeat of m_dpm0756 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0756;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1487,7 +1730,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0756 = value;
 			}
 		}
+		// repeat of m_dpm0757 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0757;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1505,7 +1751,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0757 = value;
 			}
 		}
+		// repeat of m_dpm0758 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0758;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1523,7 +1772,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0758 = value;
 			}
 		}
+		// repeat of m_dpm0759 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0759;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1541,7 +1793,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0759 = value;
 			}
 		}
+		// repeat of m_dpm0760 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0760;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1559,7 +1814,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0760 = value;
 			}
 		}
+		// repeat of m_dpm0761 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0761;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1577,7 +1835,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0761 = value;
 			}
 		}
+		// repeat of m_dpm0762 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0762;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1595,7 +1856,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0762 = value;
 			}
 		}
+		// repeat of m_dpm0763 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0763;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1613,7 +1877,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0763 = value;
 			}
 		}
+		// repeat of m_dpm0764 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0764;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1631,7 +1898,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0764 = value;
 			}
 		}
+		// repeat of m_dpm0765 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0765;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1649,7 +1919,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0765 = value;
 			}
 		}
+		// repeat of m_dpm0766 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0766;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1667,7 +1940,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0766 = value;
 			}
 		}
+		// repeat of m_dpm0767 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0767;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1685,7 +1961,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0767 = value;
 			}
 		}
+		// repeat of m_dpm0768 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0768;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1703,7 +1982,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0768 = value;
 			}
 		}
+		// repeat of m_dpm0769 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0769;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1721,7 +2003,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0769 = value;
 			}
 		}
+		// repeat of m_dpm0770 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0770;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1739,7 +2024,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0770 = value;
 			}
 		}
+		// repeat of m_dpm0771 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0771;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1757,7 +2045,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0771 = value;
 			}
 		}
+		// repeat of m_dpm0772 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0772;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1775,7 +2066,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0772 = value;
 			}
 		}
+		// repeat of m_dpm0773 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0773;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1793,7 +2087,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0773 = value;
 			}
 		}
+		// repeat of m_dpm0774 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0774;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1811,7 +2108,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0774 = value;
 			}
 		}
+		// repeat of m_dpm0775 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0775;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1829,7 +2129,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0775 = value;
 			}
 		}
+		// repeat of m_dpm0776 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0776;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1847,7 +2150,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0776 = value;
 			}
 		}
+		// repeat of m_dpm0777 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0777;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1865,7 +2171,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0777 = value;
 			}
 		}
+		// repeat of m_dpm0778 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0778;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1883,7 +2192,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0778 = value;
 			}
 		}
+		// repeat of m_dpm0779 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0779;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1901,7 +2213,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0779 = value;
 			}
 		}
+		// repeat of m_dpm0780 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0780;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1919,7 +2234,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0780 = value;
 			}
 		}
+		// repeat of m_dpm0781 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0781;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1937,7 +2255,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0781 = value;
 			}
 		}
+		// repeat of m_dpm0782 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0782;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1955,7 +2276,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0782 = value;
 			}
 		}
+		// repeat of m_dpm0783 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0783;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1973,7 +2297,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0783 = value;
 			}
 		}
+		// repeat of m_dpm0784 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0784;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -1991,7 +2318,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0784 = value;
 			}
 		}
+		// repeat of m_dpm0785 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0785;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2009,7 +2339,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0785 = value;
 			}
 		}
+		// repeat of m_dpm0786 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0786;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2027,7 +2360,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0786 = value;
 			}
 		}
+		// repeat of m_dpm0787 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0787;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2045,7 +2381,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0787 = value;
 			}
 		}
+		// repeat of m_dpm0788 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0788;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2063,7 +2402,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0788 = value;
 			}
 		}
+		// repeat of m_dpm0789 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0789;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2081,7 +2423,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0789 = value;
 			}
 		}
+		// repeat of m_dpm0790 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0790;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2099,7 +2444,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0790 = value;
 			}
 		}
+		// repeat of m_dpm0791 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0791;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2117,7 +2465,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0791 = value;
 			}
 		}
+		// repeat of m_dpm0792 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0792;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2135,7 +2486,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0792 = value;
 			}
 		}
+		// repeat of m_dpm0793 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0793;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2153,7 +2507,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0793 = value;
 			}
 		}
+		// repeat of m_dpm0794 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0794;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2171,7 +2528,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0794 = value;
 			}
 		}
+		// repeat of m_dpm0795 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0795;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2189,7 +2549,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0795 = value;
 			}
 		}
+		// repeat of m_dpm0796 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0796;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2207,7 +2570,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0796 = value;
 			}
 		}
+		// repeat of m_dpm0797 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0797;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2225,7 +2591,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0797 = value;
 			}
 		}
+		// repeat of m_dpm0798 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0798;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2243,7 +2612,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0798 = value;
 			}
 		}
+		// repeat of m_dpm0799 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0799;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2261,7 +2633,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0799 = value;
 			}
 		}
+		// repeat of m_dpm0800 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0800;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2279,7 +2654,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0800 = value;
 			}
 		}
+		// repeat of m_dpm0801 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0801;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2297,7 +2675,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0801 = value;
 			}
 		}
+		// repeat of m_dpm0802 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0802;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2315,7 +2696,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0802 = value;
 			}
 		}
+		// repeat of m_dpm0803 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0803;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2333,7 +2717,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0803 = value;
 			}
 		}
+		// repeat of m_dpm0804 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0804;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2351,7 +2738,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0804 = value;
 			}
 		}
+		// repeat of m_dpm0805 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0805;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2369,7 +2759,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0805 = value;
 			}
 		}
+		// repeat of m_dpm0806 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0806;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2387,7 +2780,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0806 = value;
 			}
 		}
+		// repeat of m_dpm0807 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0807;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2405,7 +2801,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0807 = value;
 			}
 		}
+		// repeat of m_dpm0808 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0808;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2423,7 +2822,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0808 = value;
 			}
 		}
+		// repeat of m_dpm0809 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0809;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2441,7 +2843,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0809 = value;
 			}
 		}
+		// repeat of m_dpm0810 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0810;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2459,7 +2864,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0810 = value;
 			}
 		}
+		// repeat of m_dpm0811 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0811;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2477,7 +2885,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0811 = value;
 			}
 		}
+		// repeat of m_dpm0812 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0812;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2495,7 +2906,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0812 = value;
 			}
 		}
+		// repeat of m_dpm0813 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0813;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2513,7 +2927,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0813 = value;
 			}
 		}
+		// repeat of m_dpm0814 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0814;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2531,7 +2948,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0814 = value;
 			}
 		}
+		// repeat of m_dpm0815 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0815;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2549,7 +2969,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0815 = value;
 			}
 		}
+		// repeat of m_dpm0816 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0816;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2567,7 +2990,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0816 = value;
 			}
 		}
+		// repeat of m_dpm0817 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0817;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2585,7 +3011,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0817 = value;
 			}
 		}
+		// repeat of m_dpm0818 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0818;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2603,7 +3032,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0818 = value;
 			}
 		}
+		// repeat of m_dpm0819 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0819;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2621,7 +3053,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0819 = value;
 			}
 		}
+		// repeat of m_dpm0820 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0820;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2639,7 +3074,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0820 = value;
 			}
 		}
+		// repeat of m_dpm0821 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0821;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2657,7 +3095,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0821 = value;
 			}
 		}
+		// repeat of m_dpm0822 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0822;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2675,7 +3116,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0822 = value;
 			}
 		}
+		// repeat of m_dpm0823 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0823;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2693,7 +3137,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0823 = value;
 			}
 		}
+		// repeat of m_dpm0824 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0824;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2711,7 +3158,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0824 = value;
 			}
 		}
+		// repeat of m_dpm0825 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0825;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2729,7 +3179,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0825 = value;
 			}
 		}
+		// repeat of m_dpm0826 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0826;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2747,7 +3200,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0826 = value;
 			}
 		}
+		// repeat of m_dpm0827 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0827;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2765,7 +3221,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0827 = value;
 			}
 		}
+		// repeat of m_dpm0828 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0828;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2783,7 +3242,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0828 = value;
 			}
 		}
+		// repeat of m_dpm0829 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0829;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2801,7 +3263,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0829 = value;
 			}
 		}
+		// repeat of m_dpm0830 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0830;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2819,7 +3284,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0830 = value;
 			}
 		}
+		// repeat of m_dpm0831 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0831;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2837,7 +3305,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0831 = value;
 			}
 		}
+		// repeat of m_dpm0832 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0832;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2855,7 +3326,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0832 = value;
 			}
 		}
+		// repeat of m_dpm0833 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0833;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2873,7 +3347,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0833 = value;
 			}
 		}
+		// repeat of m_dpm0834 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0834;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2891,7 +3368,10 @@ namespace Neo.ApplicationFramework.Generated
 				m_dpm0834 = value;
 			}
 		}
+		// repeat of m_dpm0835 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0835;
+#endif
 		[NFDescription("OPC Data Point")]
         [LocalizableAttribute(false)]
         [DefaultValue(null)]
@@ -2914,7 +3394,10 @@ namespace Neo.ApplicationFramework.Generated
 		/// matching CDDescription text. The number is zero-padded to four digits like the rest, so
 		/// the names sort in numeric order.
 		/// </summary>
+		// repeat of m_dpm0836 in Tags.cs
+#if REPEAT
 		private GlobalDataItem m_dpm0836;
+#endif
 		/// <summary>
 		/// Keep this attribute set the same as on the other points. A point missing
 		/// DefaultValue(null) would be written out by the designer even while it is null.

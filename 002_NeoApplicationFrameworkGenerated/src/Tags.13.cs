@@ -126,6 +126,7 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.Alarmmerker01.Value = (Globals.Tags.data0707.Value & 0x3) != 0;
         }
 
+        [Neo.ApplicationFramework.Interfaces.ChangeHandler("dpm0375", false)]
         private void dpm0375_ValueChange(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
 

@@ -25,6 +25,7 @@ namespace Neo.ApplicationFramework.Generated
 
         #region User Methods
 
+        [Neo.ApplicationFramework.Interfaces.ChangeHandler("Station", false)]
         private void Station_ValueChange(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Path.GetDirectoryName returns no trailing separator, which is why a backslash is

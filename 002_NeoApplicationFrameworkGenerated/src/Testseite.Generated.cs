@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Neo.ApplicationFramework.Interfaces;
+using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
 using Neo.ApplicationFramework.Common;
 using Neo.ApplicationFramework.Common.Localization;
 using Neo.ApplicationFramework.Common.Graphics;

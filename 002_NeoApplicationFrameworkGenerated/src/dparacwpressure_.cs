@@ -19,7 +19,6 @@ using Neo.ApplicationFramework.AssetManagement2.VariableAssets;
 using Neo.ApplicationFramework.AssetManagement2.VariableAssets.Tags;
 using Neo.ApplicationFramework.AssetManagement2.VariableAssets.Tags.DataInterfaces;
 using Neo.ApplicationFramework.Common.Logger;
-using GenControls = Neo.ApplicationFramework.Controls;using Neo.ApplicationFramework.Tools.ProjectManager;
 
 #endregion
 

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using Neo.ApplicationFramework.Controls.Controls;
 
 namespace Neo.ApplicationFramework.Generated {
-[EditorBrowsable(EditorBrowsableState.Never)]
 public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form {
 
 /// <summary>
@@ -50,10 +49,10 @@ private void DW761_ValueChanged(Object sender, ValueChangedEventArgs e) {
         private void Priority_InputValueChanged(Object sender,ValueChangedEventArgs e) {
             // A negative or too-large entry makes the conversion throw OverflowException.
             UInt32 newPriorityInDword = System.Convert.ToUInt32(Priority.Value);
-            // Keeps bits 0 to 23 of data0098 and puts the low 4 bits of the priority into bits 24
-            // to 27. Bits 28 to 31 end up cleared. For example, 0x12345678 with priority 5 gives
-            // 0x05345678, and priority 18 wraps to 2.
-            Globals.Tags.data0098.Value = (Globals.Tags.data0098.Value & 0xFFFFFF) + ((newPriorityInDword & 0xF) << 24);
+            // Keeps bits 0 to 23 and 28 to 31 of data0098 and puts the low 4 bits of the priority
+            // into bits 24 to 27. For example, 0x12345678 with priority 5 gives 0x15345678, and
+            // priority 18 wraps to 2.
+            Globals.Tags.data0098.Value = (Globals.Tags.data0098.Value & 0xF0FFFFFF) + ((newPriorityInDword & 0xF) << 24);
         }
 
         private void DDW223_ValueChanged(Object sender,ValueChangedEventArgs e) {

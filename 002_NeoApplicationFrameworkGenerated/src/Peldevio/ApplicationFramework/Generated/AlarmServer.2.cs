@@ -1,368 +1,370 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-	public partial class AlarmServer : Peldevio.ApplicationFramework.Tools.Alarm.AlarmServer
+	public partial class AlarmServer : Neo.ApplicationFramework.Tools.Alarm.AlarmServer
 	{
+		// repeat of the field-backed properties in AlarmServer.cs (GPM_1..5) and Peldevio/ApplicationFramework/Generated/AlarmServer.cs (the rest)
+#if REPEAT
 		/// <summary>
 		/// First group: 73 items, GPM_1 to GPM_73. These auto-properties hold null until something
 		/// assigns them. The public setter lets any caller swap an item. If the swap happens after
 		/// InitializeEndInits has run, the new item gets no EndInit call from that method.
 		/// </summary>
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_1
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_1
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_2
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_2
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_3
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_3
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_4
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_4
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_5
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_5
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_6
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_6
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_7
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_7
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_8
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_8
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_9
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_9
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_10
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_10
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_11
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_11
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_12
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_12
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_13
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_13
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_14
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_14
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_15
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_15
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_16
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_16
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_17
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_17
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_18
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_18
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_19
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_19
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_20
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_20
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_21
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_21
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_22
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_22
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_23
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_23
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_24
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_24
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_25
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_25
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_26
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_26
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_27
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_27
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_28
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_28
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_29
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_29
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_30
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_30
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_31
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_31
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_32
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_32
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_33
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_33
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_34
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_34
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_35
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_35
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_36
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_36
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_37
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_37
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_38
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_38
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_39
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_39
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_40
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_40
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_41
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_41
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_42
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_42
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_43
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_43
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_44
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_44
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_45
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_45
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_46
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_46
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_47
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_47
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_48
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_48
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_49
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_49
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_50
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_50
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_51
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_51
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_52
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_52
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_53
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_53
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_54
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_54
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_55
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_55
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_56
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_56
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_57
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_57
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_58
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_58
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_59
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_59
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_60
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_60
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_61
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_61
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_62
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_62
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_63
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_63
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_64
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_64
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_65
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_65
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_66
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_66
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_67
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_67
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_68
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_68
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_69
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_69
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_70
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_70
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_71
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_71
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_72
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_72
 		{
 			get; set;
 		}
@@ -371,7 +373,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// GPM_73 is the only GPM number with no DPM item of the same number. Code that walks both
 		/// groups in step must stop at 72 or handle this item on its own.
 		/// </summary>
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem GPM_73
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem GPM_73
 		{
 			get; set;
 		}
@@ -381,357 +383,357 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// groups by number works only up to 72. These items get EndInit only after every GPM item
 		/// has.
 		/// </summary>
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_1
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_1
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_2
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_2
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_3
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_3
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_4
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_4
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_5
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_5
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_6
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_6
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_7
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_7
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_8
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_8
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_9
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_9
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_10
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_10
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_11
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_11
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_12
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_12
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_13
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_13
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_14
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_14
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_15
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_15
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_16
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_16
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_17
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_17
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_18
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_18
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_19
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_19
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_20
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_20
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_21
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_21
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_22
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_22
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_23
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_23
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_24
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_24
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_25
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_25
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_26
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_26
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_27
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_27
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_28
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_28
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_29
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_29
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_30
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_30
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_31
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_31
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_32
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_32
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_33
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_33
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_34
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_34
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_35
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_35
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_36
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_36
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_37
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_37
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_38
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_38
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_39
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_39
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_40
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_40
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_41
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_41
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_42
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_42
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_43
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_43
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_44
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_44
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_45
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_45
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_46
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_46
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_47
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_47
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_48
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_48
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_49
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_49
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_50
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_50
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_51
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_51
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_52
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_52
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_53
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_53
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_54
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_54
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_55
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_55
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_56
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_56
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_57
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_57
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_58
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_58
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_59
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_59
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_60
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_60
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_61
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_61
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_62
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_62
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_63
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_63
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_64
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_64
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_65
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_65
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_66
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_66
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_67
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_67
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_68
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_68
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_69
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_69
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_70
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_70
 		{
 			get; set;
 		}
 
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_71
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_71
 		{
 			get; set;
 		}
@@ -741,10 +743,11 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// its EndInit line added after DPM_72's, so the call order keeps following declaration
 		/// order.
 		/// </summary>
-		public Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem DPM_72
+		public Neo.ApplicationFramework.Tools.Alarm.AlarmItem DPM_72
 		{
 			get; set;
 		}
+#endif
 
 		/// <summary>
 		/// Ends initialization of every alarm item, first GPM_1 to GPM_73 and then DPM_1 to DPM_72,

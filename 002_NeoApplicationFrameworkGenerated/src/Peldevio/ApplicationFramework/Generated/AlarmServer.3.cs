@@ -1,31 +1,31 @@
-using Peldevio.ApplicationFramework;
-using Peldevio.ApplicationFramework.Attributes;
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.Alarm;
-using Peldevio.ApplicationFramework.Tools.EmbeddedScript;
-using Peldevio.ApplicationFramework.Tools.Export;
-using Peldevio.ApplicationFramework.Tools.Login;
-using Peldevio.ApplicationFramework.Tools.Messager;
-using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-using Peldevio.ApplicationFramework.Tools.Peripheral;
-using Peldevio.ApplicationFramework.Tools.PeripheralControl;
-using Peldevio.ApplicationFramework.Tools.PrintReport;
-using Peldevio.ApplicationFramework.Tools.Resource;
-using Peldevio.ApplicationFramework.Tools.Security;
-using Peldevio.ApplicationFramework.Tools.TimeSchedule;
-using Peldevio.ApplicationFramework.Tools.Trigger;
-using Peldevio.ApplicationFramework.Tools.VersionControl;
-using Peldevio.ApplicationFramework.Tools.WebServer;
-using Peldevio.ApplicationFramework.Tools.WebServiceHost;
+using Neo.ApplicationFramework;
+using Neo.ApplicationFramework.Attributes;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.Tools.Alarm;
+using Neo.ApplicationFramework.Tools.EmbeddedScript;
+using Neo.ApplicationFramework.Tools.Export;
+using Neo.ApplicationFramework.Tools.Login;
+using Neo.ApplicationFramework.Tools.Messager;
+using Neo.ApplicationFramework.Tools.MultiLanguage;
+using Neo.ApplicationFramework.Tools.Peripheral;
+using Neo.ApplicationFramework.Tools.PeripheralControl;
+using Neo.ApplicationFramework.Tools.PrintReport;
+using Neo.ApplicationFramework.Tools.Resource;
+using Neo.ApplicationFramework.Tools.Security;
+using Neo.ApplicationFramework.Tools.TimeSchedule;
+using Neo.ApplicationFramework.Tools.Trigger;
+using Neo.ApplicationFramework.Tools.VersionControl;
+using Neo.ApplicationFramework.Tools.WebServer;
+using Neo.ApplicationFramework.Tools.WebServiceHost;
 using System.ComponentModel;
 using System.Reflection;
 		
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-	public partial class AlarmServer : Peldevio.ApplicationFramework.Tools.Alarm.AlarmServer
+	public partial class AlarmServer : Neo.ApplicationFramework.Tools.Alarm.AlarmServer
 	{
 		/// <summary>
 		/// Sets the caption of the GPM and DPM groups and the static text of every alarm in them
@@ -40,7 +40,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// derived from it still reads the AlarmServer keys rather than keys of its own. The
 			// manager is a local built on each call, so no instance is carried over between
 			// language changes.
-			Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager multiLanguageResourceManager = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Peldevio.ApplicationFramework.Generated.AlarmServer));
+			Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager multiLanguageResourceManager = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Neo.ApplicationFramework.Generated.AlarmServer));
 			// Keys follow "AlarmServer.<member>.<property>", where the property is the one the
 			// result is assigned to: Text for a group caption, StaticText for an alarm. The lookup
 			// goes by the key string alone. Changing a key without changing the stored

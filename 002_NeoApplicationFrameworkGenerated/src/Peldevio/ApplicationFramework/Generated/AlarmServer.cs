@@ -1,13 +1,13 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Constants;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.Alarm;
-    using Peldevio.ApplicationFramework.Tools.CEDataExchange;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Constants;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools.Alarm;
+    using Neo.ApplicationFramework.Tools.CEDataExchange;
     using System.ComponentModel;
 
-    public partial class AlarmServer : Peldevio.ApplicationFramework.Tools.Alarm.AlarmServer
+    public partial class AlarmServer : Neo.ApplicationFramework.Tools.Alarm.AlarmServer
     {
         /// <summary>
         /// The GPM_ items run from GPM_6 to GPM_73, giving 73 - 6 + 1 = 68 properties. Each pairs a
@@ -15,7 +15,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// namespace, while the property uses the short AlarmItem name from the using directive,
         /// and both name the same type.
         /// </summary>
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_6;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_6;
         
         /// <summary>
         /// The setter stores whatever it is given, including null. It does no check, raises no
@@ -38,7 +38,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_7;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_7;
         
         public AlarmItem GPM_7 {
             get {
@@ -49,7 +49,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_8;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_8;
         
         public AlarmItem GPM_8 {
             get {
@@ -60,7 +60,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_9;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_9;
         
         public AlarmItem GPM_9 {
             get {
@@ -71,7 +71,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_10;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_10;
         
         public AlarmItem GPM_10 {
             get {
@@ -82,7 +82,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_11;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_11;
         
         public AlarmItem GPM_11 {
             get {
@@ -93,7 +93,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_12;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_12;
         
         public AlarmItem GPM_12 {
             get {
@@ -104,7 +104,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_13;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_13;
         
         public AlarmItem GPM_13 {
             get {
@@ -115,7 +115,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_14;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_14;
         
         public AlarmItem GPM_14 {
             get {
@@ -126,7 +126,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_15;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_15;
         
         public AlarmItem GPM_15 {
             get {
@@ -137,7 +137,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_16;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_16;
         
         public AlarmItem GPM_16 {
             get {
@@ -148,7 +148,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_17;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_17;
         
         public AlarmItem GPM_17 {
             get {
@@ -159,7 +159,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_18;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_18;
         
         public AlarmItem GPM_18 {
             get {
@@ -170,7 +170,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_19;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_19;
         
         public AlarmItem GPM_19 {
             get {
@@ -181,7 +181,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_20;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_20;
         
         public AlarmItem GPM_20 {
             get {
@@ -192,7 +192,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_21;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_21;
         
         public AlarmItem GPM_21 {
             get {
@@ -203,7 +203,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_22;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_22;
         
         public AlarmItem GPM_22 {
             get {
@@ -214,7 +214,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_23;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_23;
         
         public AlarmItem GPM_23 {
             get {
@@ -225,7 +225,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_24;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_24;
         
         public AlarmItem GPM_24 {
             get {
@@ -236,7 +236,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_25;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_25;
         
         public AlarmItem GPM_25 {
             get {
@@ -247,7 +247,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_26;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_26;
         
         public AlarmItem GPM_26 {
             get {
@@ -258,7 +258,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_27;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_27;
         
         public AlarmItem GPM_27 {
             get {
@@ -269,7 +269,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_28;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_28;
         
         public AlarmItem GPM_28 {
             get {
@@ -280,7 +280,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_29;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_29;
         
         public AlarmItem GPM_29 {
             get {
@@ -291,7 +291,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_30;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_30;
         
         public AlarmItem GPM_30 {
             get {
@@ -302,7 +302,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_31;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_31;
         
         public AlarmItem GPM_31 {
             get {
@@ -313,7 +313,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_32;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_32;
         
         public AlarmItem GPM_32 {
             get {
@@ -324,7 +324,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_33;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_33;
         
         public AlarmItem GPM_33 {
             get {
@@ -335,7 +335,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_34;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_34;
         
         public AlarmItem GPM_34 {
             get {
@@ -346,7 +346,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_35;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_35;
         
         public AlarmItem GPM_35 {
             get {
@@ -357,7 +357,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_36;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_36;
         
         public AlarmItem GPM_36 {
             get {
@@ -368,7 +368,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_37;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_37;
         
         public AlarmItem GPM_37 {
             get {
@@ -379,7 +379,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_38;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_38;
         
         public AlarmItem GPM_38 {
             get {
@@ -390,7 +390,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_39;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_39;
         
         public AlarmItem GPM_39 {
             get {
@@ -401,7 +401,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_40;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_40;
         
         public AlarmItem GPM_40 {
             get {
@@ -412,7 +412,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_41;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_41;
         
         public AlarmItem GPM_41 {
             get {
@@ -423,7 +423,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_42;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_42;
         
         public AlarmItem GPM_42 {
             get {
@@ -434,7 +434,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_43;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_43;
         
         public AlarmItem GPM_43 {
             get {
@@ -445,7 +445,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_44;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_44;
         
         public AlarmItem GPM_44 {
             get {
@@ -456,7 +456,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_45;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_45;
         
         public AlarmItem GPM_45 {
             get {
@@ -467,7 +467,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_46;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_46;
         
         public AlarmItem GPM_46 {
             get {
@@ -478,7 +478,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_47;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_47;
         
         public AlarmItem GPM_47 {
             get {
@@ -489,7 +489,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_48;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_48;
         
         public AlarmItem GPM_48 {
             get {
@@ -500,7 +500,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_49;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_49;
         
         public AlarmItem GPM_49 {
             get {
@@ -511,7 +511,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_50;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_50;
         
         public AlarmItem GPM_50 {
             get {
@@ -522,7 +522,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_51;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_51;
         
         public AlarmItem GPM_51 {
             get {
@@ -533,7 +533,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_52;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_52;
         
         public AlarmItem GPM_52 {
             get {
@@ -544,7 +544,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_53;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_53;
         
         public AlarmItem GPM_53 {
             get {
@@ -555,7 +555,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_54;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_54;
         
         public AlarmItem GPM_54 {
             get {
@@ -566,7 +566,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_55;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_55;
         
         public AlarmItem GPM_55 {
             get {
@@ -577,7 +577,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_56;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_56;
         
         public AlarmItem GPM_56 {
             get {
@@ -588,7 +588,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_57;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_57;
         
         public AlarmItem GPM_57 {
             get {
@@ -599,7 +599,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_58;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_58;
         
         public AlarmItem GPM_58 {
             get {
@@ -610,7 +610,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_59;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_59;
         
         public AlarmItem GPM_59 {
             get {
@@ -621,7 +621,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_60;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_60;
         
         public AlarmItem GPM_60 {
             get {
@@ -632,7 +632,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_61;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_61;
         
         public AlarmItem GPM_61 {
             get {
@@ -643,7 +643,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_62;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_62;
         
         public AlarmItem GPM_62 {
             get {
@@ -654,7 +654,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_63;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_63;
         
         public AlarmItem GPM_63 {
             get {
@@ -665,7 +665,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_64;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_64;
         
         public AlarmItem GPM_64 {
             get {
@@ -676,7 +676,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_65;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_65;
         
         public AlarmItem GPM_65 {
             get {
@@ -687,7 +687,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_66;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_66;
         
         public AlarmItem GPM_66 {
             get {
@@ -698,7 +698,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_67;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_67;
         
         public AlarmItem GPM_67 {
             get {
@@ -709,7 +709,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_68;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_68;
         
         public AlarmItem GPM_68 {
             get {
@@ -720,7 +720,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_69;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_69;
         
         public AlarmItem GPM_69 {
             get {
@@ -731,7 +731,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_70;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_70;
         
         public AlarmItem GPM_70 {
             get {
@@ -742,7 +742,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_71;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_71;
         
         public AlarmItem GPM_71 {
             get {
@@ -753,7 +753,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_72;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_72;
         
         public AlarmItem GPM_72 {
             get {
@@ -769,7 +769,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// declaration here has no effect on when a field gets its value, since the accessors only
         /// read and write the field.
         /// </summary>
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_73;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_73;
         
         public AlarmItem GPM_73 {
             get {
@@ -784,7 +784,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// This is the only AlarmGroup in this class, and every other property holds a single
         /// AlarmItem. Like the items, it is null until assigned.
         /// </summary>
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmGroup m_DPM;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmGroup m_DPM;
         
         /// <summary>
         /// Setting the group replaces only this reference. The DPM_ item properties keep their own
@@ -804,7 +804,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// get/set shape. Sharing the group's name prefix does not tie them to it in this class,
         /// and no accessor adds an item to the group or removes it.
         /// </summary>
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_1;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_1;
         
         public AlarmItem DPM_1 {
             get {
@@ -815,7 +815,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_2;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_2;
         
         public AlarmItem DPM_2 {
             get {
@@ -826,7 +826,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_3;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_3;
         
         public AlarmItem DPM_3 {
             get {
@@ -837,7 +837,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_4;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_4;
         
         public AlarmItem DPM_4 {
             get {
@@ -848,7 +848,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_5;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_5;
         
         public AlarmItem DPM_5 {
             get {
@@ -859,7 +859,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_6;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_6;
         
         public AlarmItem DPM_6 {
             get {
@@ -870,7 +870,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_7;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_7;
         
         public AlarmItem DPM_7 {
             get {
@@ -881,7 +881,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_8;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_8;
         
         public AlarmItem DPM_8 {
             get {
@@ -892,7 +892,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_9;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_9;
         
         public AlarmItem DPM_9 {
             get {
@@ -903,7 +903,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_10;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_10;
         
         public AlarmItem DPM_10 {
             get {
@@ -914,7 +914,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_11;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_11;
         
         public AlarmItem DPM_11 {
             get {
@@ -925,7 +925,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_12;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_12;
         
         public AlarmItem DPM_12 {
             get {
@@ -936,7 +936,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_13;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_13;
         
         public AlarmItem DPM_13 {
             get {
@@ -947,7 +947,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_14;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_14;
         
         public AlarmItem DPM_14 {
             get {
@@ -958,7 +958,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_15;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_15;
         
         public AlarmItem DPM_15 {
             get {
@@ -969,7 +969,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_16;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_16;
         
         public AlarmItem DPM_16 {
             get {
@@ -980,7 +980,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_17;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_17;
         
         public AlarmItem DPM_17 {
             get {
@@ -991,7 +991,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_18;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_18;
         
         public AlarmItem DPM_18 {
             get {
@@ -1002,7 +1002,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_19;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_19;
         
         public AlarmItem DPM_19 {
             get {
@@ -1013,7 +1013,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_20;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_20;
         
         public AlarmItem DPM_20 {
             get {
@@ -1024,7 +1024,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_21;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_21;
         
         public AlarmItem DPM_21 {
             get {
@@ -1035,7 +1035,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_22;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_22;
         
         public AlarmItem DPM_22 {
             get {
@@ -1046,7 +1046,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_23;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_23;
         
         public AlarmItem DPM_23 {
             get {
@@ -1057,7 +1057,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_24;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_24;
         
         public AlarmItem DPM_24 {
             get {
@@ -1068,7 +1068,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_25;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_25;
         
         public AlarmItem DPM_25 {
             get {
@@ -1079,7 +1079,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_26;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_26;
         
         public AlarmItem DPM_26 {
             get {
@@ -1090,7 +1090,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_27;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_27;
         
         public AlarmItem DPM_27 {
             get {
@@ -1101,7 +1101,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_28;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_28;
         
         public AlarmItem DPM_28 {
             get {
@@ -1112,7 +1112,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_29;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_29;
         
         public AlarmItem DPM_29 {
             get {
@@ -1123,7 +1123,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_30;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_30;
         
         public AlarmItem DPM_30 {
             get {
@@ -1134,7 +1134,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_31;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_31;
         
         public AlarmItem DPM_31 {
             get {
@@ -1145,7 +1145,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_32;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_32;
         
         public AlarmItem DPM_32 {
             get {
@@ -1156,7 +1156,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_33;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_33;
         
         public AlarmItem DPM_33 {
             get {
@@ -1167,7 +1167,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_34;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_34;
         
         public AlarmItem DPM_34 {
             get {
@@ -1178,7 +1178,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_35;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_35;
         
         public AlarmItem DPM_35 {
             get {
@@ -1189,7 +1189,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_36;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_36;
         
         public AlarmItem DPM_36 {
             get {
@@ -1200,7 +1200,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_37;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_37;
         
         public AlarmItem DPM_37 {
             get {
@@ -1211,7 +1211,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_38;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_38;
         
         public AlarmItem DPM_38 {
             get {
@@ -1222,7 +1222,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_39;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_39;
         
         public AlarmItem DPM_39 {
             get {
@@ -1233,7 +1233,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_40;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_40;
         
         public AlarmItem DPM_40 {
             get {
@@ -1244,7 +1244,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_41;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_41;
         
         public AlarmItem DPM_41 {
             get {
@@ -1255,7 +1255,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_42;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_42;
         
         public AlarmItem DPM_42 {
             get {
@@ -1266,7 +1266,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_43;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_43;
         
         public AlarmItem DPM_43 {
             get {
@@ -1277,7 +1277,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_44;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_44;
         
         public AlarmItem DPM_44 {
             get {
@@ -1288,7 +1288,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_45;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_45;
         
         public AlarmItem DPM_45 {
             get {
@@ -1299,7 +1299,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_46;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_46;
         
         public AlarmItem DPM_46 {
             get {
@@ -1310,7 +1310,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_47;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_47;
         
         public AlarmItem DPM_47 {
             get {
@@ -1321,7 +1321,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_48;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_48;
         
         public AlarmItem DPM_48 {
             get {
@@ -1332,7 +1332,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_49;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_49;
         
         public AlarmItem DPM_49 {
             get {
@@ -1343,7 +1343,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_50;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_50;
         
         public AlarmItem DPM_50 {
             get {
@@ -1354,7 +1354,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_51;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_51;
         
         public AlarmItem DPM_51 {
             get {
@@ -1365,7 +1365,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_52;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_52;
         
         public AlarmItem DPM_52 {
             get {
@@ -1376,7 +1376,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_53;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_53;
         
         public AlarmItem DPM_53 {
             get {
@@ -1387,7 +1387,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_54;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_54;
         
         public AlarmItem DPM_54 {
             get {
@@ -1398,7 +1398,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_55;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_55;
         
         public AlarmItem DPM_55 {
             get {
@@ -1409,7 +1409,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_56;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_56;
         
         public AlarmItem DPM_56 {
             get {
@@ -1420,7 +1420,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_57;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_57;
         
         public AlarmItem DPM_57 {
             get {
@@ -1431,7 +1431,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_58;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_58;
         
         public AlarmItem DPM_58 {
             get {
@@ -1442,7 +1442,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_59;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_59;
         
         public AlarmItem DPM_59 {
             get {
@@ -1453,7 +1453,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_60;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_60;
         
         public AlarmItem DPM_60 {
             get {
@@ -1464,7 +1464,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_61;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_61;
         
         public AlarmItem DPM_61 {
             get {
@@ -1475,7 +1475,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_62;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_62;
         
         public AlarmItem DPM_62 {
             get {
@@ -1486,7 +1486,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_63;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_63;
         
         public AlarmItem DPM_63 {
             get {
@@ -1497,7 +1497,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_64;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_64;
         
         public AlarmItem DPM_64 {
             get {
@@ -1508,7 +1508,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_65;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_65;
         
         public AlarmItem DPM_65 {
             get {
@@ -1519,7 +1519,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_66;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_66;
         
         public AlarmItem DPM_66 {
             get {
@@ -1530,7 +1530,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_67;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_67;
         
         public AlarmItem DPM_67 {
             get {
@@ -1541,7 +1541,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_68;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_68;
         
         public AlarmItem DPM_68 {
             get {
@@ -1552,7 +1552,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_69;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_69;
         
         public AlarmItem DPM_69 {
             get {
@@ -1563,7 +1563,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_70;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_70;
         
         public AlarmItem DPM_70 {
             get {
@@ -1574,7 +1574,7 @@ namespace Peldevio.ApplicationFramework.Generated
             }
         }
         
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_71;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_71;
         
         public AlarmItem DPM_71 {
             get {
@@ -1590,7 +1590,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// this same shape. Declaring the item creates no AlarmItem, so it stays null until some
         /// code assigns it.
         /// </summary>
-        private Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_72;
+        private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_DPM_72;
         
         public AlarmItem DPM_72 {
             get {
@@ -1631,6 +1631,19 @@ namespace Peldevio.ApplicationFramework.Generated
             // override does. No alarm field is set to null here, so after disposal each property
             // still returns the reference it held before.
             base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Databindings
+        /// <summary>
+        /// Connects the data bindings of the alarm items after end-init, as the sibling roots do.
+        /// No item is bound to a tag here: nothing in the project names the tag any alarm item
+        /// watches.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
         }
         #endregion
     }

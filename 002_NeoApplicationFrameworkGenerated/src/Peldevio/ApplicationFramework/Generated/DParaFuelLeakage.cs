@@ -1,31 +1,30 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     #region Using directives
     using System;
     using System.ComponentModel.Design;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Materials.MetroStyle;
-    using Peldevio.ApplicationFramework.Modules.CtrlDisplayItemList;
-    using Peldevio.ApplicationFramework.Modules.CtrlMessageCollection;
-    using Peldevio.ApplicationFramework.Modules.CtrlUserGroup;
-    using Peldevio.ApplicationFramework.Modules.Databrowse.Common;
-    using Peldevio.ApplicationFramework.Modules.DataSource;
-    using Peldevio.ApplicationFramework.Modules.DataSourceSimulation;
-    using Peldevio.ApplicationFramework.Modules.ExceptionLogSystem;
-    using Peldevio.ApplicationFramework.Modules.Project;
-    using Peldevio.ApplicationFramework.Modules.RecipeSystem;
-    using Peldevio.ApplicationFramework.Modules.Report;
-    using Peldevio.ApplicationFramework.Templates.Common;
-    using Peldevio.ApplicationFramework.Tools.MessageLogger;
-    using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.Scripting;
-    using Peldevio.ApplicationFramework.Tools.SoundSystem;
-    using Peldevio.ApplicationFramework.Tools.Trending;
-    using SolutionWizards = Peldevio.ApplicationFramework.Tools.SolutionWizards;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Materials.MetroStyle;
+    using Neo.ApplicationFramework.Modules.CtrlDisplayItemList;
+    using Neo.ApplicationFramework.Modules.CtrlMessageCollection;
+    using Neo.ApplicationFramework.Modules.CtrlUserGroup;
+    using Neo.ApplicationFramework.Modules.Databrowse.Common;
+    using Neo.ApplicationFramework.Modules.DataSource;
+    using Neo.ApplicationFramework.Modules.DataSourceSimulation;
+    using Neo.ApplicationFramework.Modules.ExceptionLogSystem;
+    using Neo.ApplicationFramework.Modules.Project;
+    using Neo.ApplicationFramework.Modules.RecipeSystem;
+    using Neo.ApplicationFramework.Modules.Report;
+    using Neo.ApplicationFramework.Templates.Common;
+    using Neo.ApplicationFramework.Tools.MessageLogger;
+    using Neo.ApplicationFramework.Tools.OpcClient;
+    using Neo.ApplicationFramework.Tools.Scripting;
+    using Neo.ApplicationFramework.Tools.SoundSystem;
+    using Neo.ApplicationFramework.Tools.Trending;
     #endregion
-    public partial class DParaFuelLeakage : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class DParaFuelLeakage : Neo.ApplicationFramework.Controls.Controls.Form
     {
 		// ############ EVENTS ############## //
         private void DParaLubPress_Opened(object sender, System.EventArgs e)
@@ -202,7 +201,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// set before the register is written and before RefreshBitValues1 runs, so all three steps
         /// see the same value.
         /// </summary>
-        private void Parameter_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Convert.ToUInt16 takes only 0 to 65535 and throws OverflowException outside that
             // range, so a negative or larger entry leaves this handler before any flag or the
@@ -387,7 +386,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Copies an entered value onto the Parameter3 bit flags. It writes the flags first, then
         /// the register, then calls RefreshBitValues3, in the same order as for Parameter.
         /// </summary>
-        private void Parameter3_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Same range rule as for Parameter: an entry outside 0 to 65535 throws here, before
             // Parameter3 or its flags change. Only bits 0 to 7 get flags. For example, 300 sets
@@ -574,7 +573,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// the register, then calls RefreshBitValues5, in the same order as for the other two
         /// registers.
         /// </summary>
-        private void Parameter5_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Same range rule as for the other two registers: an entry outside 0 to 65535 throws
             // here, before Parameter5 or its flags change. Bits 8 to 15 get no flag but are kept

@@ -2,29 +2,29 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework;
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Interfaces;
-namespace Peldevio.ApplicationFramework.Generated
+using Neo.ApplicationFramework;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Interfaces;
+namespace Neo.ApplicationFramework.Generated
 {
-	public partial class DParaIntFail1 : Peldevio.ApplicationFramework.Controls.Controls.Form
+	public partial class DParaIntFail1 : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>
 		/// Countdown value 1 gives a red fill; EndInit calls come only after all properties are
 		/// set.
 		/// </summary>
 		private void InitializeComponentPart5() {
-			Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval37 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval38 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			brushCFInterval37.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Left);
+			Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval37 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval38 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			brushCFInterval37.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Left);
 			brushCFInterval38.End = 1;
 			brushCFInterval38.Start = 1;
-			brushCFInterval38.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Left);
+			brushCFInterval38.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Left);
 			this.brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(brushCFInterval37);
 			this.brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(brushCFInterval38);
-			this.m_Countdown3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Signed_Absolute;
+			this.m_Countdown3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Signed_Absolute;
 			this.m_Countdown3.EnabledDynamicsValue = true;
 			this.m_Countdown3.FontSizePixels = 28;
 			this.m_Countdown3.Height = 38;
@@ -125,39 +125,39 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this.m_Countdown2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_Countdown3)).EndInit();
 			this.ResumeLayout(false);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox201, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox202, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox203, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox204, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox205, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox206, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox207, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox208, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter3, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter5, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox201, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox202, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox203, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox204, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox205, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox206, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox207, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox208, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay3, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown3, Neo.ApplicationFramework.Interfaces.SecurityGroups.Set);
 		}
 	}
 }

@@ -3,17 +3,17 @@
 #pragma warning disable 109
 
 using System;
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.OpcClient;
-using Peldevio.ApplicationFramework.Tools.Sql;
-using Peldevio.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Controls.Script;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools.OpcClient;
+using Neo.ApplicationFramework.Tools.Sql;
+using Neo.ApplicationFramework.Tools;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    public partial class DParaOilMist : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class DParaOilMist : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #pragma warning disable 169
         #pragma warning restore 169
@@ -160,7 +160,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// The reverse direction: a typed word value is split into the eight flag tags, then stored
         /// back as the converted UInt16.
         /// </summary>
-        private void Parameter_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Convert.ToUInt16 throws OverflowException for a value below 0 or above 65535, so an
             // out-of-range entry stops here before any bit tag or the word tag is touched.
@@ -294,7 +294,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Mirrors Parameter_InputValueChanged for Parameter3. Only bits 0..7 get flags, and a
         /// value outside 0..65535 throws before any tag is written.
         /// </summary>
-        private void Parameter3_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             System.UInt16 WordValue = System.Convert.ToUInt16(Parameter3.Value);
             Globals.Tags.Parameter3Bit0.Value = !((WordValue & 1) == 0);
@@ -422,7 +422,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Mirrors Parameter_InputValueChanged for Parameter5. The flags are set first, then the
         /// word, then the display is refreshed.
         /// </summary>
-        private void Parameter5_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Read from the Parameter5 control, not the tag. The tag gets the value only after
             // conversion succeeds.

@@ -1,13 +1,13 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Common.Attributes;
-    using Peldevio.ApplicationFramework.Common.Drawing;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Security;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.ScreenManagement;
-    using Peldevio.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common.Attributes;
+    using Neo.ApplicationFramework.Common.Drawing;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common.Security;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.ScreenManagement;
+    using Neo.ApplicationFramework.Interfaces;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -16,8 +16,10 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Drawing.Design;
     
     
+#if REPEAT // repeat of the class attribute in DParaStart2.Designer.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class DParaStart2 : Peldevio.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class DParaStart2 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         
         /// <summary>
@@ -44,9 +46,9 @@ namespace Peldevio.ApplicationFramework.Generated
             Common.Dynamics.BrushCFInterval brushcfinterval99 = new Common.Dynamics.BrushCFInterval();
             this.m_Button1.VisibleDynamicsValue = true;
             this.m_Button1.Width = 54;
-            this.m_Button5.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Button5.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Button5.BlinkDynamicsValue = false;
-            this.m_Button5.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Button5.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Button5.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button5.EnabledDynamicsValue = true;
             this.m_Button5.FontSizePixels = 10;
@@ -69,9 +71,9 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button5.Value = 0D;
             this.m_Button5.VisibleDynamicsValue = true;
             this.m_Button5.Width = 54;
-            this.m_Button6.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Up);
+            this.m_Button6.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Up);
             this.m_Button6.BlinkDynamicsValue = false;
-            this.m_Button6.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Button6.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Button6.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button6.EnabledDynamicsValue = true;
             this.m_Button6.FontSizePixels = 10;
@@ -91,12 +93,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button6.Value = 0D;
             this.m_Button6.VisibleDynamicsValue = true;
             this.m_Button6.Width = 150;
-            this.m_Parameter5.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.BottomRight);
-            this.m_Parameter5.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
+            this.m_Parameter5.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.BottomRight);
+            this.m_Parameter5.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._315);
             this.m_Parameter5.BlinkDynamicsValue = false;
-            this.m_Parameter5.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Parameter5.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Parameter5.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_Parameter5.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
+            this.m_Parameter5.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
             this.m_Parameter5.EnabledDynamicsValue = true;
             this.m_Parameter5.FontSizePixels = 20;
             this.m_Parameter5.Height = 39;
@@ -114,14 +116,14 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Alarmtext3.BlinkDynamicsValue = false;
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "DPMalarmText";
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagelibrarygroupresolver4;
-            brushdynamicsconvertercf29.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
-            brushcfinterval91.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushdynamicsconvertercf29.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval91.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushcfinterval92.End = 1D;
             brushcfinterval92.Start = 1D;
-            brushcfinterval92.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval92.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushcfinterval93.End = 23D;
             brushcfinterval93.Start = 2D;
-            brushcfinterval93.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval93.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushdynamicsconvertercf29.BrushIntervalMapper.Intervals.Add(brushcfinterval91);
             brushdynamicsconvertercf29.BrushIntervalMapper.Intervals.Add(brushcfinterval92);
             brushdynamicsconvertercf29.BrushIntervalMapper.Intervals.Add(brushcfinterval93);
@@ -138,16 +140,16 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Alarmtext3.VisibleDynamicsValue = true;
             this.m_Alarmtext3.Width = 4;
             this.m_Delay3.BlinkDynamicsValue = false;
-            this.m_Delay3.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Delay3.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Delay3.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
-            brushcfinterval94.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval94.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushcfinterval95.End = 1D;
             brushcfinterval95.Start = 1D;
-            brushcfinterval95.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval95.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(brushcfinterval94);
             brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(brushcfinterval95);
-            this.m_Delay3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_Delay3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Delay3.EnabledDynamicsValue = true;
             this.m_Delay3.FontSizePixels = 26;
             this.m_Delay3.Height = 36;
@@ -166,15 +168,15 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle5.Left = 2;
             this.m_Rectangle5.Name = "m_Rectangle5";
             this.m_Rectangle5.ScreenOwnerName = "DParaStart2";
-            this.m_Rectangle5.Stroke = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Rectangle5.Stroke = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Rectangle5.Top = 209;
             this.m_Rectangle5.VisibleDynamicsValue = true;
             this.m_Rectangle5.Width = 796;
-            this.m_Wort2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Wort2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Wort2.BlinkDynamicsValue = false;
-            this.m_Wort2.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Wort2.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Wort2.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_Wort2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
+            this.m_Wort2.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
             this.m_Wort2.EnabledDynamicsValue = true;
             this.m_Wort2.FontSizePixels = 14;
             this.m_Wort2.Height = 29;
@@ -187,11 +189,11 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Wort2.VisibleDynamicsValue = true;
             this.m_Wort2.Width = 183;
             this.m_Wort2.ZeroFill = true;
-            this.m_Wort3.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Wort3.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Wort3.BlinkDynamicsValue = false;
-            this.m_Wort3.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_Wort3.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_Wort3.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_Wort3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
+            this.m_Wort3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
             this.m_Wort3.EnabledDynamicsValue = true;
             this.m_Wort3.FontSizePixels = 14;
             this.m_Wort3.Height = 29;
@@ -204,11 +206,11 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Wort3.VisibleDynamicsValue = true;
             this.m_Wort3.Width = 183;
             this.m_Wort3.ZeroFill = true;
-            this.m_AlStatus1.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_AlStatus1.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_AlStatus1.BlinkDynamicsValue = false;
-            this.m_AlStatus1.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_AlStatus1.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_AlStatus1.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_AlStatus1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
+            this.m_AlStatus1.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
             this.m_AlStatus1.EnabledDynamicsValue = true;
             this.m_AlStatus1.FontSizePixels = 14;
             this.m_AlStatus1.Height = 29;
@@ -221,11 +223,11 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AlStatus1.VisibleDynamicsValue = true;
             this.m_AlStatus1.Width = 183;
             this.m_AlStatus1.ZeroFill = true;
-            this.m_AlStatus2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_AlStatus2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_AlStatus2.BlinkDynamicsValue = false;
-            this.m_AlStatus2.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            this.m_AlStatus2.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             this.m_AlStatus2.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_AlStatus2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
+            this.m_AlStatus2.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.FloatingPoint;
             this.m_AlStatus2.EnabledDynamicsValue = true;
             this.m_AlStatus2.FontSizePixels = 14;
             this.m_AlStatus2.Height = 29;
@@ -240,14 +242,14 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_AlStatus2.ZeroFill = true;
             this.m_Countdown2.BlinkDynamicsValue = false;
             this.m_Countdown2.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
-            brushcfinterval96.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval96.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushcfinterval97.End = 1D;
             brushcfinterval97.Start = 1D;
-            brushcfinterval97.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval97.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(brushcfinterval96);
             brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(brushcfinterval97);
-            this.m_Countdown2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_Countdown2.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Countdown2.EnabledDynamicsValue = true;
             this.m_Countdown2.FontSizePixels = 28;
             this.m_Countdown2.Height = 38;
@@ -261,14 +263,14 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Countdown2.Width = 168;
             this.m_Countdown3.BlinkDynamicsValue = false;
             this.m_Countdown3.BorderThickness = new Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
-            brushcfinterval98.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval98.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.LightBlue, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushcfinterval99.End = 1D;
             brushcfinterval99.Start = 1D;
-            brushcfinterval99.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Opposite);
+            brushcfinterval99.Value = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Opposite);
             brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(brushcfinterval98);
             brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(brushcfinterval99);
-            this.m_Countdown3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_Countdown3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Countdown3.EnabledDynamicsValue = true;
             this.m_Countdown3.FontSizePixels = 28;
             this.m_Countdown3.Height = 38;

@@ -1,10 +1,10 @@
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.MultiLanguage;
-using Peldevio.ApplicationFramework.Common.Runtime;
-using Peldevio.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Common.Alias.Entities;
+using Neo.ApplicationFramework.Common.MultiLanguage;
+using Neo.ApplicationFramework.Common.Runtime;
+using Neo.ApplicationFramework.Controls.Controls;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
 	public partial class DParaTCOverspeed : Form
 	{
@@ -89,7 +89,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Keys are literal strings of the form "DParaTCOverspeed.<control>.<property>", so
             // renaming a control does not change them.
-            global::Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager multiLanguageResourceManager = new global::Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(DParaTCOverspeed));
+            global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager multiLanguageResourceManager = new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(DParaTCOverspeed));
             m_Parameter3.Prefix = multiLanguageResourceManager.GetText("DParaTCOverspeed.Parameter3.Prefix", "$");
             // The three limit groups use checkboxes 1–8, 101–108 and 201–208, each skipping
             // position 5, with the same mode labels in the same order.

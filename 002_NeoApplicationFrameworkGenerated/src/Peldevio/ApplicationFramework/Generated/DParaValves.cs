@@ -1,10 +1,10 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Interfaces.Events;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Interfaces.Events;
     using System;
     
-    public partial class DParaValves : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class DParaValves : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Runs each time the dialog opens. It clears ParChanged and overwrites the three

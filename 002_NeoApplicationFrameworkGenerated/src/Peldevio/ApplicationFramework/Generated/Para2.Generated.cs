@@ -1,15 +1,15 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Interfaces.Events;
-    using Peldevio.ApplicationFramework.Tools.OpcClient;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Interfaces.Events;
+    using Neo.ApplicationFramework.Tools.OpcClient;
     
     
-    public partial class Para2 : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class Para2 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Handles the "UPno.InputValueChanged" event.

@@ -1,14 +1,13 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System.Drawing;
     using System.ComponentModel;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Tools.ScreenUtility;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Tools.ScreenUtility;
     	
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Para3 : Form
     {
         /// <summary>
@@ -17,134 +16,134 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponent()
         {
-            this.brushdynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf4 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf5 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf6 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf7 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf8 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf9 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf10 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf11 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf12 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf13 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf14 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf15 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf16 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf17 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf18 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf19 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf20 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.brushdynamicsconvertercf21 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
-            this.messagelibrarydynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.brushdynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf2 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf3 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf4 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf5 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf6 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf7 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf8 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf9 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf10 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf11 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf12 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf13 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf14 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf15 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf16 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf17 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf18 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf19 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf20 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.brushdynamicsconvertercf21 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
             this.components = new System.ComponentModel.Container();
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messageLibraryGroupResolver1 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF1 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF2 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval4 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval5 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF3 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF4 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF5 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF6 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF7 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF8 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval6 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval7 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval8 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval9 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval10 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval11 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Button1 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-            this.m_DW45 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Line1 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Rectangle6 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Group1 = new Peldevio.ApplicationFramework.Controls.Controls.GroupCF();
-            this.m_DevNo = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Ellipse5 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Line3 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_DOWN3no = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_UPno2 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_DOWN3no2 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Line6 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_DW080 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_Line19 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line18 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line17 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line4 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Ellipse4 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse6 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse8 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Group6 = new Peldevio.ApplicationFramework.Controls.Controls.GroupCF();
-            this.m_Ellipse1 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse3 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse2 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Group7 = new Peldevio.ApplicationFramework.Controls.Controls.GroupCF();
-            this.m_Line5 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Group2 = new Peldevio.ApplicationFramework.Controls.Controls.GroupCF();
-            this.m_Line9 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Rectangle4 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Rectangle2 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Line10 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Rectangle5 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Rectangle3 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-            this.m_Line21 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line38 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line22 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line37 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line23 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line36 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line24 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line35 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line25 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line34 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line26 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line33 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line27 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line32 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line28 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line31 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line29 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line30 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Polyline1 = new Peldevio.ApplicationFramework.Controls.Controls.PolylineCF();
-            this.m_Text4 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-            this.m_Ellipse7 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse9 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Ellipse10 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Line69 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line70 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line71 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line72 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line73 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line96 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line97 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line98 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line99 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line100 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line101 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Line102 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_Ellipse19 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-            this.m_Line63 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-            this.m_DOWNno = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_UPno = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_DW473 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_SubnetUP = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-            this.m_SubnetDOWN = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messageLibraryGroupResolver1 = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF1 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF2 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval4 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval5 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF3 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF4 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF5 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF6 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF7 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringIntervalMapperCF8 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval6 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval7 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval8 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval9 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval10 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushCFInterval11 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            this.m_Text8 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Button1 = new Neo.ApplicationFramework.Controls.Controls.Button();
+            this.m_DW45 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Line1 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Rectangle6 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Group1 = new Neo.ApplicationFramework.Controls.Controls.GroupCF();
+            this.m_DevNo = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text10 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text9 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Ellipse5 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Line3 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Text7 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text5 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text6 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_DOWN3no = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_UPno2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DOWN3no2 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Line6 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_DW080 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Line19 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line18 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line17 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line4 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Ellipse4 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse6 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse8 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Group6 = new Neo.ApplicationFramework.Controls.Controls.GroupCF();
+            this.m_Ellipse1 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse3 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse2 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Group7 = new Neo.ApplicationFramework.Controls.Controls.GroupCF();
+            this.m_Line5 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Group2 = new Neo.ApplicationFramework.Controls.Controls.GroupCF();
+            this.m_Line9 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Rectangle4 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Rectangle2 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Line10 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Rectangle5 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Rectangle3 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+            this.m_Line21 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line38 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line22 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line37 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line23 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line36 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line24 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line35 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line25 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line34 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line26 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line33 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line27 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line32 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line28 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line31 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line29 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line30 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Polyline1 = new Neo.ApplicationFramework.Controls.Controls.PolylineCF();
+            this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
+            this.m_Ellipse7 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse9 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Ellipse10 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Line69 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line70 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line71 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line72 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line73 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line96 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line97 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line98 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line99 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line100 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line101 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Line102 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_Ellipse19 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+            this.m_Line63 = new Neo.ApplicationFramework.Controls.Controls.Line();
+            this.m_DOWNno = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_UPno = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_DW473 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_SubnetUP = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_SubnetDOWN = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_Button1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_DW45)).BeginInit();
@@ -175,11 +174,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Background
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(224)))), ((int)(((byte)(236))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(2)));
+            this.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(224)))), ((int)(((byte)(236))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(2)));
             // 
             // BorderStyle
             // 
-            this.BorderStyle = ((Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle)(1));
+            this.BorderStyle = ((Neo.ApplicationFramework.Interfaces.ScreenBorderStyle)(1));
             // 
             // ControlBox
             // 
@@ -207,11 +206,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button1
             // 
-            this.m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(2)));
+            this.m_Button1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(2)));
             this.m_Button1.BlinkDynamicsValue = false;
             this.m_Button1.Bold = true;
-            this.m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
-            this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Button1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button1.EnabledDynamicsValue = true;
             this.m_Button1.FontFamily = "Arial";
             this.m_Button1.FontSizePixels = 26;
@@ -235,12 +234,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_DW45
             // 
-            this.m_DW45.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(12)));
-            this.m_DW45.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            this.m_DW45.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(12)));
+            this.m_DW45.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             this.m_DW45.BlinkDynamicsValue = false;
-            this.m_DW45.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
-            this.m_DW45.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.m_DW45.DisplayFormat = ((Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(3));
+            this.m_DW45.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_DW45.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_DW45.DisplayFormat = ((Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat)(3));
             this.m_DW45.EnabledDynamicsValue = true;
             this.m_DW45.FontSizePixels = 20;
             this.m_DW45.Height = 14;
@@ -258,7 +257,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.Fill = null;
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "Para3";
-            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Line1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.m_Line1.StrokeThickness = 3;
             this.m_Line1.VisibleDynamicsValue = true;
             this.m_Line1.X1 = 33;
@@ -268,15 +267,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Rectangle6
             // 
-            this.m_Rectangle6.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle6.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle6.BlinkDynamicsValue = false;
             this.m_Rectangle6.EnabledDynamicsValue = true;
-            this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle6.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.m_Rectangle6.Height = 39;
             this.m_Rectangle6.Left = 0;
             this.m_Rectangle6.Name = "m_Rectangle6";
             this.m_Rectangle6.ScreenOwnerName = "Para3";
-            this.m_Rectangle6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Rectangle6.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.m_Rectangle6.StrokeThickness = 2;
             this.m_Rectangle6.Top = 0;
             this.m_Rectangle6.VisibleDynamicsValue = true;
@@ -299,23 +298,23 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_DevNo
             // 
-            this.m_DevNo.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            this.m_DevNo.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
             this.m_DevNo.BlinkDynamicsValue = false;
-            this.brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
-            brushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            brushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushCFInterval2.End = 1D;
             brushCFInterval2.Start = 1D;
-            brushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            brushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushCFInterval1);
             this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushCFInterval2);
-            this.brushdynamicsconvertercf2.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
-            brushCFInterval3.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.brushdynamicsconvertercf2.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            brushCFInterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             brushCFInterval4.End = 1D;
             brushCFInterval4.Start = 1D;
-            brushCFInterval4.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            brushCFInterval4.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushCFInterval5.End = 2D;
             brushCFInterval5.Start = 2D;
-            brushCFInterval5.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            brushCFInterval5.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushCFInterval3);
             this.brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushCFInterval4);
             this.brushdynamicsconvertercf2.BrushIntervalMapper.Intervals.Add(brushCFInterval5);
@@ -365,12 +364,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_Ellipse5.BlinkDynamicsValue = false;
             this.m_Ellipse5.EnabledDynamicsValue = true;
-            this.m_Ellipse5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Ellipse5.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.m_Ellipse5.Height = 6;
             this.m_Ellipse5.Left = 219;
             this.m_Ellipse5.Name = "m_Ellipse5";
             this.m_Ellipse5.ScreenOwnerName = "Para3";
-            this.m_Ellipse5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Ellipse5.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.m_Ellipse5.Top = 330;
             this.m_Ellipse5.VisibleDynamicsValue = true;
             this.m_Ellipse5.Width = 6;
@@ -382,7 +381,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line3.Fill = null;
             this.m_Line3.Name = "m_Line3";
             this.m_Line3.ScreenOwnerName = "Para3";
-            this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.m_Line3.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.m_Line3.VisibleDynamicsValue = true;
             this.m_Line3.X1 = 430;
             this.m_Line3.X2 = 447;
@@ -456,21 +455,21 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_DOWN3no
             // 
-            this.m_DOWN3no.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle)(135)));
+            this.m_DOWN3no.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(135)));
             this.m_DOWN3no.BlinkDynamicsValue = false;
-            this.m_DOWN3no.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.brushdynamicsconvertercf3.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
-            brushCFInterval6.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_DOWN3no.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.brushdynamicsconvertercf3.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            brushCFInterval6.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushCFInterval7.End = 1D;
             brushCFInterval7.Start = 1D;
-            brushCFInterval7.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            brushCFInterval7.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(brushCFInterval6);
             this.brushdynamicsconvertercf3.BrushIntervalMapper.Intervals.Add(brushCFInterval7);
-            this.brushdynamicsconvertercf4.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(12)));
-            brushCFInterval8.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            this.brushdynamicsconvertercf4.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(12)));
+            brushCFInterval8.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             brushCFInterval9.End = 1D;
             brushCFInterval9.Start = 1D;
-            brushCFInterval9.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(12)));
+            brushCFInterval9.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(12)));
             this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(brushCFInterval8);
             this.brushdynamicsconvertercf4.BrushIntervalMapper.Intervals.Add(brushCFInterval9);
             this.m_DOWN3no.EnabledDynamicsValue = true;
@@ -486,17 +485,17 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_UPno2
             // 
-            this.m_UPno2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle)(135)));
+            this.m_UPno2.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, ((Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle)(135)));
             this.m_UPno2.BlinkDynamicsValue = false;
-            this.m_UPno2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.brushdynamicsconvertercf5.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
-            brushCFInterval10.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_UPno2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.brushdynamicsconvertercf5.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+            brushCFInterval10.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushCFInterval11.End = 1D;
             brushCFInterval11.Start = 1D;
-            brushCFInterval11.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
+            brushCFInterval11.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, ((Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
             this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(brushCFInterval10);
             this.brushdynamicsconvertercf5.BrushIntervalMapper.Intervals.Add(brushCFInterval11);
-            this.brushdynamicsconvertercf6.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(12)));
+            this.brushdynamicsconvertercf6.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), ((Neo.ApplicationFramework.Interfaces.FillDirection)(12)));
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

@@ -1,19 +1,19 @@
 #region Using directives
 
-using Peldevio.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Interfaces;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Controls;
 
-using Peldevio.ApplicationFramework.Tools.Symbols;
+using Neo.ApplicationFramework.Tools.Symbols;
 
 #endregion
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     /// <summary>
     /// Form ParaDispl.
     /// </summary>
-    public partial class ParaDispl : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class ParaDispl : Neo.ApplicationFramework.Controls.Controls.Form
     {
        /// <summary>
        /// Each property hands script code a typed adapter for one control on this screen. The
@@ -21,14 +21,14 @@ namespace Peldevio.ApplicationFramework.Generated
        /// control. Being protected, these properties are reachable only from this form and types
        /// derived from it.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
+       protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
        {
           get
           {
              // The type argument decides which adapter wraps the control. Script code calls
              // members of that adapter type, so the type has to stay in step with the kind of
              // control behind the field.
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
           }
        }
        /// <summary>
@@ -36,185 +36,185 @@ namespace Peldevio.ApplicationFramework.Generated
        /// and measured value properties below. Changing the adapter type on one of them changes
        /// what script code can call on it.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
           }
        }
        /// <summary>
        /// Rectangle2 and Rectangle4 get the shape adapter, not the numeric or text one.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
+       protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
+       protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2
+       protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus2);
           }
        }
        /// <summary>
        /// Button1 to Button5 all use ButtonCFAdapter. The order of the properties here does not
        /// matter to C#, so they can be regrouped without changing behaviour.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
+       protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
+       protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
           }
        }
        /// <summary>
        /// Line1 is the only control here that uses LineCFAdapter.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter Line1
+       protected Neo.ApplicationFramework.Controls.Script.LineCFAdapter Line1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
+       protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
+       protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
           }
        }
        /// <summary>
        /// Alarmtext1, Alarmtext2 and Alarmcode2 all go through TextControlCFAdapter.
        /// </summary>
-       protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1
+       protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext1);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext1);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
+       protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
           }
        }
-       protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
+       protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
        {
           get
           {
-             return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
+             return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
           }
        }
     }

@@ -1,13 +1,15 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Common.Dynamics;
     using System.ComponentModel;
     
     
+#if REPEAT // repeat of the class attribute in ParaEDR.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class ParaEDR : Peldevio.ApplicationFramework.Controls.Controls.Form
+#endif
+    public partial class ParaEDR : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponentPart4()
         {
@@ -57,24 +59,24 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text16.Top = 354;
             this.m_Text16.VisibleDynamicsValue = true;
             this.m_Text16.Width = 26;
-            this.m_KTP.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_KTP.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_KTP.BlinkDynamicsValue = false;
-            this.m_KTP.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf27.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval7.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_KTP.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf27.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval7.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval8.End = 1D;
             brushcfinterval8.Start = 1D;
-            brushcfinterval8.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval8.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf27.BrushIntervalMapper.Intervals.Add(brushcfinterval7);
             this.brushdynamicsconvertercf27.BrushIntervalMapper.Intervals.Add(brushcfinterval8);
-            this.brushdynamicsconvertercf28.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
-            brushcfinterval9.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.brushdynamicsconvertercf28.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval9.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushcfinterval10.End = 1D;
             brushcfinterval10.Start = 1D;
-            brushcfinterval10.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval10.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
             this.brushdynamicsconvertercf28.BrushIntervalMapper.Intervals.Add(brushcfinterval9);
             this.brushdynamicsconvertercf28.BrushIntervalMapper.Intervals.Add(brushcfinterval10);
-            this.m_KTP.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_KTP.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_KTP.EnabledDynamicsValue = true;
             this.m_KTP.FontSizePixels = 20;
             this.m_KTP.Height = 35;
@@ -90,15 +92,15 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_KTP.ValidateValueOnInput = true;
             this.m_KTP.VisibleDynamicsValue = true;
             this.m_KTP.Width = 109;
-            this.m_Rectangle3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle3.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle3.BlinkDynamicsValue = false;
             this.m_Rectangle3.EnabledDynamicsValue = true;
-            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle3.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.m_Rectangle3.Height = 138;
             this.m_Rectangle3.Left = 3;
             this.m_Rectangle3.Name = "m_Rectangle3";
             this.m_Rectangle3.ScreenOwnerName = "ParaEDR";
-            this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Rectangle3.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Rectangle3.Top = 268;
             this.m_Rectangle3.VisibleDynamicsValue = true;
             this.m_Rectangle3.Width = 366;
@@ -126,24 +128,24 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text18.Top = 321;
             this.m_Text18.VisibleDynamicsValue = true;
             this.m_Text18.Width = 32;
-            this.m_RatedCharge.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_RatedCharge.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_RatedCharge.BlinkDynamicsValue = false;
-            this.m_RatedCharge.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf29.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval11.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_RatedCharge.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf29.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval11.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval12.End = 1D;
             brushcfinterval12.Start = 1D;
-            brushcfinterval12.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval12.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf29.BrushIntervalMapper.Intervals.Add(brushcfinterval11);
             this.brushdynamicsconvertercf29.BrushIntervalMapper.Intervals.Add(brushcfinterval12);
-            this.brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
-            brushcfinterval13.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval13.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushcfinterval14.End = 1D;
             brushcfinterval14.Start = 1D;
-            brushcfinterval14.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval14.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
             this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(brushcfinterval13);
             this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(brushcfinterval14);
-            this.m_RatedCharge.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_RatedCharge.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_RatedCharge.EnabledDynamicsValue = true;
             this.m_RatedCharge.FontSizePixels = 20;
             this.m_RatedCharge.Height = 35;
@@ -166,24 +168,24 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text19.Top = 364;
             this.m_Text19.VisibleDynamicsValue = true;
             this.m_Text19.Width = 23;
-            this.m_IdleCharge.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_IdleCharge.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_IdleCharge.BlinkDynamicsValue = false;
-            this.m_IdleCharge.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval15.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_IdleCharge.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval15.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval16.End = 1D;
             brushcfinterval16.Start = 1D;
-            brushcfinterval16.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval16.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(brushcfinterval15);
             this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(brushcfinterval16);
-            this.brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
-            brushcfinterval17.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval17.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushcfinterval18.End = 1D;
             brushcfinterval18.Start = 1D;
-            brushcfinterval18.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval18.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
             this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(brushcfinterval17);
             this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(brushcfinterval18);
-            this.m_IdleCharge.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_IdleCharge.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_IdleCharge.EnabledDynamicsValue = true;
             this.m_IdleCharge.FontSizePixels = 20;
             this.m_IdleCharge.Height = 35;
@@ -206,21 +208,21 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text20.Top = 321;
             this.m_Text20.VisibleDynamicsValue = true;
             this.m_Text20.Width = 27;
-            this.m_MaxCharge.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_MaxCharge.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_MaxCharge.BlinkDynamicsValue = false;
-            this.m_MaxCharge.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf33.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval19.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_MaxCharge.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf33.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval19.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval20.End = 1D;
             brushcfinterval20.Start = 1D;
-            brushcfinterval20.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval20.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(brushcfinterval19);
             this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(brushcfinterval20);
-            this.brushdynamicsconvertercf34.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
-            brushcfinterval21.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.brushdynamicsconvertercf34.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval21.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushcfinterval22.End = 1D;
             brushcfinterval22.Start = 1D;
-            brushcfinterval22.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval22.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
             this.brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(brushcfinterval21);
             this.brushdynamicsconvertercf34.BrushIntervalMapper.Intervals.Add(brushcfinterval22);
             this.m_MaxCharge.EnabledDynamicsValue = true;
@@ -245,21 +247,21 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text21.Top = 364;
             this.m_Text21.VisibleDynamicsValue = true;
             this.m_Text21.Width = 24;
-            this.m_MinCharge.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_MinCharge.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_MinCharge.BlinkDynamicsValue = false;
-            this.m_MinCharge.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf35.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval23.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_MinCharge.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf35.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval23.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval24.End = 1D;
             brushcfinterval24.Start = 1D;
-            brushcfinterval24.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval24.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(brushcfinterval23);
             this.brushdynamicsconvertercf35.BrushIntervalMapper.Intervals.Add(brushcfinterval24);
-            this.brushdynamicsconvertercf36.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
-            brushcfinterval25.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.brushdynamicsconvertercf36.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval25.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             brushcfinterval26.End = 1D;
             brushcfinterval26.Start = 1D;
-            brushcfinterval26.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            brushcfinterval26.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
             this.brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(brushcfinterval25);
             this.brushdynamicsconvertercf36.BrushIntervalMapper.Intervals.Add(brushcfinterval26);
             this.m_MinCharge.EnabledDynamicsValue = true;
@@ -284,17 +286,17 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text22.Top = 283;
             this.m_Text22.VisibleDynamicsValue = true;
             this.m_Text22.Width = 29;
-            this.m_StartCharge.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
+            this.m_StartCharge.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle._135);
             this.m_StartCharge.BlinkDynamicsValue = false;
-            this.m_StartCharge.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
-            this.brushdynamicsconvertercf37.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            brushcfinterval27.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_StartCharge.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
+            this.brushdynamicsconvertercf37.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval27.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             brushcfinterval28.End = 1D;
             brushcfinterval28.Start = 1D;
-            brushcfinterval28.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            brushcfinterval28.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(brushcfinterval27);
             this.brushdynamicsconvertercf37.BrushIntervalMapper.Intervals.Add(brushcfinterval28);
-            this.brushdynamicsconvertercf38.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
+            this.brushdynamicsconvertercf38.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToNorthEast);
         }
     }
 }

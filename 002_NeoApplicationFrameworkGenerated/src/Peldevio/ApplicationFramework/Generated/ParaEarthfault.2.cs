@@ -1,8 +1,8 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-	using Peldevio.ApplicationFramework.Controls;
+	using Neo.ApplicationFramework.Controls;
 	
-	public partial class ParaEarthfault : Peldevio.ApplicationFramework.Controls.Controls.Form
+	public partial class ParaEarthfault : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>
 		/// Finishes control setup, then restricts the listed controls to Maintenance users.
@@ -62,66 +62,66 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this.m_Text4)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
 			this.ResumeLayout(false);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox9, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox11, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox12, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox13, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox14, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox15, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox109, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox110, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox111, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox112, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox113, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox114, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox115, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox116, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GroundCurrent2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GroundCurrent1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Direction, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox27, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox28, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox29, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox40, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox41, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox42, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox43, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox44, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox45, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox56, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox57, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox58, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox69, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox70, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox71, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox72, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox73, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox74, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox9, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox11, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox12, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox13, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox14, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox15, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter4, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox109, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox110, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox111, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox112, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox113, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox114, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox115, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox116, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GroundCurrent2, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GroundCurrent1, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Direction, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox27, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox28, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox29, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox40, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox41, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox42, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox43, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox44, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox45, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_AnalogNumeric4, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox56, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox57, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox58, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox69, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox70, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox71, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox72, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox73, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox74, Neo.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
 		}
 	}
 }

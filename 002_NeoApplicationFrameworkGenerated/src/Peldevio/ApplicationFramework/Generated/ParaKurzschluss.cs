@@ -1,27 +1,27 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Tools;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Script;
+    using Neo.ApplicationFramework.Tools;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Script;
     
-    public partial class ParaKurzschluss : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class ParaKurzschluss : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Each protected property hands scripts a typed adapter for one control on this screen, so
         /// only this form and its subclasses reach them. The type argument given to CreateAdapter
         /// decides the adapter kind: shape, text, numeric, button or line.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
         {
             get
             {
                 // Nothing is stored here, so every read of a property calls CreateAdapter again. A
                 // script that uses one adapter many times in a loop can keep it in a local rather
                 // than repeat the call.
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
             }
         }
         
@@ -30,19 +30,19 @@ namespace Peldevio.ApplicationFramework.Generated
         /// value and status below use the numeric one. Changing a control's kind means changing the
         /// type argument to match.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
             }
         }
         
@@ -50,78 +50,78 @@ namespace Peldevio.ApplicationFramework.Generated
         /// The 2 suffix on Limit2 and Delay2 matches the suffix on their m_ fields. Renaming either
         /// side alone breaks the pairing.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
             }
         }
         
         /// <summary>
         /// Messwert is wrapped as a numeric field, the same kind as Limit2 and Delay2.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
             }
         }
         
@@ -129,19 +129,19 @@ namespace Peldevio.ApplicationFramework.Generated
         /// RemainingDelay1 and RemainingDelay2 wrap two separate fields. Each property passes only
         /// its own m_ field, so a script that reads one never sees the other.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
             }
         }
         
@@ -149,11 +149,11 @@ namespace Peldevio.ApplicationFramework.Generated
         /// AlStatus1 is exposed as a numeric field, not as text, so scripts get the alarm status
         /// through the numeric adapter.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
             }
         }
         
@@ -162,86 +162,86 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Button6 further down. Scripts find them by name, so this order does not change which
         /// control each property returns.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
             }
         }
         
         /// <summary>
         /// Line1 is the only property that uses the line adapter.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter Line1
+        protected Neo.ApplicationFramework.Controls.Script.LineCFAdapter Line1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DW49
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DW49
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DW49);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DW49);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter LR51
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter LR51
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_LR51);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_LR51);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6
         {
             get
             {
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button6);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button6);
             }
         }
     }

@@ -1,14 +1,14 @@
 using System.ComponentModel;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Common.Dynamics;
-using Peldevio.ApplicationFramework.Common.Graphics;
-using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Common.Dynamics;
+using Neo.ApplicationFramework.Common.Graphics;
+using Neo.ApplicationFramework.Common.Graphics.Logic;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Interfaces;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-	public partial class ParaLoadsharing : Peldevio.ApplicationFramework.Controls.Controls.Form
+	public partial class ParaLoadsharing : Neo.ApplicationFramework.Controls.Controls.Form
 	{
 		/// <summary>
 		/// Builds the fixed 800x480 modal screen; load-ramp edits need Administrator rights, the
@@ -16,111 +16,111 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.brushdynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
+			this.brushdynamicsconvertercf1 = new Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF();
 			this.components = new System.ComponentModel.Container();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf3 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf4 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf5 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf6 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf7 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf8 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf9 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf10 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem1 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem2 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem3 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval4 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem4 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval5 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem5 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval6 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem6 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval7 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem7 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval8 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-			Peldevio.ApplicationFramework.Common.MultiSymbolItem multisymbolitem8 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf11 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf12 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf13 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper4 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf14 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf15 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper5 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf16 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf17 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf18 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf19 = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-			this.m_DW86 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW87 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW84 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW216 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW85 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW212 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW735 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW95 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_DW46 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_GainPower = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_GainFrequency = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Line1 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Line2 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Ellipse1 = new Peldevio.ApplicationFramework.Controls.Controls.EllipseCF();
-			this.m_Line3 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Line4 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Deadband = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text4 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Line5 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Rectangle1 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Rectangle2 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Line6 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Line7 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Interval = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Line8 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_MinLength = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Rectangle3 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Line9 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Line10 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_GainSYNC = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Line11 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Line12 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Topload = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Rectangle4 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Rectangle5 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
-			this.m_Power = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Button3 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_Button2 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_Button4 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_Line13 = new Peldevio.ApplicationFramework.Controls.Controls.Line();
-			this.m_Button1 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_Loadramp = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text11 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_Button5 = new Peldevio.ApplicationFramework.Controls.Controls.Button();
-			this.m_remCoolDown = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text12 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_LoadLimit = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text13 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
-			this.m_DW98 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_CoolDown = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
-			this.m_Text14 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf1 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf2 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf3 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf4 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf5 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf6 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf7 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf8 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf9 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf10 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem1 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval2 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem2 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval3 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem3 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval4 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem4 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval5 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem5 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval6 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem6 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval7 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem7 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolinterval8 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+			Neo.ApplicationFramework.Common.MultiSymbolItem multisymbolitem8 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf11 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushcfinterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper2 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf12 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper3 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf13 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper4 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf14 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf15 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolintervalmapper5 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf16 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf17 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf18 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF stringintervalmappercf19 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+			this.m_DW86 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW87 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW84 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW216 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW85 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW212 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW735 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW95 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_DW46 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text1 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_GainPower = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_GainFrequency = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text2 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Line1 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Text3 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Line2 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Ellipse1 = new Neo.ApplicationFramework.Controls.Controls.EllipseCF();
+			this.m_Line3 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Line4 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Deadband = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text4 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Line5 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Rectangle1 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Rectangle2 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Line6 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Line7 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Interval = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Line8 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_MinLength = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text5 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Text6 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Rectangle3 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Text7 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Line9 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Line10 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_GainSYNC = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Line11 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Text8 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Line12 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Topload = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text9 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Rectangle4 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Rectangle5 = new Neo.ApplicationFramework.Controls.Controls.RectangleCF();
+			this.m_Power = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text10 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Button3 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_Button2 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_Button4 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_Line13 = new Neo.ApplicationFramework.Controls.Controls.Line();
+			this.m_Button1 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_Loadramp = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text11 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_Button5 = new Neo.ApplicationFramework.Controls.Controls.Button();
+			this.m_remCoolDown = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text12 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_LoadLimit = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text13 = new Neo.ApplicationFramework.Controls.Controls.Label();
+			this.m_DW98 = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_CoolDown = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
+			this.m_Text14 = new Neo.ApplicationFramework.Controls.Controls.Label();
 			((System.ComponentModel.ISupportInitialize)(this.m_DW86)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_DW87)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_DW84)).BeginInit();
@@ -166,11 +166,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Background
 			// 
-			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), (System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(224)))), ((int)(((byte)(236)))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToBottom);
+			this.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), (System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(224)))), ((int)(((byte)(236)))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToBottom);
 			// 
 			// BorderStyle
 			// 
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+			this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
 			// 
 			// ControlBox
 			// 
@@ -178,11 +178,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW86
 			// 
-			this.m_DW86.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW86.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW86.BlinkDynamicsValue = false;
-			this.m_DW86.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW86.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW86.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW86.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW86.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW86.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW86.EnabledDynamicsValue = true;
 			this.m_DW86.FontSizePixels = 14;
 			this.m_DW86.Height = 29;
@@ -196,11 +196,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW87
 			// 
-			this.m_DW87.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW87.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW87.BlinkDynamicsValue = false;
-			this.m_DW87.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW87.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW87.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW87.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW87.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW87.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW87.EnabledDynamicsValue = true;
 			this.m_DW87.FontSizePixels = 14;
 			this.m_DW87.Height = 29;
@@ -214,11 +214,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW84
 			// 
-			this.m_DW84.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW84.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW84.BlinkDynamicsValue = false;
-			this.m_DW84.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW84.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW84.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW84.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW84.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW84.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW84.EnabledDynamicsValue = true;
 			this.m_DW84.FontSizePixels = 14;
 			this.m_DW84.Height = 29;
@@ -232,11 +232,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW216
 			// 
-			this.m_DW216.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW216.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW216.BlinkDynamicsValue = false;
-			this.m_DW216.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW216.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW216.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW216.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW216.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW216.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW216.EnabledDynamicsValue = true;
 			this.m_DW216.FontSizePixels = 20;
 			this.m_DW216.Height = 29;
@@ -250,11 +250,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW85
 			// 
-			this.m_DW85.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW85.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW85.BlinkDynamicsValue = false;
-			this.m_DW85.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW85.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW85.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW85.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW85.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW85.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW85.EnabledDynamicsValue = true;
 			this.m_DW85.FontSizePixels = 14;
 			this.m_DW85.Height = 29;
@@ -268,11 +268,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW212
 			// 
-			this.m_DW212.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW212.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW212.BlinkDynamicsValue = false;
-			this.m_DW212.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW212.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW212.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW212.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW212.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW212.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW212.EnabledDynamicsValue = true;
 			this.m_DW212.FontSizePixels = 14;
 			this.m_DW212.Height = 30;
@@ -286,11 +286,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW735
 			// 
-			this.m_DW735.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW735.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW735.BlinkDynamicsValue = false;
-			this.m_DW735.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW735.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW735.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW735.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW735.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW735.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW735.EnabledDynamicsValue = true;
 			this.m_DW735.FontSizePixels = 14;
 			this.m_DW735.Height = 30;
@@ -304,11 +304,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW95
 			// 
-			this.m_DW95.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW95.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW95.BlinkDynamicsValue = false;
-			this.m_DW95.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW95.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW95.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW95.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW95.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW95.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW95.EnabledDynamicsValue = true;
 			this.m_DW95.FontSizePixels = 14;
 			this.m_DW95.Height = 25;
@@ -322,11 +322,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW46
 			// 
-			this.m_DW46.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW46.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW46.BlinkDynamicsValue = false;
-			this.m_DW46.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW46.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW46.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW46.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW46.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW46.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW46.EnabledDynamicsValue = true;
 			this.m_DW46.FontSizePixels = 14;
 			this.m_DW46.Height = 29;
@@ -355,10 +355,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_GainPower
 			// 
-			this.m_GainPower.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainPower.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_GainPower.BlinkDynamicsValue = false;
-			this.m_GainPower.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_GainPower.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_GainPower.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainPower.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_GainPower.EnabledDynamicsValue = true;
 			this.m_GainPower.FontSizePixels = 28;
 			this.m_GainPower.Height = 38;
@@ -371,10 +371,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_GainFrequency
 			// 
-			this.m_GainFrequency.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainFrequency.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_GainFrequency.BlinkDynamicsValue = false;
-			this.m_GainFrequency.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_GainFrequency.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_GainFrequency.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainFrequency.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_GainFrequency.EnabledDynamicsValue = true;
 			this.m_GainFrequency.FontSizePixels = 28;
 			this.m_GainFrequency.Height = 38;
@@ -407,7 +407,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line1.Fill = null;
 			this.m_Line1.Name = "m_Line1";
 			this.m_Line1.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line1.VisibleDynamicsValue = true;
 			this.m_Line1.X1 = 81;
 			this.m_Line1.X2 = 135;
@@ -436,7 +436,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line2.Fill = null;
 			this.m_Line2.Name = "m_Line2";
 			this.m_Line2.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line2.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line2.VisibleDynamicsValue = true;
 			this.m_Line2.X1 = 120;
 			this.m_Line2.X2 = 135;
@@ -447,12 +447,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_Ellipse1.BlinkDynamicsValue = false;
 			this.m_Ellipse1.EnabledDynamicsValue = true;
-			this.m_Ellipse1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Ellipse1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Ellipse1.Height = 19;
 			this.m_Ellipse1.Left = 308;
 			this.m_Ellipse1.Name = "m_Ellipse1";
 			this.m_Ellipse1.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Ellipse1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Ellipse1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Ellipse1.Top = 114;
 			this.m_Ellipse1.VisibleDynamicsValue = true;
 			this.m_Ellipse1.Width = 18;
@@ -464,7 +464,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line3.Fill = null;
 			this.m_Line3.Name = "m_Line3";
 			this.m_Line3.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line3.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line3.VisibleDynamicsValue = true;
 			this.m_Line3.X1 = 260;
 			this.m_Line3.X2 = 310;
@@ -478,7 +478,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line4.Fill = null;
 			this.m_Line4.Name = "m_Line4";
 			this.m_Line4.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line4.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line4.VisibleDynamicsValue = true;
 			this.m_Line4.X1 = 260;
 			this.m_Line4.X2 = 312;
@@ -487,11 +487,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Deadband
 			// 
-			this.m_Deadband.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Deadband.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Deadband.BlinkDynamicsValue = false;
-			this.m_Deadband.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Deadband.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_Deadband.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_Deadband.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Deadband.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Deadband.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_Deadband.EnabledDynamicsValue = true;
 			this.m_Deadband.FontSizePixels = 28;
 			this.m_Deadband.Height = 38;
@@ -524,7 +524,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line5.Fill = null;
 			this.m_Line5.Name = "m_Line5";
 			this.m_Line5.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line5.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line5.VisibleDynamicsValue = true;
 			this.m_Line5.X1 = 501;
 			this.m_Line5.X2 = 704;
@@ -533,30 +533,30 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Rectangle1
 			// 
-			this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle1.BlinkDynamicsValue = false;
 			this.m_Rectangle1.EnabledDynamicsValue = true;
-			this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle1.Height = 31;
 			this.m_Rectangle1.Left = 561;
 			this.m_Rectangle1.Name = "m_Rectangle1";
 			this.m_Rectangle1.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle1.Top = 94;
 			this.m_Rectangle1.VisibleDynamicsValue = true;
 			this.m_Rectangle1.Width = 46;
 			// 
 			// m_Rectangle2
 			// 
-			this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle2.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle2.BlinkDynamicsValue = false;
 			this.m_Rectangle2.EnabledDynamicsValue = true;
-			this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle2.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(130)))), ((int)(((byte)(180)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle2.Height = 31;
 			this.m_Rectangle2.Left = 647;
 			this.m_Rectangle2.Name = "m_Rectangle2";
 			this.m_Rectangle2.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle2.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle2.Top = 94;
 			this.m_Rectangle2.VisibleDynamicsValue = true;
 			this.m_Rectangle2.Width = 46;
@@ -568,7 +568,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line6.Fill = null;
 			this.m_Line6.Name = "m_Line6";
 			this.m_Line6.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line6.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line6.VisibleDynamicsValue = true;
 			this.m_Line6.X1 = 561;
 			this.m_Line6.X2 = 561;
@@ -582,7 +582,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line7.Fill = null;
 			this.m_Line7.Name = "m_Line7";
 			this.m_Line7.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line7.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line7.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line7.VisibleDynamicsValue = true;
 			this.m_Line7.X1 = 647;
 			this.m_Line7.X2 = 647;
@@ -591,11 +591,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Interval
 			// 
-			this.m_Interval.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Interval.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Interval.BlinkDynamicsValue = false;
-			this.m_Interval.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Interval.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_Interval.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_Interval.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Interval.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Interval.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_Interval.EnabledDynamicsValue = true;
 			this.m_Interval.FontSizePixels = 29;
 			this.m_Interval.Foreground = System.Drawing.Color.FromArgb(144,238,144);
@@ -615,7 +615,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line8.Fill = null;
 			this.m_Line8.Name = "m_Line8";
 			this.m_Line8.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line8.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line8.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line8.VisibleDynamicsValue = true;
 			this.m_Line8.X1 = 692;
 			this.m_Line8.X2 = 692;
@@ -624,11 +624,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_MinLength
 			// 
-			this.m_MinLength.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_MinLength.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_MinLength.BlinkDynamicsValue = false;
-			this.m_MinLength.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_MinLength.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_MinLength.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_MinLength.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_MinLength.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_MinLength.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_MinLength.EnabledDynamicsValue = true;
 			this.m_MinLength.FontSizePixels = 31;
 			this.m_MinLength.Foreground = System.Drawing.Color.FromArgb(255,165,0);
@@ -676,15 +676,15 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Rectangle3
 			// 
-			this.m_Rectangle3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle3.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle3.BlinkDynamicsValue = false;
 			this.m_Rectangle3.EnabledDynamicsValue = true;
-			this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+			this.m_Rectangle3.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
 			this.m_Rectangle3.Height = 204;
 			this.m_Rectangle3.Left = 496;
 			this.m_Rectangle3.Name = "m_Rectangle3";
 			this.m_Rectangle3.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle3.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle3.Top = 23;
 			this.m_Rectangle3.VisibleDynamicsValue = true;
 			this.m_Rectangle3.Width = 287;
@@ -711,7 +711,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line9.Fill = null;
 			this.m_Line9.Name = "m_Line9";
 			this.m_Line9.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line9.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line9.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line9.VisibleDynamicsValue = true;
 			this.m_Line9.X1 = 324;
 			this.m_Line9.X2 = 345;
@@ -725,7 +725,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line10.Fill = null;
 			this.m_Line10.Name = "m_Line10";
 			this.m_Line10.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line10.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line10.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line10.VisibleDynamicsValue = true;
 			this.m_Line10.X1 = 454;
 			this.m_Line10.X2 = 496;
@@ -734,10 +734,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_GainSYNC
 			// 
-			this.m_GainSYNC.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainSYNC.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_GainSYNC.BlinkDynamicsValue = false;
-			this.m_GainSYNC.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_GainSYNC.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_GainSYNC.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_GainSYNC.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_GainSYNC.EnabledDynamicsValue = true;
 			this.m_GainSYNC.FontSizePixels = 28;
 			this.m_GainSYNC.Height = 38;
@@ -755,7 +755,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line11.Fill = null;
 			this.m_Line11.Name = "m_Line11";
 			this.m_Line11.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line11.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line11.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line11.VisibleDynamicsValue = true;
 			this.m_Line11.X1 = 261;
 			this.m_Line11.X2 = 318;
@@ -785,7 +785,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line12.Fill = null;
 			this.m_Line12.Name = "m_Line12";
 			this.m_Line12.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line12.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line12.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line12.VisibleDynamicsValue = true;
 			this.m_Line12.X1 = 114;
 			this.m_Line12.X2 = 138;
@@ -794,11 +794,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Topload
 			// 
-			this.m_Topload.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Topload.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Topload.BlinkDynamicsValue = false;
-			this.m_Topload.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Topload.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_Topload.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_Topload.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Topload.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Topload.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_Topload.EnabledDynamicsValue = true;
 			this.m_Topload.FontSizePixels = 28;
 			this.m_Topload.Height = 38;
@@ -827,30 +827,30 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Rectangle4
 			// 
-			this.m_Rectangle4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle4.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle4.BlinkDynamicsValue = false;
 			this.m_Rectangle4.EnabledDynamicsValue = true;
-			this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(144)))), ((int)(((byte)(238)))), ((int)(((byte)(144)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle4.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(144)))), ((int)(((byte)(238)))), ((int)(((byte)(144)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle4.Height = 10;
 			this.m_Rectangle4.Left = 561;
 			this.m_Rectangle4.Name = "m_Rectangle4";
 			this.m_Rectangle4.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Rectangle4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+			this.m_Rectangle4.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
 			this.m_Rectangle4.Top = 70;
 			this.m_Rectangle4.VisibleDynamicsValue = true;
 			this.m_Rectangle4.Width = 87;
 			// 
 			// m_Rectangle5
 			// 
-			this.m_Rectangle5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+			this.m_Rectangle5.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle5.BlinkDynamicsValue = false;
 			this.m_Rectangle5.EnabledDynamicsValue = true;
-			this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(165)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Rectangle5.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(165)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle5.Height = 8;
 			this.m_Rectangle5.Left = 647;
 			this.m_Rectangle5.Name = "m_Rectangle5";
 			this.m_Rectangle5.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Rectangle5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+			this.m_Rectangle5.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
 			this.m_Rectangle5.Top = 140;
 			this.m_Rectangle5.VisibleDynamicsValue = true;
 			this.m_Rectangle5.Width = 46;
@@ -858,8 +858,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_Power
 			// 
 			this.m_Power.BlinkDynamicsValue = false;
-			this.m_Power.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Power.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Power.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Power.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_Power.EnabledDynamicsValue = true;
 			this.m_Power.FontSizePixels = 28;
 			this.m_Power.Height = 39;
@@ -889,10 +889,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button3
 			// 
-			this.m_Button3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button3.BlinkDynamicsValue = false;
-			this.m_Button3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Button3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Button3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_Button3.EnabledDynamicsValue = true;
 			this.m_Button3.FontSizePixels = 28;
 			this.m_Button3.Height = 65;
@@ -963,19 +963,19 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button2
 			// 
-			this.m_Button2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToBottom);
+			this.m_Button2.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToBottom);
 			this.m_Button2.BlinkDynamicsValue = false;
 			this.m_Button2.Bold = true;
-			this.m_Button2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Button2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(149)))), ((int)(((byte)(49)))), ((int)(((byte)(49)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			brushcfinterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.brushdynamicsconvertercf1.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(149)))), ((int)(((byte)(49)))), ((int)(((byte)(49)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			brushcfinterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			brushcfinterval2.End = 1D;
 			brushcfinterval2.Start = 1D;
-			brushcfinterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			brushcfinterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			brushcfinterval3.End = 3D;
 			brushcfinterval3.Start = 2D;
-			brushcfinterval3.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			brushcfinterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval1);
 			this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval2);
 			this.brushdynamicsconvertercf1.BrushIntervalMapper.Intervals.Add(brushcfinterval3);
@@ -1002,11 +1002,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button4
 			// 
-			this.m_Button4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToBottom);
+			this.m_Button4.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToBottom);
 			this.m_Button4.BlinkDynamicsValue = false;
 			this.m_Button4.Bold = true;
-			this.m_Button4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Button4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Button4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_Button4.EnabledDynamicsValue = true;
 			this.m_Button4.FontFamily = "Arial";
 			this.m_Button4.FontSizePixels = 26;
@@ -1035,7 +1035,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line13.Fill = null;
 			this.m_Line13.Name = "m_Line13";
 			this.m_Line13.ScreenOwnerName = "ParaLoadsharing";
-			this.m_Line13.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Line13.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line13.VisibleDynamicsValue = true;
 			this.m_Line13.X1 = 6;
 			this.m_Line13.X2 = 805;
@@ -1044,10 +1044,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button1
 			// 
-			this.m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Button1.BlinkDynamicsValue = false;
-			this.m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Button1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_Button1.EnabledDynamicsValue = true;
 			this.m_Button1.FontSizePixels = 10;
 			this.m_Button1.Height = 55;
@@ -1072,11 +1072,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Loadramp
 			// 
-			this.m_Loadramp.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Loadramp.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Loadramp.BlinkDynamicsValue = false;
-			this.m_Loadramp.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Loadramp.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_Loadramp.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_Loadramp.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Loadramp.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Loadramp.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_Loadramp.EnabledDynamicsValue = true;
 			this.m_Loadramp.FontSizePixels = 28;
 			this.m_Loadramp.Height = 38;
@@ -1105,10 +1105,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Button5
 			// 
-			this.m_Button5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToBottom);
+			this.m_Button5.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToBottom);
 			this.m_Button5.BlinkDynamicsValue = false;
-			this.m_Button5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_Button5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_Button5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Button5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_Button5.EnabledDynamicsValue = true;
 			this.m_Button5.FontSizePixels = 10;
 			this.m_Button5.Height = 60;
@@ -1131,9 +1131,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_remCoolDown
 			// 
 			this.m_remCoolDown.BlinkDynamicsValue = false;
-			this.m_remCoolDown.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_remCoolDown.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_remCoolDown.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_remCoolDown.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_remCoolDown.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_remCoolDown.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_remCoolDown.EnabledDynamicsValue = true;
 			this.m_remCoolDown.FontSizePixels = 28;
 			this.m_remCoolDown.Height = 39;
@@ -1163,11 +1163,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LoadLimit
 			// 
-			this.m_LoadLimit.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LoadLimit.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LoadLimit.BlinkDynamicsValue = false;
-			this.m_LoadLimit.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_LoadLimit.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_LoadLimit.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_LoadLimit.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LoadLimit.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_LoadLimit.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_LoadLimit.EnabledDynamicsValue = true;
 			this.m_LoadLimit.FontSizePixels = 28;
 			this.m_LoadLimit.Height = 38;
@@ -1196,11 +1196,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_DW98
 			// 
-			this.m_DW98.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW98.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_DW98.BlinkDynamicsValue = false;
-			this.m_DW98.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_DW98.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_DW98.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
+			this.m_DW98.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_DW98.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_DW98.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.None;
 			this.m_DW98.EnabledDynamicsValue = true;
 			this.m_DW98.FontSizePixels = 14;
 			this.m_DW98.Height = 29;
@@ -1214,11 +1214,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_CoolDown
 			// 
-			this.m_CoolDown.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_CoolDown.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_CoolDown.BlinkDynamicsValue = false;
-			this.m_CoolDown.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.m_CoolDown.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-			this.m_CoolDown.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
+			this.m_CoolDown.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF((System.Drawing.Color)(System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(164)))), ((int)(((byte)(190)))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_CoolDown.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+			this.m_CoolDown.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalFixed;
 			this.m_CoolDown.EnabledDynamicsValue = true;
 			this.m_CoolDown.FontSizePixels = 28;
 			this.m_CoolDown.Height = 38;
@@ -1359,14 +1359,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this.m_CoolDown)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_Text14)).EndInit();
 			this.ResumeLayout(false);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainPower, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainFrequency, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Interval, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_MinLength, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainSYNC, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Topload, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Loadramp, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Administrator);
-			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CoolDown, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainPower, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainFrequency, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Interval, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_MinLength, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainSYNC, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Topload, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Loadramp, Neo.ApplicationFramework.Interfaces.SecurityGroups.Administrator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CoolDown, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 		}
 	}
 }

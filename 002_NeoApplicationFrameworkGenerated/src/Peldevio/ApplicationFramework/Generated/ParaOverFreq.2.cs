@@ -1,16 +1,17 @@
 #pragma warning disable CS0169
 
-namespace Peldevio.ApplicationFramework.Generated {
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Common.Diagnostics;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Interfaces;
+namespace Neo.ApplicationFramework.Generated {
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.Data;
+    using Neo.ApplicationFramework.Common.Diagnostics;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Interfaces;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     using Control = System.Windows.Forms.Control;
-    using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
+    using Form = Neo.ApplicationFramework.Controls.Controls.Form;
     
     public partial class ParaOverFreq : Form {
 

@@ -4,30 +4,32 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using log4net;
-using Peldevio.ApplicationFramework;
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Generated;
-using Peldevio.ApplicationFramework.Controls.HomegrownControls;
-using Peldevio.ApplicationFramework.Controls.HomegrownControlsCF;
-using Peldevio.ApplicationFramework.Controls.HomegrownHelpers;
-using Peldevio.ApplicationFramework.Controls.UIEditing;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.ToolsHelpers;
-using Peldevio.ApplicationFramework.Controls.BarCodes;
-using Peldevio.ApplicationFramework.Common.DynamicAssembly;
-using Peldevio.ApplicationFramework.Common.Graphics;
-using Peldevio.ApplicationFramework.Common.Requests.Recipe;
-using Peldevio.ApplicationFramework.Common.Requests.Shared;
+using Neo.ApplicationFramework;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Controls;
+using Neo.ApplicationFramework.Controls.Generated;
+using Neo.ApplicationFramework.Controls.HomegrownControls;
+using Neo.ApplicationFramework.Controls.HomegrownControlsCF;
+using Neo.ApplicationFramework.Controls.HomegrownHelpers;
+using Neo.ApplicationFramework.Controls.UIEditing;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.Tools.ToolsHelpers;
+using Neo.ApplicationFramework.Controls.BarCodes;
+using Neo.ApplicationFramework.Common.DynamicAssembly;
+using Neo.ApplicationFramework.Common.Graphics;
+using Neo.ApplicationFramework.Common.Requests.Recipe;
+using Neo.ApplicationFramework.Common.Requests.Shared;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
 	#region Screen Class
+#if REPEAT // repeat of the class attribute in ParaOverFreq.Generated.cs
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public partial class ParaOverFreq : Peldevio.ApplicationFramework.Controls.Controls.Form
+#endif
+	public partial class ParaOverFreq : Neo.ApplicationFramework.Controls.Controls.Form
 	{
         #region location 642,528
 
@@ -40,11 +42,11 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             m_RemainingDelay2.Width = 215;
             m_RemainingDelay2.ZeroFill = true;
-            m_AlStatus1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_AlStatus1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
             m_AlStatus1.BlinkDynamicsValue = false;
-            m_AlStatus1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(143, 164, 190), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_AlStatus1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            m_AlStatus1.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            m_AlStatus1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(143, 164, 190), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_AlStatus1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_AlStatus1.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             m_AlStatus1.EnabledDynamicsValue = true;
             m_AlStatus1.FontSizePixels = 14;
             m_AlStatus1.Height = 25;
@@ -57,11 +59,11 @@ namespace Peldevio.ApplicationFramework.Generated
             m_AlStatus1.VisibleDynamicsValue = true;
             m_AlStatus1.Width = 180;
             m_AlStatus1.ZeroFill = true;
-            m_AlStatus2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_AlStatus2.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
             m_AlStatus2.BlinkDynamicsValue = false;
-            m_AlStatus2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(143, 164, 190), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_AlStatus2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            m_AlStatus2.DisplayFormat = global::Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
+            m_AlStatus2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(143, 164, 190), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_AlStatus2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_AlStatus2.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Double;
             m_AlStatus2.EnabledDynamicsValue = true;
             m_AlStatus2.FontSizePixels = 14;
             m_AlStatus2.Height = 29;
@@ -74,10 +76,10 @@ namespace Peldevio.ApplicationFramework.Generated
             m_AlStatus2.VisibleDynamicsValue = true;
             m_AlStatus2.Width = 185;
             m_AlStatus2.ZeroFill = true;
-            m_Button3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button3.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
             m_Button3.BlinkDynamicsValue = false;
-            m_Button3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_Button3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_Button3.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button3.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_Button3.EnabledDynamicsValue = true;
             m_Button3.FontSizePixels = 28;
             m_Button3.Height = 65;
@@ -87,90 +89,90 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button3.ScreenOwnerName = "ParaOverFreq";
             m_Button3.StyleName = "Chrome";
             m_Button3.SymbolHeight = 36;
-            m_Button3.SymbolIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
+            m_Button3.SymbolIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
             {
                 Intervals = 
                 {
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam1",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 1,
                                 Start = 1,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam1",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 2,
                                 Start = 2,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam2",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 3,
                                 Start = 3,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam2",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 4,
                                 Start = 4,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam3",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 5,
                                 Start = 5,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam3",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 6,
                                 Start = 6,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam4",
                                         Transparent = false,
 
                                 },
                         },
-                        new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval()
+                        new global::Neo.ApplicationFramework.Common.Dynamics.SymbolInterval()
                         {
                                 End = 7,
                                 Start = 7,
-                                Value = new global::Peldevio.ApplicationFramework.Common.MultiSymbolItem()
+                                Value = new global::Neo.ApplicationFramework.Common.MultiSymbolItem()
                                 {
                                         SymbolName = "sam4",
                                         Transparent = false,
@@ -182,7 +184,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button3.SymbolName = "sam1";
             m_Button3.SymbolWidth = 36;
             m_Button3.TextHeight = 34;
-            m_Button3.TextIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
+            m_Button3.TextIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
             {
                 DefaultValue = "",
             };
@@ -192,27 +194,27 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button3.Value = 0D;
             m_Button3.VisibleDynamicsValue = true;
             m_Button3.Width = 65;
-            m_Button2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            m_Button2.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             m_Button2.BlinkDynamicsValue = false;
             m_Button2.Bold = true;
-            m_Button2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_Button2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            brushdynamicsconvertercf45.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(149, 49, 49), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval
+            m_Button2.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button2.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            brushdynamicsconvertercf45.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(149, 49, 49), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval
             {
-                Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(191, 191, 191), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid),
+                Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(191, 191, 191), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid),
             });
-            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval
+            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval
             {
                 End = 1,
                 Start = 1,
-                Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(157, 218, 78), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid),
+                Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(157, 218, 78), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid),
             });
-            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval
+            brushdynamicsconvertercf45.BrushIntervalMapper.Intervals.Add(new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval
             {
                 End = 3,
                 Start = 2,
-                Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid),
+                Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid),
             });
             m_Button2.EnabledDynamicsValue = true;
             m_Button2.FontFamily = "Impact";
@@ -224,14 +226,14 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button2.Name = "m_Button2";
             m_Button2.ScreenOwnerName = "ParaOverFreq";
             m_Button2.StyleName = "Chrome";
-            m_Button2.SymbolIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
+            m_Button2.SymbolIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
             {
                 Intervals = 
                 {
                 },
             };
             m_Button2.TextHeight = 60;
-            m_Button2.TextIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
+            m_Button2.TextIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
             {
                 DefaultValue = "!",
             };
@@ -241,11 +243,11 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button2.Value = 0D;
             m_Button2.VisibleDynamicsValue = true;
             m_Button2.Width = 149;
-            m_Button4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            m_Button4.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             m_Button4.BlinkDynamicsValue = false;
             m_Button4.Bold = true;
-            m_Button4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_Button4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_Button4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_Button4.EnabledDynamicsValue = true;
             m_Button4.FontFamily = "Arial";
             m_Button4.FontSizePixels = 26;
@@ -256,14 +258,14 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button4.Name = "m_Button4";
             m_Button4.ScreenOwnerName = "ParaOverFreq";
             m_Button4.StyleName = "Chrome";
-            m_Button4.SymbolIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
+            m_Button4.SymbolIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
             {
                 Intervals = 
                 {
                 },
             };
             m_Button4.TextHeight = 32;
-            m_Button4.TextIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
+            m_Button4.TextIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
             {
                 DefaultValue = "Menu",
             };
@@ -278,16 +280,16 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Line1.Fill = null;
             m_Line1.Name = "m_Line1";
             m_Line1.ScreenOwnerName = "ParaOverFreq";
-            m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Line1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
             m_Line1.VisibleDynamicsValue = true;
             m_Line1.X1 = 6;
             m_Line1.X2 = 805;
             m_Line1.Y1 = 416;
             m_Line1.Y2 = 415;
-            m_Button1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button1.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
             m_Button1.BlinkDynamicsValue = false;
-            m_Button1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_Button1.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button1.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_Button1.EnabledDynamicsValue = true;
             m_Button1.FontSizePixels = 10;
             m_Button1.Height = 55;
@@ -297,7 +299,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button1.ScreenOwnerName = "ParaOverFreq";
             m_Button1.StyleName = "Chrome";
             m_Button1.SymbolHeight = 48;
-            m_Button1.SymbolIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
+            m_Button1.SymbolIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
             {
                 Intervals = 
                 {
@@ -306,7 +308,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button1.SymbolName = "go-home-4";
             m_Button1.SymbolWidth = 48;
             m_Button1.TextHeight = 12;
-            m_Button1.TextIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
+            m_Button1.TextIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
             {
                 DefaultValue = "",
             };
@@ -316,10 +318,10 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button1.Value = 0D;
             m_Button1.VisibleDynamicsValue = true;
             m_Button1.Width = 54;
-            m_Button5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            m_Button5.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.FromArgb(212, 208, 200), global::Neo.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
             m_Button5.BlinkDynamicsValue = false;
-            m_Button5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            m_Button5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            m_Button5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(112, 112, 112), global::System.Drawing.Color.Empty, global::Neo.ApplicationFramework.Interfaces.FillDirection.Solid);
+            m_Button5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_Button5.EnabledDynamicsValue = true;
             m_Button5.FontSizePixels = 10;
             m_Button5.Height = 60;
@@ -327,14 +329,14 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Button5.Left = 79;
             m_Button5.Name = "m_Button5";
             m_Button5.ScreenOwnerName = "ParaOverFreq";
-            m_Button5.SymbolIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
+            m_Button5.SymbolIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper
             {
                 Intervals = 
                 {
                 },
             };
             m_Button5.TextHeight = 12;
-            m_Button5.TextIntervalMapper = new global::Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
+            m_Button5.TextIntervalMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF
             {
                 DefaultValue = "",
             };
@@ -449,44 +451,44 @@ namespace Peldevio.ApplicationFramework.Generated
             ((ISupportInitialize)(m_Button1)).EndInit();
             ((ISupportInitialize)(m_Button5)).EndInit();
             this.ResumeLayout(false);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox9, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox11, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox12, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox13, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox14, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox15, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter4, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox109, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox110, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox111, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox112, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox113, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox114, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox115, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox116, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox1, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox2, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox3, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox4, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox5, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox6, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox9, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox11, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox12, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox13, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox14, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox15, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit1, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay1, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Parameter4, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox101, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox102, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox103, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox104, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox105, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox106, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox107, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox108, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox109, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox110, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox111, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox112, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox113, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox114, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox115, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox116, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Limit2, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Delay2, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown1, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Countdown2, Neo.ApplicationFramework.Interfaces.SecurityGroups.AllUsers);
         }
         #endregion location 642,528
 

@@ -1,12 +1,12 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common.Attributes;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Common.Data;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Attributes;
-    using Peldevio.ApplicationFramework.Common.Toolkit.Constants;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common.Attributes;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Common.Data;
+    using Neo.ApplicationFramework.Common.Toolkit.Attributes;
+    using Neo.ApplicationFramework.Common.Toolkit.Constants;
     
     
     public partial class ParaRatedValTransf : Form
@@ -24,139 +24,139 @@ namespace Peldevio.ApplicationFramework.Generated
             // TrueValueZero converter, which locks the field while the panel is passive. The
             // Maintenance visibility bindings use TrueValueOne instead, so the two converters are
             // not interchangeable.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_PhaseCoilD).DataBindings.Add(EnabledDynamicsValue_t_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t_Binding);
             // Background and BorderBrush on every value field follow the same validity tag,
             // data0375_Valid. Each binding has its own brush converter instance, and that
             // converter, not this method, decides the colours.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf13);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf13);;
             ((BindableObject)m_PhaseCoilD).DataBindings.Add(Background_t_Binding);
             m_DynamicBindings.Add(Background_t_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf14);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf14);;
             ((BindableObject)m_RatedVoltageE).DataBindings.Add(BorderBrush_t_Binding);
             m_DynamicBindings.Add(BorderBrush_t_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t1_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t1_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_RatedVoltageE).DataBindings.Add(EnabledDynamicsValue_t1_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t1_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t1_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf15);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t1_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf15);;
             ((BindableObject)m_RatedVoltageE).DataBindings.Add(Background_t1_Binding);
             m_DynamicBindings.Add(Background_t1_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t1_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf10);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t1_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf10);;
             ((BindableObject)m_CurrentRatioD).DataBindings.Add(BorderBrush_t1_Binding);
             m_DynamicBindings.Add(BorderBrush_t1_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t2_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t2_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_RatedVoltageD).DataBindings.Add(EnabledDynamicsValue_t2_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t2_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t2_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf11);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t2_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf11);;
             ((BindableObject)m_CurrentRatioD).DataBindings.Add(Background_t2_Binding);
             m_DynamicBindings.Add(Background_t2_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t2_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf12);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t2_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf12);;
             ((BindableObject)m_PhaseCoilD).DataBindings.Add(BorderBrush_t2_Binding);
             m_DynamicBindings.Add(BorderBrush_t2_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t3_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t3_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_CurrentRatioD).DataBindings.Add(EnabledDynamicsValue_t3_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t3_Binding);
             // The Value bindings of m_DW79, m_DW83, m_DW84, m_DW88 and m_DW89 are the only ones
             // here with OnPropertyChanged, so a value set on such a control is pushed back to its
             // tag. All Never bindings only carry the tag value into the control. The decode
             // handlers above read these register controls.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0089"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0089"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_DW89).DataBindings.Add(Value_Binding);
             m_DynamicBindings.Add(Value_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t4_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t4_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_PhaseCoilE).DataBindings.Add(EnabledDynamicsValue_t4_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t4_Binding);
             // The raw register words are shown only in maintenance mode, through Tags.Maintenance
             // with TrueValueOne. The decoded fields get no visibility binding in this method.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_DW89).DataBindings.Add(VisibleDynamicsValue_Binding);
             m_DynamicBindings.Add(VisibleDynamicsValue_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_DW88).DataBindings.Add(VisibleDynamicsValue_Binding1);
             m_DynamicBindings.Add(VisibleDynamicsValue_Binding1);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0088"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding1 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0088"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_DW88).DataBindings.Add(Value_Binding1);
             m_DynamicBindings.Add(Value_Binding1);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t3_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf17);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t3_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf17);;
             ((BindableObject)m_CurrentRatioE).DataBindings.Add(Background_t3_Binding);
             m_DynamicBindings.Add(Background_t3_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t3_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf16);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t3_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf16);;
             ((BindableObject)m_CurrentRatioE).DataBindings.Add(BorderBrush_t3_Binding);
             m_DynamicBindings.Add(BorderBrush_t3_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t5_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t5_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_CurrentRatioE).DataBindings.Add(EnabledDynamicsValue_t5_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t5_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t4_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf19);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t4_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf19);;
             ((BindableObject)m_PhaseCoilE).DataBindings.Add(Background_t4_Binding);
             m_DynamicBindings.Add(Background_t4_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t4_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf18);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t4_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf18);;
             ((BindableObject)m_PhaseCoilE).DataBindings.Add(BorderBrush_t4_Binding);
             m_DynamicBindings.Add(BorderBrush_t4_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0079"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding2 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0079"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_DW79).DataBindings.Add(Value_Binding2);
             m_DynamicBindings.Add(Value_Binding2);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t6_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t6_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_CurrentRatio).DataBindings.Add(EnabledDynamicsValue_t6_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t6_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding2 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_DW79).DataBindings.Add(VisibleDynamicsValue_Binding2);
             m_DynamicBindings.Add(VisibleDynamicsValue_Binding2);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding3 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding3 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_DW83).DataBindings.Add(VisibleDynamicsValue_Binding3);
             m_DynamicBindings.Add(VisibleDynamicsValue_Binding3);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding3 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0083"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding3 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0083"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_DW83).DataBindings.Add(Value_Binding3);
             m_DynamicBindings.Add(Value_Binding3);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t5_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf2);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t5_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf2);;
             ((BindableObject)m_RatedVoltage).DataBindings.Add(Background_t5_Binding);
             m_DynamicBindings.Add(Background_t5_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t5_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf1);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t5_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf1);;
             ((BindableObject)m_RatedVoltage).DataBindings.Add(BorderBrush_t5_Binding);
             m_DynamicBindings.Add(BorderBrush_t5_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t7_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t7_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_RatedVoltage).DataBindings.Add(EnabledDynamicsValue_t7_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t7_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t6_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf4);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t6_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf4);;
             ((BindableObject)m_CurrentRatio).DataBindings.Add(Background_t6_Binding);
             m_DynamicBindings.Add(Background_t6_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t6_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf3);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t6_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf3);;
             ((BindableObject)m_CurrentRatio).DataBindings.Add(BorderBrush_t6_Binding);
             m_DynamicBindings.Add(BorderBrush_t6_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t7_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf7);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t7_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf7);;
             ((BindableObject)m_AnalogNumeric1).DataBindings.Add(Background_t7_Binding);
             m_DynamicBindings.Add(Background_t7_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t7_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf6);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t7_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf6);;
             ((BindableObject)m_AnalogNumeric1).DataBindings.Add(BorderBrush_t7_Binding);
             m_DynamicBindings.Add(BorderBrush_t7_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t8_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding EnabledDynamicsValue_t8_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("EnabledDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.PanelPassive"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueZero);;
             ((BindableObject)m_AnalogNumeric1).DataBindings.Add(EnabledDynamicsValue_t8_Binding);
             m_DynamicBindings.Add(EnabledDynamicsValue_t8_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Background_t8_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Background", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf9);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Background_t8_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Background", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf9);;
             ((BindableObject)m_RatedVoltageD).DataBindings.Add(Background_t8_Binding);
             m_DynamicBindings.Add(Background_t8_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t8_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf8);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding BorderBrush_t8_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("BorderBrush", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0375_Valid"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf8);;
             ((BindableObject)m_RatedVoltageD).DataBindings.Add(BorderBrush_t8_Binding);
             m_DynamicBindings.Add(BorderBrush_t8_Binding);
             // The foreground of m_Button1 follows Tags.CommonAlarmStatus through its own brush
             // converter.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Foreground_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Foreground", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.CommonAlarmStatus"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf5);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Foreground_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Foreground", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.CommonAlarmStatus"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, brushdynamicsconvertercf5);;
             ((BindableObject)m_Button1).DataBindings.Add(Foreground_Binding);
             m_DynamicBindings.Add(Foreground_Binding);
             // Lifesign is fed to m_Button3 as display only, with Never, unlike the register Value
             // bindings.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Lifesign"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Lifesign"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_Button3).DataBindings.Add(Value_Binding4);
             m_DynamicBindings.Add(Value_Binding4);
             // Blinking of m_Button1 is switched by Tags.AlarmFlashing, separately from its alarm
             // colour above.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding IsBlinkEnabled_Binding = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("IsBlinkEnabled", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmFlashing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding IsBlinkEnabled_Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("IsBlinkEnabled", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmFlashing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_Button1).DataBindings.Add(IsBlinkEnabled_Binding);
             m_DynamicBindings.Add(IsBlinkEnabled_Binding);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding VisibleDynamicsValue_Binding4 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("VisibleDynamicsValue", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Maintenance"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);;
             ((BindableObject)m_DW84).DataBindings.Add(VisibleDynamicsValue_Binding4);
             m_DynamicBindings.Add(VisibleDynamicsValue_Binding4);
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding Value_Binding5 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0084"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Value_Binding5 = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0084"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);;
             ((BindableObject)m_DW84).DataBindings.Add(Value_Binding5);
             m_DynamicBindings.Add(Value_Binding5);
         }
@@ -164,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Decodes the low 16 bits of the register as a signed value for RatedVoltage.
         /// RatedVoltage_InputValueChanged encodes edits back into these same bits.
         /// </summary>
-        private void DW79_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void DW79_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // The register is taken as an unsigned 32-bit word so that masking and comparison work
             // on its raw bits. The high half is not used by this handler.
@@ -183,7 +183,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Splits one register into two signed 16-bit current ratios.
         /// </summary>
-        private void DW83_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void DW83_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 value4 = System.Convert.ToUInt32(DW83.Value);
             // The high 16 bits go to CurrentRatio and the low 16 bits to CurrentRatioD, both as
@@ -215,7 +215,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Decodes only the high half of this register, for CurrentRatioE. The low 16 bits are not
         /// read by this handler.
         /// </summary>
-        private void DW84_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void DW84_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 value5 = System.Convert.ToUInt32(DW84.Value);
             // The shift moves the masked high half down to the range 0..65535 before the sign
@@ -232,7 +232,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Splits one register into two phase-coil values in tenths.
         /// </summary>
-        private void DW88_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void DW88_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 value1 = System.Convert.ToUInt32(DW88.Value);
             UInt32 orVal1 = (UInt32)((value1 & 4294901760 /*0xFFFF0000*/) >> 16);
@@ -262,7 +262,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Splits one register into two signed rated voltages.
         /// </summary>
-        private void DW89_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void DW89_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 value2 = System.Convert.ToUInt32(DW89.Value);
             // The high half goes to RatedVoltageD and the low half to RatedVoltageE, both signed
@@ -292,7 +292,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// the register's current word and the entered value, and keeps the register's high half
         /// unchanged.
         /// </summary>
-        private void RatedVoltage_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void RatedVoltage_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // The register is read before the entry is encoded because its high 16 bits must be
             // written back as they are.

@@ -1,17 +1,17 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.Provider;
-    using Peldevio.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools.Provider;
+    using Neo.ApplicationFramework.Controls;
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
     
     /// <summary>
     /// Represents the ParaReversePower class.
-    /// <para>Based on <see cref="Peldevio.ApplicationFramework.Controls.Controls.Form"/>.</para>
+    /// <para>Based on <see cref="Neo.ApplicationFramework.Controls.Controls.Form"/>.</para>
     /// </summary>
-    public partial class ParaReversePower : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class ParaReversePower : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Every property here follows one pattern: the getter stores no adapter and calls
@@ -19,13 +19,13 @@ namespace Peldevio.ApplicationFramework.Generated
         /// reads return the same adapter object is up to AdapterService, so scripts should not
         /// compare adapters by reference or keep state on them.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox116
+        protected Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox116
         {
             get
             {
                 // The type argument sets the adapter kind for this control. Keep it in step with
                 // the control's type if either one changes.
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox116);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(m_CheckBox116);
             }
         }
         
@@ -33,11 +33,11 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Rectangle1, Rectangle2, Rectangle4 and Line1 are the screen's shapes and line. The
         /// shapes share ShapeCFAdapter, and the line uses LineCFAdapter.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle1);
             }
         }
         
@@ -45,19 +45,19 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Alarmtext2 and Alarmcode2 use the text adapter. AlStatus1 and AlStatus2 use the numeric
         /// adapter instead, so status is read as a number while code and text are read as text.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmtext2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Alarmcode2);
             }
         }
         
@@ -66,83 +66,83 @@ namespace Peldevio.ApplicationFramework.Generated
         /// countdowns and the remaining delays all share AnalogNumericCFAdapter. They differ only
         /// in which control they wrap.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Limit2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Limit2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Delay2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_DWpar2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
+        protected Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle4);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Messwert
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Messwert);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Function2);
             }
         }
         
@@ -150,51 +150,51 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Countdown1 and Countdown2 use the same adapter type as the settings fields. Nothing in
         /// this type tells them apart from editable fields.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_Countdown2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_RemainingDelay2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AlStatus2);
             }
         }
         
@@ -202,35 +202,35 @@ namespace Peldevio.ApplicationFramework.Generated
         /// The buttons are declared in the order 3, 2, 4, 1, 5, 6. Declaration order of properties
         /// has no effect at run time, so reordering them changes nothing for scripts.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button3);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button4);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter Line1
+        protected Neo.ApplicationFramework.Controls.Script.LineCFAdapter Line1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(m_Line1);
             }
         }
         
@@ -238,27 +238,27 @@ namespace Peldevio.ApplicationFramework.Generated
         /// The protected access means only this form and types derived from it can reach these
         /// adapters.
         /// </summary>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button1);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button5);
             }
         }
         
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6
         {
             get
             {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button6);
+                return AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button6);
             }
         }
     }

@@ -1,18 +1,18 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System.ComponentModel;
-    using Peldevio.ApplicationFramework.Common.Clipboard;
-    using Peldevio.ApplicationFramework.Common.Converters;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Localization;
-    using Peldevio.ApplicationFramework.Common.Localization.Platform;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Script;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Interfaces.Events;
-    using Peldevio.ApplicationFramework.Interfaces.Scripting;
-    using Peldevio.ApplicationFramework.Tools.CommonBrush;
-    using Peldevio.ApplicationFramework.Tools.FormAdapters;
+    using Neo.ApplicationFramework.Common.Clipboard;
+    using Neo.ApplicationFramework.Common.Converters;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Common.Localization;
+    using Neo.ApplicationFramework.Common.Localization.Platform;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.Script;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Interfaces.Events;
+    using Neo.ApplicationFramework.Interfaces.Scripting;
+    using Neo.ApplicationFramework.Tools.CommonBrush;
+    using Neo.ApplicationFramework.Tools.FormAdapters;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ParaStartStop : Form
@@ -91,49 +91,49 @@ namespace Peldevio.ApplicationFramework.Generated
         /// messagelibrarydynamicsconvertercf1 to 4, 43 fields in all. The message library ones are
         /// interleaved after brush converters 32 to 35 without sharing their numbers.
         /// </summary>
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf1;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf2;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf3;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf4;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf5;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf6;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf7;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf8;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf9;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf10;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf11;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf12;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf13;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf14;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf15;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf16;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf17;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf18;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf19;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf20;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf21;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf22;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf23;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf24;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf25;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf26;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf27;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf28;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf29;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf30;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf31;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf32;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf33;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf34;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf3;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf35;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf4;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf36;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf37;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf38;
-        private global::Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf39;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf1;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf2;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf3;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf4;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf5;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf6;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf7;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf8;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf9;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf10;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf11;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf12;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf13;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf14;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf15;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf16;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf17;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf18;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf19;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf20;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf21;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf22;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf23;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf24;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf25;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf26;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf27;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf28;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf29;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf30;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf31;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf32;
+        private global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf33;
+        private global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf34;
+        private global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf3;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf35;
+        private global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf4;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf36;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf37;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf38;
+        private global::Neo.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf39;
 
         /// <summary>
         /// Constructs this instance.
@@ -289,7 +289,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Provides access to the model element for the Parameter.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter
         {
             get
             {
@@ -299,533 +299,566 @@ namespace Peldevio.ApplicationFramework.Generated
                 // local. The generic argument must match the wrapped control: AnalogNumeric fields
                 // use AnalogNumericCFAdapter, CheckBox fields use CheckBoxCFAdapter, RectangleCF
                 // fields use ShapeCFAdapter and Label fields use TextControlCFAdapter.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Parameter);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Parameter);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox1
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox1
         {
             get
             {
                 // First box of the first bank. Its position number equals its name number, so
                 // CheckBox1 is position 1.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox2.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox2
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox2);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox2);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox3.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox3
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox3
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox3);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox3);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox4.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox4
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox4
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox4);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox4);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox5.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox5
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox5
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox5);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox5);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox6.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox6
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox6
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox6);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox6);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox7.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox7
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox7
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox7);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox7);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox8.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox8
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox8
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox8);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox8);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox9.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox9
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox9
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox9);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox9);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox10.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox10
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox10
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox10);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox10);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox11.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox11
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox11
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox11);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox11);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox12.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox12
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox12
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox12);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox12);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox13.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox13
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox13
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox13);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox13);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox14.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox14
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox14
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox14);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox14);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox15.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox15
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox15
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox15);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox15);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox16.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox16
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox16
         {
             get
             {
                 // Last box of the first bank. There is no CheckBox17; the next option box is
                 // CheckBox101.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox16);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox16);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Rectangle3.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle3
+        protected global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle3
         {
             get
             {
                 // RectangleCF controls are wrapped by ShapeCFAdapter, not by a rectangle-specific
                 // adapter. Rectangle1, Rectangle2 and Rectangle4 follow the same rule.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle3);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle3);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Alarmtext1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1
+        protected global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1
         {
             get
             {
                 // Label controls are wrapped by TextControlCFAdapter. Alarmtext1 and Alarmcode1
                 // here have the same form as Alarmtext2 and Alarmcode2 further down.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Alarmcode1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode1
+        protected global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmcode1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmcode1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Delay1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay1
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay1
         {
             get
             {
                 // Delay1 is hooked on InputValueChanged in the constructor, as are Delay2,
                 // Parameter and Parameter4.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Delay1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Delay1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Parameter4.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter4
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter4
         {
             get
             {
                 // Parameter4 uses the same AnalogNumericCFAdapter type as Parameter; only the
                 // wrapped field differs.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Parameter4);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Parameter4);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox101.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox101
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox101
         {
             get
             {
                 // First box of the second bank. Its position is 101 minus 100, which is 1.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox101);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox101);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox102.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox102
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox102
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox102);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox102);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox103.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox103
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox103
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox103);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox103);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox104.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox104
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox104
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox104);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox104);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox105.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox105
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox105
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox105);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox105);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox106.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox106
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox106
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox106);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox106);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox107.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox107
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox107
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox107);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox107);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox108.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox108
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox108
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox108);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox108);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox109.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox109
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox109
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox109);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox109);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox110.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox110
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox110
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox110);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox110);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox111.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox111
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox111
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox111);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox111);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox112.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox112
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox112
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox112);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox112);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox113.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox113
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox113
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox113);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox113);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox114.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox114
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox114
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox114);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox114);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox115.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox115
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox115
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox115);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox115);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the CheckBox116.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox116
+        protected global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter CheckBox116
         {
             get
             {
                 // Last box of the second bank. Its position is 116 minus 100, which is 16,
                 // matching CheckBox16 in the first bank.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox116);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.CheckBoxCFAdapter>(this.m_CheckBox116);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Rectangle1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
+        protected global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle1
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Alarmtext2.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
+        protected global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext2);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext2);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Alarmcode2.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
+        protected global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmcode2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmcode2);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmcode2);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Delay2.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Delay2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Delay2);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Delay2);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the DWpar1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter DWpar1
         {
             get
             {
                 // DWpar1 is an AnalogNumeric like Delay1, but it is hooked on ValueChanged rather
                 // than InputValueChanged in the constructor.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_DWpar1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_DWpar1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Function1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Function1
         {
             get
             {
                 // Function1 is also hooked on ValueChanged, like DWpar1.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Function1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Function1);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Rectangle2.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
+        protected global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle2
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle2);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle2);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Rectangle4.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
+        protected global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle4
         {
             get
             {
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle4);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle4);
             }
         }
 
         /// <summary>
         /// Provides access to the model element for the Countdown1.
         /// </summary>
-        protected global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1
         {
             get
             {
                 // Countdown1 has no handler attached in the constructor; its adapter type is the
                 // same as the one for Countdown2's field type.
-                return this.AdapterService.CreateAdapter<global::Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Countdown1);
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Countdown1);
+            }
+        }
+
+        /// <summary>
+        /// Provides access to the model element for the RemainingDelay1.
+        /// </summary>
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_RemainingDelay1);
+            }
+        }
+
+        /// <summary>
+        /// Provides access to the model element for the AlStatus1.
+        /// </summary>
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AlStatus1);
+            }
+        }
+
+        /// <summary>
+        /// Provides access to the model element for the NoOfAttempts.
+        /// </summary>
+        protected global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter NoOfAttempts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<global::Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_NoOfAttempts);
             }
         }
     }

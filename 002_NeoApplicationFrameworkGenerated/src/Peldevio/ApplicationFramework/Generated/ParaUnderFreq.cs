@@ -1,26 +1,26 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     #region Using directives
 
 using System;
 using System.ComponentModel;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Tools.Logger;
-using Peldevio.ApplicationFramework.Tools.Communication.IO;
-using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Factories;
-using Peldevio.ApplicationFramework.Controls.Base;
-using Peldevio.ApplicationFramework.Constants;
-using Peldevio.ApplicationFramework.Attributes;
-using Peldevio.ApplicationFramework.Controls.Base.Interfaces;
-using Peldevio.ApplicationFramework.Tools.Localization;
-using Peldevio.ApplicationFramework.Interfaces.Communication;
-using Peldevio.ApplicationFramework.Tools.Communication;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.ScreenSwitch;
-using Peldevio.ApplicationFramework.Tools.RecipeManagement;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Tools.Logger;
+using Neo.ApplicationFramework.Tools.Communication.IO;
+using Neo.ApplicationFramework.Controls.Script;
+using Neo.ApplicationFramework.Factories;
+using Neo.ApplicationFramework.Controls.Base;
+using Neo.ApplicationFramework.Constants;
+using Neo.ApplicationFramework.Attributes;
+using Neo.ApplicationFramework.Controls.Base.Interfaces;
+using Neo.ApplicationFramework.Tools.Localization;
+using Neo.ApplicationFramework.Interfaces.Communication;
+using Neo.ApplicationFramework.Tools.Communication;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Tools;
+using Neo.ApplicationFramework.Tools.ScreenSwitch;
+using Neo.ApplicationFramework.Tools.RecipeManagement;
 
 #endregion
 #region Script
@@ -30,7 +30,9 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 // Parameter4, is mirrored by sixteen boolean bit tags. A checkbox click folds one bit tag back
 // into its word, and a typed number is split out into all sixteen bit tags. A checkbox's number is
 // one above the bit it drives (CheckBox1 is bit 0), and the Parameter4 boxes start at 101.
+#if REPEAT // repeat of the class attribute in ParaUnderFrequenz.cs
 [EditorBrowsable(EditorBrowsableState.Never)]
+#endif
 
 #line default
     public partial class ParaUnderFreq : Form
@@ -39,6 +41,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 
+#if REPEAT // repeat of the Parameter/Parameter4 adapter properties built in ParaUnderFrequenz.cs
         /// <summary>
         /// On-screen numeric entry for the first word, looked up by control name, so this string
         /// has to match the control's name on the form. The as-cast yields null when the lookup
@@ -65,6 +68,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
                 return this.GetControl("Parameter4") as AnalogNumericCFAdapter;
             }
         }
+#endif
 
 
         /// <summary>
@@ -77,7 +81,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line 43 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                 // Clears the parameters-changed flag on every open, so it starts at 0 here
                 // whatever value it held before.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParChanged.Value = 0;
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParChanged.Value = 0;
 
 #line default
 #line hidden
@@ -85,13 +89,13 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line 45 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                 // Selects the two alarms this screen shows. Both numbers are overwritten on every
                 // open, replacing whatever another screen had set.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Alarmnummer1.Value = 12;
+                Neo.ApplicationFramework.Generated.Globals.Tags.Alarmnummer1.Value = 12;
 
 #line default
 #line hidden
 
 #line 46 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Alarmnummer2.Value = 13;
+                Neo.ApplicationFramework.Generated.Globals.Tags.Alarmnummer2.Value = 13;
 
 #line default
 #line hidden
@@ -107,7 +111,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 49 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit0.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit0.Value )
 				{
 
 #line default
@@ -117,7 +121,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
                     // OR with the mask turns on only this bit, and the other fifteen keep their
                     // values. Example: word 4 | 1 = 5. If the bit is already set, the word does
                     // not change.
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(1);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(1);
 
 #line default
 #line hidden
@@ -135,7 +139,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
                     // therefore clears bit 0 and keeps all other bits. Example: word 5 & -2 = 4.
                     // Each clearing mask in this file is -(mask + 1), which is the complement of
                     // that bit's set mask.
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-2);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-2);
 
 #line default
 #line hidden
@@ -163,14 +167,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 61 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit1.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit1.Value )
 				{
 
 #line default
 #line hidden
 
 #line 63 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(2);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(2);
 
 #line default
 #line hidden
@@ -184,7 +188,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 67 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-3);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-3);
 
 #line default
 #line hidden
@@ -211,14 +215,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 73 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit2.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit2.Value )
 				{
 
 #line default
 #line hidden
 
 #line 75 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(4);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(4);
 
 #line default
 #line hidden
@@ -232,7 +236,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 79 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-5);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-5);
 
 #line default
 #line hidden
@@ -258,14 +262,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 85 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit3.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit3.Value )
 				{
 
 #line default
 #line hidden
 
 #line 87 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(8);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(8);
 
 #line default
 #line hidden
@@ -279,7 +283,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 91 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-9);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-9);
 
 #line default
 #line hidden
@@ -305,14 +309,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 97 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit4.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit4.Value )
 				{
 
 #line default
 #line hidden
 
 #line 99 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(16);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(16);
 
 #line default
 #line hidden
@@ -326,7 +330,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 103 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-17);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-17);
 
 #line default
 #line hidden
@@ -352,14 +356,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 109 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit5.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit5.Value )
 				{
 
 #line default
 #line hidden
 
 #line 111 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(32);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(32);
 
 #line default
 #line hidden
@@ -373,7 +377,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 115 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-33);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-33);
 
 #line default
 #line hidden
@@ -399,7 +403,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 121 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit6.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit6.Value )
 				{
 
 
@@ -407,7 +411,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 124 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(64);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(64);
 
 #line default
 #line hidden
@@ -421,7 +425,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 128 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-65);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-65);
 
 #line default
 #line hidden
@@ -448,14 +452,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 134 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit7.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit7.Value )
 				{
 
 #line default
 #line hidden
 
 #line 136 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(128);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(128);
 
 #line default
 #line hidden
@@ -469,7 +473,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 140 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-129);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-129);
 
 #line default
 #line hidden
@@ -495,14 +499,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 146 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit8.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit8.Value )
 				{
 
 #line default
 #line hidden
 
 #line 148 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(256);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(256);
 
 #line default
 #line hidden
@@ -516,7 +520,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 152 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-257);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-257);
 
 #line default
 #line hidden
@@ -542,14 +546,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 158 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit9.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit9.Value )
 				{
 
 #line default
 #line hidden
 
 #line 160 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(512);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(512);
 
 #line default
 #line hidden
@@ -563,7 +567,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 164 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-513);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-513);
 
 #line default
 #line hidden
@@ -590,14 +594,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 170 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit10.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit10.Value )
 				{
 
 #line default
 #line hidden
 
 #line 172 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(1024);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(1024);
 
 #line default
 #line hidden
@@ -611,7 +615,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 176 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-1025);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-1025);
 
 #line default
 #line hidden
@@ -638,14 +642,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 182 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit11.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit11.Value )
 				{
 
 #line default
 #line hidden
 
 #line 184 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(2048);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(2048);
 
 #line default
 #line hidden
@@ -659,7 +663,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 188 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-2049);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-2049);
 
 #line default
 #line hidden
@@ -686,14 +690,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 194 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit12.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit12.Value )
 				{
 
 #line default
 #line hidden
 
 #line 196 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(4096);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(4096);
 
 #line default
 #line hidden
@@ -707,7 +711,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 200 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-4097);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-4097);
 
 #line default
 #line hidden
@@ -734,14 +738,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 206 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit13.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit13.Value )
 				{
 
 #line default
 #line hidden
 
 #line 208 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(8192);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(8192);
 
 #line default
 #line hidden
@@ -755,7 +759,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 212 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-8193);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-8193);
 
 #line default
 #line hidden
@@ -782,14 +786,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 218 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit14.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit14.Value )
 				{
 
 #line default
 #line hidden
 
 #line 220 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(16384);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(16384);
 
 #line default
 #line hidden
@@ -803,7 +807,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 224 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-16385);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-16385);
 
 #line default
 #line hidden
@@ -830,7 +834,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 230 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit15.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit15.Value )
 				{
 
 #line default
@@ -838,7 +842,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 #line 232 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                     // Example: 0x0001 | 32768 = 0x8001, which is 32769 as an unsigned value.
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(32768);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value | (VariantValue)(32768);
 
 #line default
 #line hidden
@@ -854,7 +858,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line 236 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                     // -32769 is ~0x8000, or 0xFFFF7FFF as a 32-bit pattern, so only bit 15 is
                     // cleared. Example: 0x8001 & -32769 = 0x0001.
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-32769);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & (VariantValue)(-32769);
 
 #line default
 #line hidden
@@ -877,7 +881,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
         /// word, all sixteen ParameterBit tags are rewritten from it, and then the word is stored
         /// in the Parameter tag.
         /// </summary>
-        private void Parameter_InputValueChanged(object sender,Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
 
 
@@ -895,105 +899,105 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
                 // Every bit tag is written here, set or cleared, so no tag keeps a state left over
                 // from the previous word. Example: typing 5 (0x0005) sets Bit0 and Bit2 and clears
                 // the other fourteen.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit0.Value = (0 != (readValue & 0x01));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit0.Value = (0 != (readValue & 0x01));
 
 #line default
 #line hidden
 
 
 #line 248 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit1.Value = (0 != (readValue & 0x02));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit1.Value = (0 != (readValue & 0x02));
 
 #line default
 #line hidden
 
 
 #line 250 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit2.Value = (0 != (readValue & 0x04));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit2.Value = (0 != (readValue & 0x04));
 
 #line default
 #line hidden
 
 
 #line 252 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit3.Value = (0 != (readValue & 0x08));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit3.Value = (0 != (readValue & 0x08));
 
 #line default
 #line hidden
 
 
 #line 254 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit4.Value = (0 != (readValue & 0x10));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit4.Value = (0 != (readValue & 0x10));
 
 #line default
 #line hidden
 
 
 #line 256 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit5.Value = (0 != (readValue & 0x20));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit5.Value = (0 != (readValue & 0x20));
 
 #line default
 #line hidden
 
 
 #line 258 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit6.Value = (0 != (readValue & 0x40));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit6.Value = (0 != (readValue & 0x40));
 
 #line default
 #line hidden
 
 
 #line 260 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit7.Value = (0 != (readValue & 0x80));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit7.Value = (0 != (readValue & 0x80));
 
 #line default
 #line hidden
 
 
 #line 262 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit8.Value = (0 != (readValue & 0x100));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit8.Value = (0 != (readValue & 0x100));
 
 #line default
 #line hidden
 
 
 #line 264 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit9.Value = (0 != (readValue & 0x200));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit9.Value = (0 != (readValue & 0x200));
 
 #line default
 #line hidden
 
 
 #line 266 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit10.Value = (0 != (readValue & 0x400));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit10.Value = (0 != (readValue & 0x400));
 
 #line default
 #line hidden
 
 
 #line 268 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit11.Value = (0 != (readValue & 0x800));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit11.Value = (0 != (readValue & 0x800));
 
 #line default
 #line hidden
 
 
 #line 270 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit12.Value = (0 != (readValue & 0x1000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit12.Value = (0 != (readValue & 0x1000));
 
 #line default
 #line hidden
 
 
 #line 272 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit13.Value = (0 != (readValue & 0x2000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit13.Value = (0 != (readValue & 0x2000));
 
 #line default
 #line hidden
 
 
 #line 274 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit14.Value = (0 != (readValue & 0x4000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit14.Value = (0 != (readValue & 0x4000));
 
 #line default
 #line hidden
@@ -1002,7 +1006,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line 276 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                 // 0x8000 is the top bit of the 16-bit range. Because ToUInt16 caps the input at
                 // 65535, these sixteen masks cover every bit the word can hold.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.ParameterBit15.Value = (0 != (readValue & 0x8000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit15.Value = (0 != (readValue & 0x8000));
 
 
 
@@ -1011,7 +1015,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
                 // The word is stored only after its bit tags. It is stored as the converted value
                 // itself, not rebuilt from the bits. The two agree because every bit tag was
                 // derived from this same value.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = readValue; 
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = readValue; 
 
 #line default
 #line hidden
@@ -1027,7 +1031,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
         /// Same steps as the Parameter handler, applied to the Parameter4 field, the Parameter4Bit
         /// tags and the Parameter4 tag.
         /// </summary>
-        private void Parameter4_InputValueChanged(object sender,Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void Parameter4_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
 
 
@@ -1042,112 +1046,112 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line 292 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                 // Example: typing 0x0201 (513) sets Parameter4Bit0 and Parameter4Bit9 and clears
                 // the rest.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0.Value = (0 != (readValue & 0x01));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0.Value = (0 != (readValue & 0x01));
 
 #line default
 #line hidden
 
 
 #line 294 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1.Value = (0 != (readValue & 0x02));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1.Value = (0 != (readValue & 0x02));
 
 #line default
 #line hidden
 
 
 #line 296 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2.Value = (0 != (readValue & 0x04));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2.Value = (0 != (readValue & 0x04));
 
 #line default
 #line hidden
 
 
 #line 298 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3.Value = (0 != (readValue & 0x08));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3.Value = (0 != (readValue & 0x08));
 
 #line default
 #line hidden
 
 
 #line 300 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4.Value = (0 != (readValue & 0x10));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4.Value = (0 != (readValue & 0x10));
 
 #line default
 #line hidden
 
 
 #line 302 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5.Value = (0 != (readValue & 0x20));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5.Value = (0 != (readValue & 0x20));
 
 #line default
 #line hidden
 
 
 #line 304 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6.Value = (0 != (readValue & 0x40));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6.Value = (0 != (readValue & 0x40));
 
 #line default
 #line hidden
 
 
 #line 306 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7.Value = (0 != (readValue & 0x80));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7.Value = (0 != (readValue & 0x80));
 
 #line default
 #line hidden
 
 
 #line 308 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8.Value = (0 != (readValue & 0x100));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8.Value = (0 != (readValue & 0x100));
 
 #line default
 #line hidden
 
 
 #line 310 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9.Value = (0 != (readValue & 0x200));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9.Value = (0 != (readValue & 0x200));
 
 #line default
 #line hidden
 
 
 #line 312 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit10.Value = (0 != (readValue & 0x400));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit10.Value = (0 != (readValue & 0x400));
 
 #line default
 #line hidden
 
 
 #line 314 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit11.Value = (0 != (readValue & 0x800));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit11.Value = (0 != (readValue & 0x800));
 
 #line default
 #line hidden
 
 
 #line 316 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit12.Value = (0 != (readValue & 0x1000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit12.Value = (0 != (readValue & 0x1000));
 
 #line default
 #line hidden
 
 
 #line 318 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit13.Value = (0 != (readValue & 0x2000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit13.Value = (0 != (readValue & 0x2000));
 
 #line default
 #line hidden
 
 
 #line 320 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit14.Value = (0 != (readValue & 0x4000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit14.Value = (0 != (readValue & 0x4000));
 
 #line default
 #line hidden
 
 
 #line 322 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit15.Value = (0 != (readValue & 0x8000));
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit15.Value = (0 != (readValue & 0x8000));
 
 
 
@@ -1155,7 +1159,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
                 // As with Parameter, the bit tags are written first and the converted value is
                 // stored last.
-                Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = readValue; 
+                Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = readValue; 
 
 #line default
 #line hidden
@@ -1176,14 +1180,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 334 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0.Value )
 				{
 
 #line default
 #line hidden
 
 #line 336 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(1);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(1);
 
 #line default
 #line hidden
@@ -1198,7 +1202,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 #line 340 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
                     // Clears only bit 0 of Parameter4. Example: 3 & -2 = 2.
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-2);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-2);
 
 #line default
 #line hidden
@@ -1224,14 +1228,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 346 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1.Value )
 				{
 
 #line default
 #line hidden
 
 #line 348 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(2);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(2);
 
 #line default
 #line hidden
@@ -1245,7 +1249,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 352 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-3);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-3);
 
 #line default
 #line hidden
@@ -1271,14 +1275,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 358 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2.Value )
 				{
 
 #line default
 #line hidden
 
 #line 360 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(4);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(4);
 
 #line default
 #line hidden
@@ -1292,7 +1296,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 364 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-5);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-5);
 
 #line default
 #line hidden
@@ -1318,14 +1322,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 370 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3.Value )
 				{
 
 #line default
 #line hidden
 
 #line 372 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(8);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(8);
 
 #line default
 #line hidden
@@ -1339,7 +1343,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 376 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-9);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-9);
 
 #line default
 #line hidden
@@ -1365,14 +1369,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 382 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4.Value )
 				{
 
 #line default
 #line hidden
 
 #line 384 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(16);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(16);
 
 #line default
 #line hidden
@@ -1386,7 +1390,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 388 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-17);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-17);
 
 #line default
 #line hidden
@@ -1412,14 +1416,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 394 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5.Value )
 				{
 
 #line default
 #line hidden
 
 #line 396 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(32);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(32);
 
 #line default
 #line hidden
@@ -1433,7 +1437,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 400 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-33);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-33);
 
 #line default
 #line hidden
@@ -1459,7 +1463,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 406 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6.Value )
 				{
 
 
@@ -1467,7 +1471,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 409 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(64);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(64);
 
 #line default
 #line hidden
@@ -1481,7 +1485,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 413 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-65);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-65);
 
 #line default
 #line hidden
@@ -1507,14 +1511,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 419 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7.Value )
 				{
 
 #line default
 #line hidden
 
 #line 421 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(128);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(128);
 
 #line default
 #line hidden
@@ -1528,7 +1532,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 425 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-129);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-129);
 
 #line default
 #line hidden
@@ -1554,14 +1558,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 431 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8.Value )
 				{
 
 #line default
 #line hidden
 
 #line 433 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(256);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(256);
 
 #line default
 #line hidden
@@ -1575,7 +1579,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 437 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-257);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-257);
 
 #line default
 #line hidden
@@ -1602,14 +1606,14 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 
 
 #line 443 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                if( (bool)Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9.Value )
+                if( (bool)Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9.Value )
 				{
 
 #line default
 #line hidden
 
 #line 445 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(512);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value | (VariantValue)(512);
 
 #line default
 #line hidden
@@ -1623,7 +1627,7 @@ using Peldevio.ApplicationFramework.Tools.RecipeManagement;
 #line hidden
 
 #line 449 ".\Run_Time_Alarm_Screens\ParaUnderFreq.cs"
-                    Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Peldevio.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-513);
+                    Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & (VariantValue)(-513);
 
 #line default
 #line hidden

@@ -1,10 +1,10 @@
-using Peldevio.ApplicationFramework.Interfaces;
-namespace Peldevio.ApplicationFramework.Generated
+using Neo.ApplicationFramework.Interfaces;
+namespace Neo.ApplicationFramework.Generated
 {
     /// <summary>
     /// This class holds all control instances including their bindings that are shown on page "ParaÜberstrAMZ".
     /// </summary>
-    public partial class ParaÜberstrAMZ : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class ParaÜberstrAMZ : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Gets an adapter for the control "Countdown1" which allows to bind to any scripting property
@@ -13,9 +13,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1 {
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Countdown1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Countdown1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_Countdown1);
             }
         }
 
@@ -26,9 +26,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1 {
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter RemainingDelay1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_RemainingDelay1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_RemainingDelay1);
             }
         }
 
@@ -39,9 +39,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1 {
+        protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AlStatus1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AlStatus1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(this.m_AlStatus1);
             }
         }
 
@@ -52,9 +52,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button3 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button3);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button3);
             }
         }
 
@@ -65,9 +65,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button2 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button2);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button2);
             }
         }
 
@@ -78,9 +78,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button4 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button4);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button4);
             }
         }
 
@@ -91,9 +91,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter Line1 {
+        protected Neo.ApplicationFramework.Controls.Script.LineCFAdapter Line1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.LineCFAdapter>(this.m_Line1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.LineCFAdapter>(this.m_Line1);
             }
         }
 
@@ -104,9 +104,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button1);
             }
         }
 
@@ -117,9 +117,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button5 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button5);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button5);
             }
         }
 
@@ -130,9 +130,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1 {
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext1 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext1);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext1);
             }
         }
 
@@ -143,9 +143,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2 {
+        protected Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter Alarmtext2 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext2);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Alarmtext2);
             }
         }
 
@@ -156,9 +156,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button6 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button6);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button6);
             }
         }
 
@@ -169,9 +169,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <remarks>
         /// This member is intended for the C# scripting. For the VB.NET scripting use the property "AdapterService" instead.
         /// </remarks>
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter Button7 {
+        protected Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter Button7 {
             get {
-                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button7);
+                return this.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_Button7);
             }
         }
     }

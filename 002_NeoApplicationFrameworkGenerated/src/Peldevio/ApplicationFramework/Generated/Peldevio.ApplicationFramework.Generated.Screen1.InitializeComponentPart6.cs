@@ -1,56 +1,55 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     using System.Drawing;
     using System.ComponentModel;
     
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Serialization;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Data;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.Serialization;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Data;
     
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.PropertyConverters;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.UndoFramework;    
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Controls.PropertyConverters;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools.UndoFramework;    
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class Screen1 : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Each mapper matches exact values 1, 2 and 3 (Start equals End) to green, red and yellow,
         /// beside a black first interval; these lines leave Stroke null.
         /// </summary>
         private void InitializeComponentPart6() {
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fa = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fb = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fc = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fd = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fe = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ff = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fg = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fh = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fi = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fj = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fk = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fl = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fm = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fn = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fo = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fp = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fq = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fr = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fs = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ft = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fu = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fv = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fw = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fx = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fy = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval fz = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval ga = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval gb = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fa = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fb = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fc = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fd = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fe = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval ff = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fg = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fh = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fi = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fj = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fk = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fl = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fm = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fn = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fo = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fp = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fq = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fr = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fs = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval ft = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fu = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fv = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fw = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fx = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fy = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval fz = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval ga = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval gb = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
             
             fa.Value = new BrushCF(System.Drawing.Color.Black);
             fb.End = 1d;
@@ -134,10 +133,10 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line15.Y1 = 91;
             this.m_Line15.Y2 = 104;
             
-            this.m_Rectangle5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle5.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle5.BlinkDynamicsValue = false;
             this.m_Rectangle5.EnabledDynamicsValue = true;
-            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle5.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.m_Rectangle5.Height = 45;
             this.m_Rectangle5.Left = 528;
             this.m_Rectangle5.Name = "m_Rectangle5";
@@ -319,7 +318,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line23.Y1 = 266;
             this.m_Line23.Y2 = 266;
             
-            this.m_AnalogNumeric3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_AnalogNumeric3.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             this.m_AnalogNumeric3.BlinkDynamicsValue = false;
             brushdynamicsconvertercf38.BrushIntervalMapper.DefaultValue = new BrushCF();
         }

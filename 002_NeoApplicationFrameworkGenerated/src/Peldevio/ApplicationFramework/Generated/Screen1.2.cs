@@ -1,15 +1,15 @@
-using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Common.Alias;
-using Peldevio.ApplicationFramework.Common.Alias.Entities;
-using Peldevio.ApplicationFramework.Common.MultiLanguage;
-using Peldevio.ApplicationFramework.Controls.Controls;
-using Peldevio.ApplicationFramework.Controls.Script;
-using Peldevio.ApplicationFramework.Generated;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Tools.MultiLanguage;
-using Peldevio.ApplicationFramework.Common.Runtime;
+using Neo.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Common.Alias;
+using Neo.ApplicationFramework.Common.Alias.Entities;
+using Neo.ApplicationFramework.Common.MultiLanguage;
+using Neo.ApplicationFramework.Controls.Controls;
+using Neo.ApplicationFramework.Controls.Script;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Tools.MultiLanguage;
+using Neo.ApplicationFramework.Common.Runtime;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     public partial class Screen1 : Form
     {
@@ -151,7 +151,7 @@ namespace Peldevio.ApplicationFramework.Generated
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
-            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Peldevio.ApplicationFramework.Generated.Screen1));
+            MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Neo.ApplicationFramework.Generated.Screen1));
             m_Button1.Text = resources.GetText("Screen1.Button1.Text", @"!");
             m_Button4.Text = resources.GetText("Screen1.Button4.Text", @"Menu");
             m_Button5.Text = resources.GetText("Screen1.Button5.Text", @"Details");

@@ -1,23 +1,23 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using Peldevio.ComponentModel;
+    using Neo.ComponentModel;
     using System;
     using System.ComponentModel;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Common;
     using System.Drawing;
-    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+    using Neo.ApplicationFramework.Common.Graphics.Logic;
     using System.Security.Principal;
-    using Peldevio.ApplicationFramework.Common.Localization;
-    using Peldevio.ApplicationFramework.Common.Alarms;
-    using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Runtime;
+    using Neo.ApplicationFramework.Common.Localization;
+    using Neo.ApplicationFramework.Common.Alarms;
+    using Neo.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Controls.Controls;
+    using Neo.ApplicationFramework.Runtime;
     using log4net;
-    using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Symbol.Vector;
+    using Neo.ApplicationFramework.Common.Dynamics;
+    using Neo.ApplicationFramework.Symbol.Vector;
 
-    public partial class Screen1 : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public partial class Screen1 : Neo.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponentPart10()
         {

@@ -1,26 +1,25 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
         using System;
         using System.ComponentModel;
-        using Peldevio.ApplicationFramework.Interfaces;
-        using Peldevio.ApplicationFramework.Controls;
-        using Peldevio.ApplicationFramework.Controls.Controls;
-        using Peldevio.ApplicationFramework.Common.Collections;
-        using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-        using Peldevio.ApplicationFramework.Tools;
-        using Peldevio.ApplicationFramework.Common.Dynamics;
+        using Neo.ApplicationFramework.Interfaces;
+        using Neo.ApplicationFramework.Controls;
+        using Neo.ApplicationFramework.Controls.Controls;
+        using Neo.ApplicationFramework.Common.Collections;
+        using Neo.ApplicationFramework.Common.Graphics.Logic;
+        using Neo.ApplicationFramework.Tools;
+        using Neo.ApplicationFramework.Common.Dynamics;
 
         using System.Drawing;
-        using Peldevio.ApplicationFramework.Runtime;
+        using Neo.ApplicationFramework.Runtime;
         using System.Drawing.Design;
-    using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.DataSource;
-    using Peldevio.ApplicationFramework.Common.Primitives;
-    using Peldevio.ApplicationFramework.Common.Scripting;
+    using Neo.ApplicationFramework.Common;
+    using Neo.ApplicationFramework.Common.DataSource;
+    using Neo.ApplicationFramework.Common.Primitives;
+    using Neo.ApplicationFramework.Common.Scripting;
 
 
 
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Screen1 : Form
     {
         /// <summary>
@@ -30,56 +29,56 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponentPart4()
         {
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button1_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button1_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button4_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button4_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button5_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button5_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarydynamicsconvertercf4_MessageLibraryGroupResolver = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button6_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button6_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarydynamicsconvertercf5_MessageLibraryGroupResolver = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button7_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button7_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button8_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button8_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button9_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button9_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf21_BrushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf21_BrushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Text1_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf22_BrushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf22_BrushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button10_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button10_TextIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval4 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval4 = new Peldevio.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf20_BrushCFInterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button1_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button1_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button4_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button4_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button5_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button5_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarydynamicsconvertercf4_MessageLibraryGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button6_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button6_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver messagelibrarydynamicsconvertercf5_MessageLibraryGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button7_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button7_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button8_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button8_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button9_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button9_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf21_BrushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf21_BrushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Text1_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf22_BrushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf22_BrushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_Button10_SymbolIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF m_Button10_TextIntervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf23_BrushCFInterval4 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval1 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval2 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval3 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval brushdynamicsconvertercf24_BrushCFInterval4 = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
             // 
             // brushdynamicsconvertercf20_BrushCFInterval1
             // 
-            brushdynamicsconvertercf20_BrushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf20_BrushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             // 
             // brushdynamicsconvertercf20_BrushCFInterval2
             // 
             brushdynamicsconvertercf20_BrushCFInterval2.End = 1D;
             brushdynamicsconvertercf20_BrushCFInterval2.Start = 1D;
-            brushdynamicsconvertercf20_BrushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf20_BrushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             // 
             // brushdynamicsconvertercf20_BrushCFInterval3
             // 
             brushdynamicsconvertercf20_BrushCFInterval3.End = 3D;
             brushdynamicsconvertercf20_BrushCFInterval3.Start = 2D;
-            brushdynamicsconvertercf20_BrushCFInterval3.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf20_BrushCFInterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             // 
             // brushdynamicsconvertercf20
             // 
@@ -112,11 +111,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button4
             // 
-            this.m_Button4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Button4.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Button4.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Button4.Bold = true;
-            this.m_Button4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button4.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button4.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button4.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
             this.m_Button4.FontFamily = "Arial";
             this.m_Button4.FontSizePixels = 26;
@@ -140,11 +139,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button5
             // 
-            this.m_Button5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Button5.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Button5.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Button5.Bold = true;
-            this.m_Button5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button5.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button5.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button5.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
             this.m_Button5.FontFamily = "Arial";
             this.m_Button5.FontSizePixels = 26;
@@ -173,7 +172,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.Fill = null;
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "Screen1";
-            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Line1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.m_Line1.VisibleDynamicsValue = global::System.Convert.ToBoolean("True");
             this.m_Line1.X1 = -2;
             this.m_Line1.X2 = 797;
@@ -182,11 +181,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button6
             // 
-            this.m_Button6.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Button6.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Button6.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Button6.Bold = true;
-            this.m_Button6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button6.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button6.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button6.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupName = "StartText";
             this.messagelibrarydynamicsconvertercf4.MessageLibraryGroupResolver = messagelibrarydynamicsconvertercf4_MessageLibraryGroupResolver;
             this.m_Button6.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -212,10 +211,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button7
             // 
-            this.m_Button7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Button7.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Button7.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.m_Button7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button7.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button7.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupName = "StopTextt";
             this.messagelibrarydynamicsconvertercf5.MessageLibraryGroupResolver = messagelibrarydynamicsconvertercf5_MessageLibraryGroupResolver;
             this.m_Button7.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -241,10 +240,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button8
             // 
-            this.m_Button8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button8.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.m_Button8.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.m_Button8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button8.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button8.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button8.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
             this.m_Button8.FontSizePixels = 36;
             this.m_Button8.Height = 55;
@@ -266,10 +265,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button9
             // 
-            this.m_Button9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button9.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.m_Button9.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.m_Button9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button9.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_Button9.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button9.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button9.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
             this.m_Button9.FontSizePixels = 36;
             this.m_Button9.Height = 55;
@@ -291,15 +290,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Priority
             // 
-            this.m_Priority.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Degrees315);
+            this.m_Priority.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Neo.ApplicationFramework.Common.Graphics.Logic.LightAngle.Degrees315);
             this.m_Priority.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.m_Priority.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Priority.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.brushdynamicsconvertercf21.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
-            brushdynamicsconvertercf21_BrushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Priority.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Priority.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.brushdynamicsconvertercf21.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
+            brushdynamicsconvertercf21_BrushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf21_BrushCFInterval2.End = 1D;
             brushdynamicsconvertercf21_BrushCFInterval2.Start = 1D;
-            brushdynamicsconvertercf21_BrushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
+            brushdynamicsconvertercf21_BrushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
             this.brushdynamicsconvertercf21.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf21_BrushCFInterval1);
             this.brushdynamicsconvertercf21.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf21_BrushCFInterval2);
             this.m_Priority.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -332,16 +331,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button10
             // 
-            this.m_Button10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Button10.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Neo.ApplicationFramework.Interfaces.FillDirection.Horizontal);
             this.m_Button10.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Button10.Bold = true;
-            this.m_Button10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            this.m_Button10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
-            this.brushdynamicsconvertercf22.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            brushdynamicsconvertercf22_BrushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button10.BorderBrush = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Button10.BorderThickness = new Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.brushdynamicsconvertercf22.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf22_BrushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf22_BrushCFInterval2.End = 1D;
             brushdynamicsconvertercf22_BrushCFInterval2.Start = 1D;
-            brushdynamicsconvertercf22_BrushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf22_BrushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(218)))), ((int)(((byte)(78))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.brushdynamicsconvertercf22.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf22_BrushCFInterval1);
             this.brushdynamicsconvertercf22.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf22_BrushCFInterval2);
             this.m_Button10.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -368,17 +367,17 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_Line2
             // 
             this.m_Line2.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.brushdynamicsconvertercf23.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            brushdynamicsconvertercf23_BrushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.brushdynamicsconvertercf23.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf23_BrushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf23_BrushCFInterval2.End = 1D;
             brushdynamicsconvertercf23_BrushCFInterval2.Start = 1D;
-            brushdynamicsconvertercf23_BrushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf23_BrushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf23_BrushCFInterval3.End = 2D;
             brushdynamicsconvertercf23_BrushCFInterval3.Start = 2D;
-            brushdynamicsconvertercf23_BrushCFInterval3.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf23_BrushCFInterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf23_BrushCFInterval4.End = 3D;
             brushdynamicsconvertercf23_BrushCFInterval4.Start = 3D;
-            brushdynamicsconvertercf23_BrushCFInterval4.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf23_BrushCFInterval4.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.brushdynamicsconvertercf23.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf23_BrushCFInterval1);
             this.brushdynamicsconvertercf23.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf23_BrushCFInterval2);
             this.brushdynamicsconvertercf23.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf23_BrushCFInterval3);
@@ -397,15 +396,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Rectangle1
             // 
-            this.m_Rectangle1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle1.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle1.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Rectangle1.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle1.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.m_Rectangle1.Height = 160;
             this.m_Rectangle1.Left = 623;
             this.m_Rectangle1.Name = "m_Rectangle1";
             this.m_Rectangle1.ScreenOwnerName = "Screen1";
-            this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Rectangle1.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.m_Rectangle1.StrokeThickness = 2;
             this.m_Rectangle1.Top = 2;
             this.m_Rectangle1.VisibleDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -413,15 +412,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Rectangle2
             // 
-            this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
+            this.m_Rectangle2.BitmapEffect = new Neo.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
             this.m_Rectangle2.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
             this.m_Rectangle2.EnabledDynamicsValue = global::System.Convert.ToBoolean("True");
-            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF();
+            this.m_Rectangle2.Fill = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF();
             this.m_Rectangle2.Height = 112;
             this.m_Rectangle2.Left = 623;
             this.m_Rectangle2.Name = "m_Rectangle2";
             this.m_Rectangle2.ScreenOwnerName = "Screen1";
-            this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.m_Rectangle2.Stroke = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.m_Rectangle2.StrokeThickness = 2;
             this.m_Rectangle2.Top = 162;
             this.m_Rectangle2.VisibleDynamicsValue = global::System.Convert.ToBoolean("True");
@@ -430,17 +429,17 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_Line3
             // 
             this.m_Line3.BlinkDynamicsValue = global::System.Convert.ToBoolean("False");
-            this.brushdynamicsconvertercf24.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
-            brushdynamicsconvertercf24_BrushCFInterval1.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            this.brushdynamicsconvertercf24.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf24_BrushCFInterval1.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf24_BrushCFInterval2.End = 1D;
             brushdynamicsconvertercf24_BrushCFInterval2.Start = 1D;
-            brushdynamicsconvertercf24_BrushCFInterval2.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf24_BrushCFInterval2.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(177)))), ((int)(((byte)(76))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf24_BrushCFInterval3.End = 2D;
             brushdynamicsconvertercf24_BrushCFInterval3.Start = 2D;
-            brushdynamicsconvertercf24_BrushCFInterval3.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf24_BrushCFInterval3.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(28)))), ((int)(((byte)(36))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             brushdynamicsconvertercf24_BrushCFInterval4.End = 3D;
             brushdynamicsconvertercf24_BrushCFInterval4.Start = 3D;
-            brushdynamicsconvertercf24_BrushCFInterval4.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Absolute);
+            brushdynamicsconvertercf24_BrushCFInterval4.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(242)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Neo.ApplicationFramework.Interfaces.FillDirection.Absolute);
             this.brushdynamicsconvertercf24.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf24_BrushCFInterval1);
             this.brushdynamicsconvertercf24.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf24_BrushCFInterval2);
             this.brushdynamicsconvertercf24.BrushIntervalMapper.Intervals.Add(brushdynamicsconvertercf24_BrushCFInterval3);

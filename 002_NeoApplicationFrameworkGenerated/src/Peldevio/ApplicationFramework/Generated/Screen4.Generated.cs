@@ -1,11 +1,11 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class Screen4 : Peldevio.ApplicationFramework.Controls.Controls.Form
+    public class Screen4 : Neo.ApplicationFramework.Controls.Controls.Form
     {
-        private Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture1;
+        private Neo.ApplicationFramework.Controls.Symbol.SymbolCF m_MultiPicture1;
         private System.ComponentModel.IContainer components;
         /// <summary>
         /// Subscribing to Opened recalculates Parameter from ParaWindow each time the screen opens.
@@ -18,36 +18,36 @@ namespace Peldevio.ApplicationFramework.Generated
             Adapter.Opened += new System.EventHandler(Screen3_Opened);
             ApplyLanguageInternal();
         }
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter MultiPicture1
+        protected Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter MultiPicture1
         {
             get
             {
                 // Requested from the adapter service on every access.
-                return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_MultiPicture1);
+                return base.AdapterService.CreateAdapter<Neo.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_MultiPicture1);
             }
         }
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval1 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-            Peldevio.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem1 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval2 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-            Peldevio.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem2 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval3 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-            Peldevio.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem3 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval4 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-            Peldevio.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem4 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-            Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval5 = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolInterval();
-            Peldevio.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem5 = new Peldevio.ApplicationFramework.Common.MultiSymbolItem();
-            this.m_MultiPicture1 = new Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper symbolIntervalMapper1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval1 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+            Neo.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem1 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval2 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+            Neo.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem2 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval3 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+            Neo.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem3 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval4 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+            Neo.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem4 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolInterval symbolInterval5 = new Neo.ApplicationFramework.Common.Dynamics.SymbolInterval();
+            Neo.ApplicationFramework.Common.MultiSymbolItem multiSymbolItem5 = new Neo.ApplicationFramework.Common.MultiSymbolItem();
+            this.m_MultiPicture1 = new Neo.ApplicationFramework.Controls.Symbol.SymbolCF();
             ((System.ComponentModel.ISupportInitialize)(this.m_MultiPicture1)).BeginInit();
             this.SuspendLayout();
             // 
             // Screen4
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(193)))), ((int)(((byte)(217))))), System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(193)))), ((int)(((byte)(217))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRight);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Size;
+            this.Background = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(193)))), ((int)(((byte)(217))))), System.Drawing.Color.FromArgb(((int)(((byte)(173)))), ((int)(((byte)(193)))), ((int)(((byte)(217))))), Neo.ApplicationFramework.Interfaces.FillDirection.ToRight);
+            this.BorderStyle = Neo.ApplicationFramework.Interfaces.ScreenBorderStyle.Size;
             this.ControlBox = false;
             // 
             // m_MultiPicture1
@@ -112,20 +112,20 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Returns a single alias instance named "Default".
         /// </summary>
-        protected override Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
+        protected override Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
         {
-            System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> lstAliases = new System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
+            System.Collections.Generic.List<Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> lstAliases = new System.Collections.Generic.List<Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
             lstAliases.Add(CreateInstanceData_Default());
-            Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF aliasInstances = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF();
+            Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF aliasInstances = new Neo.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF();
             aliasInstances.Instances = lstAliases.ToArray();
             return aliasInstances;
         }
-        private Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
+        private Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
         {
-            Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF aliasInstance = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF();
+            Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF aliasInstance = new Neo.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF();
             aliasInstance.Name = "Default";
             // The instance has no alias values, which matches the empty BindAliases.
-            aliasInstance.Values = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[0];
+            aliasInstance.Values = new Neo.ApplicationFramework.Common.Alias.Entities.AliasValueCF[0];
             return aliasInstance;
         }
         protected override void BindAliases()
@@ -140,8 +140,8 @@ namespace Peldevio.ApplicationFramework.Generated
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private void ApplyLanguageInternal()
         {
-            Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager rm = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Screen4));
-            Peldevio.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
+            Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager rm = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Screen4));
+            Neo.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         protected override void ApplyLanguage()
@@ -156,7 +156,7 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // The picture follows Tags.ParameterNo. Update mode Never means the picture never
             // writes back to that tag.
-            Peldevio.ApplicationFramework.Common.Data.DynamicBinding MultiPicture1_BindingValue = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterNo"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding MultiPicture1_BindingValue = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterNo"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_MultiPicture1.DataBindings.Add(MultiPicture1_BindingValue);
             // Also kept in m_DynamicBindings alongside the control's own DataBindings.
             this.m_DynamicBindings.Add(MultiPicture1_BindingValue);
@@ -177,7 +177,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 Globals.Tags.Parameter.Value = (Globals.Tags.ParaWindow.Value & 0xFFFF);
             }
         }
-        private void AnalogNumeric1_InputValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void AnalogNumeric1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Two parameter numbers share one register; with integer division, 1 and 2 give index
             // 1 and 3 and 4 give index 2. Index is set before the halves are recalculated.
@@ -185,7 +185,7 @@ namespace Peldevio.ApplicationFramework.Generated
                         / 2);
             this.RefreshCalculation();
         }
-        private void AnalogNumeric2_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void AnalogNumeric2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             this.RefreshCalculation();
         }
@@ -193,7 +193,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             this.RefreshCalculation();
         }
-        private void AnalogNumeric6_ValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
+        private void AnalogNumeric6_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Mirrors only bits 0..15 of Parameter into the check-box tags. For example, Parameter
             // 5 sets Bit0 and Bit2 and clears the rest.

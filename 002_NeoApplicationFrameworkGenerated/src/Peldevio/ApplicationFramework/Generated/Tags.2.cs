@@ -1,10 +1,9 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
-    using CrossTabGridCtrl;
-    using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools;
-    using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Controls;
+    using Neo.ApplicationFramework.Interfaces;
+    using Neo.ApplicationFramework.Tools;
+    using Neo.ApplicationFramework.Tools.OpcClient;
+    using Neo.ApplicationFramework.Controls;
 
     public partial class Tags : GlobalController
     {

@@ -1,11 +1,11 @@
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
 	#region Using directives
 
-	using Peldevio.ApplicationFramework.Common;
-	using Peldevio.ApplicationFramework.Interfaces;
-	using Peldevio.ApplicationFramework.Tools.OpcClient;
-	using Peldevio.ApplicationFramework.Tools.OpcClient.Clients;
+	using Neo.ApplicationFramework.Common;
+	using Neo.ApplicationFramework.Interfaces;
+	using Neo.ApplicationFramework.Tools.OpcClient;
+	using Neo.ApplicationFramework.Tools.OpcClient.Clients;
 
 	#endregion
 

@@ -1,15 +1,15 @@
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Common.Attributes;
-using Peldevio.ApplicationFramework.Common.MessageLibrary;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.Common.Attributes;
+using Neo.ApplicationFramework.Common.MessageLibrary;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
     /// <summary>
     /// Contains the text for the languages defined for this project.
     /// </summary>
-    public partial class TextLibrary : Peldevio.ApplicationFramework.Common.MessageLibrary.MessageLibrary
+    public partial class TextLibrary : Neo.ApplicationFramework.Common.MessageLibrary.MessageLibrary
     {
 
         private void InitializeEndInits()

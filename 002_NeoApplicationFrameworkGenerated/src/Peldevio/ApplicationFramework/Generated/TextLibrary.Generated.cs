@@ -1,13 +1,13 @@
 using System.ComponentModel;
-using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.DataProviders;
-using Peldevio.ApplicationFramework.Tools.SymbolLibraryPackage;
-using Peldevio.ApplicationFramework.Common;
+using Neo.ApplicationFramework.Interfaces;
+using Neo.ApplicationFramework.DataProviders;
+using Neo.ApplicationFramework.Tools.SymbolLibraryPackage;
+using Neo.ApplicationFramework.Common;
 
-namespace Peldevio.ApplicationFramework.Generated
+namespace Neo.ApplicationFramework.Generated
 {
 	#region Text Library
-	public partial class TextLibrary : Peldevio.ApplicationFramework.Common.MessageLibrary.MessageLibrary
+	public partial class TextLibrary : Neo.ApplicationFramework.Common.MessageLibrary.MessageLibrary
 	{
 		/// <summary>
 		/// Puts every text entry of this library into batch-initialisation mode through the
