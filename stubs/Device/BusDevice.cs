@@ -3,7 +3,8 @@
 // (module GPM or DPM, address and value decimal or 0x-hex, '#' starts a comment), whose path is the
 // environment variable PANEL_DEVICE_FILE (default: device.txt in the working directory). When the
 // file changes, the lines whose value changed (or that are new) are applied again; what the panel
-// writes is kept. A word that neither the file nor the panel gave has no value.
+// writes is kept. A word that neither the file nor the panel gave has no value, and a word whose line
+// left the file has none again (unless the panel wrote it since).
 using System;
 using Neo.ApplicationFramework.Common.Runtime;
 using System.Collections.Generic;
@@ -23,6 +24,7 @@ namespace Neo.ApplicationFramework.Device
         private readonly object m_Sync = new object();
         private readonly Dictionary<string, Dictionary<int, uint>> m_Words = new Dictionary<string, Dictionary<int, uint>>(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, uint> m_FileValues = new Dictionary<string, uint>();
+        private readonly HashSet<string> m_WrittenByPanel = new HashSet<string>();
         private readonly Stopwatch m_SinceCheck = new Stopwatch();
         private DateTime m_FileTime;
         private long m_FileLength = -1;
@@ -75,6 +77,7 @@ namespace Neo.ApplicationFramework.Device
                     return;
                 }
                 words[address] = value;
+                m_WrittenByPanel.Add(module.ToUpperInvariant() + " " + address);
             }
             RuntimeLog.Write("device: " + module.ToUpperInvariant() + " " + address + " <- " + value + " (0x" + value.ToString("X") + ")");
         }
@@ -144,7 +147,14 @@ namespace Neo.ApplicationFramework.Device
                     continue;
                 string[] key = entry.Key.Split(' ');
                 m_Words[key[0]][int.Parse(key[1])] = entry.Value;
+                m_WrittenByPanel.Remove(entry.Key);
                 applied++;
+            }
+            foreach (string gone in m_FileValues.Keys)
+            {
+                string[] key = gone.Split(' ');
+                if (!values.ContainsKey(gone) && !m_WrittenByPanel.Contains(gone))
+                    m_Words[key[0]].Remove(int.Parse(key[1]));
             }
             m_FileValues = values;
             RuntimeLog.Write("device: read " + FilePath + " (" + applied + " words applied)");

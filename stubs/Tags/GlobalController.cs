@@ -55,6 +55,8 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                 else if (!m_Controllers.Contains(controller))
                     m_Controllers.Add(controller);
             }
+            foreach (GlobalDataItem item in GlobalDataItems.Where(item => item != null && item.Controller == null && item.ControllerName != null))
+                item.Controller = m_Controllers.FirstOrDefault(controller => controller.Name == item.ControllerName) ?? DataSourceContainer.Find(item.ControllerName);
             StartPolling();
         }
 

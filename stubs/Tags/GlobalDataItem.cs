@@ -46,7 +46,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         public string Description { get; private set; }
 
         /// <summary>The controller the tag is joined to, or null.</summary>
-        public DataSourceContainer Controller { get; private set; }
+        public DataSourceContainer Controller { get; internal set; }
 
         /// <summary>The module ("GPM", "DPM") whose word the tag reads.</summary>
         public string Module { get; private set; }
@@ -83,10 +83,21 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             if (!ParseAddress(address, out word, out readsValidity))
                 throw new ArgumentException("address must be ILDn or ILXn.VALID: " + address, "address");
             Controller = controller;
+            ControllerName = controller != null ? controller.Name : null;
             Module = module;
             Word = word;
             ReadsValidity = readsValidity;
         }
+
+        /// <summary>Joins the tag as Connect does, to the controller of that name, found when the tag database ends its set-up.</summary>
+        public void Connect(string controllerName, string module, string address)
+        {
+            Connect((DataSourceContainer)null, module, address);
+            ControllerName = controllerName;
+        }
+
+        /// <summary>The name of the controller the tag is joined to (set by Connect).</summary>
+        public string ControllerName { get; private set; }
 
         /// <summary>Reads a controller address: "ILDn" is word n, "ILXn.VALID" the validity of word n.</summary>
         internal static bool ParseAddress(string address, out int word, out bool readsValidity)

@@ -1,9 +1,11 @@
 // Stand-in of the runtime framework: the panel's own system tags (GlobalDataItems that no controller
 // feeds). Their value is what their name says: SystemTagCurrentScreenId/Name (the shown screen),
 // SystemTagDateTime, SystemTagYear/Month/Day/DayofWeek/Hour/Minute/Second (the panel clock; setting
-// one sets the clock). Other system tags (current user, power LED) keep the value they are given.
+// one sets the clock), SystemTagCurrentUser (the user logged in). Other system tags (power LED) keep
+// the value they are given.
 using System;
 using System.Collections.Generic;
+using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Common.Service;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interop.DataSource;
@@ -59,6 +61,9 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                     return screen != null && screen.ScreenID.HasValue ? (int)screen.ScreenID.Value : 0;
                 case "SystemTagCurrentScreenName":
                     return Form.CurrentScreen != null ? Form.CurrentScreen.Name : "";
+                case "SystemTagCurrentUser":
+                    var security = GlobalsBase.GetRoot("Security") as Neo.ApplicationFramework.Tools.Security.SecurityManager;
+                    return security != null && security.CurrentUser != null ? security.CurrentUser : "";
                 case "SystemTagDateTime": return now;
                 case "SystemTagYear": return now.Year;
                 case "SystemTagMonth": return now.Month;
