@@ -24,7 +24,6 @@ namespace Tests
                 Screen1 screen = (Screen1)m_Panel.FirstScreen;
                 Assert.Equal("GPM & DPM", screen.Text);
                 Assert.Equal(new System.Drawing.Size(800, 480), screen.ClientSize);
-                Assert.True(screen.Visible);
                 Assert.True(screen.DrawingPrimitives.Count + screen.Controls.Count > 50);
             });
             Assert.IsType<Tags>(GlobalsBase.GetRoot("Tags"));

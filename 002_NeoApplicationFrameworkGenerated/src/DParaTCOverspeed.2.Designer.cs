@@ -81,7 +81,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(Parameter3_ValueBinding);
             
             // Parameter5Bit7
-            Neo.ApplicationFramework.Common.Data.DynamicBinding Parameter5Bit7_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding Parameter5Bit7_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox208.DataBindings.Add(Parameter5Bit7_CheckedBinding);
             this.m_DynamicBindings.Add(Parameter5Bit7_CheckedBinding);
             
@@ -93,7 +93,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox205
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox205_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox205_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox205.DataBindings.Add(m_CheckBox205_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox205_CheckedBinding);
             
@@ -110,7 +110,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox204
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox204_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox204_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox204.DataBindings.Add(m_CheckBox204_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox204_CheckedBinding);
             
@@ -127,7 +127,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox207
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox207_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox207_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox207.DataBindings.Add(m_CheckBox207_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox207_CheckedBinding);
             
@@ -143,7 +143,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox206
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox206_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox206_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox206.DataBindings.Add(m_CheckBox206_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox206_CheckedBinding);
             
@@ -307,7 +307,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox7
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox7_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox7_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox7.DataBindings.Add(m_CheckBox7_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox7_CheckedBinding);
             
@@ -324,7 +324,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox6
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox6_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox6_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox6.DataBindings.Add(m_CheckBox6_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox6_CheckedBinding);
             
@@ -340,7 +340,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox101
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox101_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox101_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox101.DataBindings.Add(m_CheckBox101_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox101_CheckedBinding);
             
@@ -356,7 +356,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox8
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox8_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox8_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox8.DataBindings.Add(m_CheckBox8_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox8_CheckedBinding);
             
@@ -377,7 +377,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox2
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox2_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox2_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox2.DataBindings.Add(m_CheckBox2_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox2_CheckedBinding);
             
@@ -393,7 +393,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox1
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox1_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox1_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox1.DataBindings.Add(m_CheckBox1_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox1_CheckedBinding);
             
@@ -409,7 +409,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox3
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox3_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox3_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox3.DataBindings.Add(m_CheckBox3_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox3_CheckedBinding);
             
@@ -425,7 +425,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox4_Bit3_Bit3_EnabledDynamicsValueBinding);
             
             // m_CheckBox5
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox5_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox5_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox5.DataBindings.Add(m_CheckBox5_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox5_CheckedBinding);
             
@@ -440,19 +440,19 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox3_Bit2_Bit2_EnabledDynamicsValueBinding);
             
             // m_CheckBox4
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox4_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox4_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ParameterBit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox4.DataBindings.Add(m_CheckBox4_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox4_CheckedBinding);
             
             // m_CheckBox102
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox102_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox102_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox102.DataBindings.Add(m_CheckBox102_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox102_CheckedBinding);
             
             // m_CheckBox108
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox108_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox108_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit7"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox108.DataBindings.Add(m_CheckBox108_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox108_CheckedBinding);
             
@@ -468,7 +468,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox107
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox107_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox107_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit6"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox107.DataBindings.Add(m_CheckBox107_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox107_CheckedBinding);
             
@@ -484,7 +484,7 @@ namespace Neo.ApplicationFramework.Generated
             
             // m_CheckBox201
             
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox201_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox201_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit0"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox201.DataBindings.Add(m_CheckBox201_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox201_CheckedBinding);
             
@@ -500,7 +500,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox202_Bit1_Bit1_EnabledDynamicsValueBinding);
             
             // m_CheckBox203
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox203_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox203_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox203.DataBindings.Add(m_CheckBox203_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox203_CheckedBinding);
             
@@ -515,7 +515,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox201_Bit0Value_Bit0_EnabledDynamicsValueBinding);
             
             // m_CheckBox202
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox202_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox202_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter5Bit1"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox202.DataBindings.Add(m_CheckBox202_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox202_CheckedBinding);
             
@@ -535,7 +535,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox103_Bit3Value2_Bit3_EnabledDynamicsValueBinding);
             
             // m_CheckBox104
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox104_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox104_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit3"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox104.DataBindings.Add(m_CheckBox104_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox104_CheckedBinding);
             
@@ -550,7 +550,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox102_Bit0_Bit1_EnabledDynamicsValueBinding);
             
             // m_CheckBox103
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox103_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox103_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit2"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox103.DataBindings.Add(m_CheckBox103_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox103_CheckedBinding);
             
@@ -565,7 +565,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox105_EnabledDynamicsValueBinding);
             
             // m_CheckBox106
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox106_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox106_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit5"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox106.DataBindings.Add(m_CheckBox106_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox106_CheckedBinding);
             
@@ -580,7 +580,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_DynamicBindings.Add(m_CheckBox104_Bit3_EnabledDynamicsValueBinding);
             
             // m_CheckBox105
-            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox105_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            Neo.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox105_CheckedBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Parameter3Bit4"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_CheckBox105.DataBindings.Add(m_CheckBox105_CheckedBinding);
             this.m_DynamicBindings.Add(m_CheckBox105_CheckedBinding);
             

@@ -79,10 +79,38 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 if (m_TextFont == null)
                 {
                     FontStyle style = (m_Bold == true ? FontStyle.Bold : FontStyle.Regular) | (m_Underline ? FontStyle.Underline : FontStyle.Regular);
-                    m_TextFont = new Font(m_FontFamily, m_FontSizePixels, style, GraphicsUnit.Pixel);
+                    m_TextFont = new Font(InstalledFamily(m_FontFamily), m_FontSizePixels, style, GraphicsUnit.Pixel);
                 }
                 return m_TextFont;
             }
+        }
+
+        /// <summary>The family itself when installed, else a sans family of about its width (a wide default would overrun the designed sizes).</summary>
+        private static string InstalledFamily(string family)
+        {
+            string chosen;
+            lock (s_Families)
+            {
+                if (!s_Families.TryGetValue(family, out chosen))
+                    s_Families[family] = chosen = FindFamily(family);
+            }
+            return chosen;
+        }
+
+        private static readonly Dictionary<string, string> s_Families = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        private static string FindFamily(string family)
+        {
+            System.Drawing.FontFamily[] installed = System.Drawing.FontFamily.Families;
+            foreach (string name in new[] { family, "Liberation Sans", "Nimbus Sans", "Arial" })
+            {
+                foreach (System.Drawing.FontFamily candidate in installed)
+                {
+                    if (string.Equals(candidate.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return candidate.Name;
+                }
+            }
+            return family;
         }
 
         private void ResetFont()
@@ -262,7 +290,12 @@ namespace Neo.ApplicationFramework.Controls.Controls
     /// <summary>A static text.</summary>
     public class Label : MultiTextBaseCF
     {
-        /// <summary>True: the text is drawn whole, beyond the object's bounds if need be.</summary>
+        public Label()
+        {
+            AutoSize = true;
+        }
+
+        /// <summary>True (the default; the designer writes only false): the text is drawn whole, beyond the object's bounds if need be.</summary>
         public new bool AutoSize { get; set; }
 
         private double? m_Value;
@@ -625,7 +658,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
                     graphics.FillRectangle(fill, bounds);
             }
             Color color = IsActive ? ForeColor : Painter.Disabled(ForeColor);
-            int size = Math.Max(11, Math.Min(bounds.Height - 4, (int)FontSizePixels));
+            int size = Math.Max(11, Math.Min(bounds.Height - 4, Math.Min(13, (int)FontSizePixels)));
             Rectangle box = new Rectangle(bounds.Left + 2, bounds.Top + (bounds.Height - size) / 2, size, size);
             graphics.FillRectangle(Brushes.White, box);
             using (Pen pen = new Pen(color))
@@ -643,7 +676,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
                 }
             }
             RectangleF text = new RectangleF(box.Right + 4, bounds.Top, Math.Max(0, bounds.Right - box.Right - 4), bounds.Height);
-            Painter.Text(graphics, Text, TextFont, color, text, TextHorizontalAlignment ?? "Left", "Center", true, true);
+            Painter.Text(graphics, Text, TextFont, color, text, TextHorizontalAlignment ?? "Left", "Center", false, true);
         }
     }
 

@@ -26,8 +26,7 @@ namespace Neo.ApplicationFramework.Device
         private Dictionary<string, uint> m_FileValues = new Dictionary<string, uint>();
         private readonly HashSet<string> m_WrittenByPanel = new HashSet<string>();
         private readonly Stopwatch m_SinceCheck = new Stopwatch();
-        private DateTime m_FileTime;
-        private long m_FileLength = -1;
+        private string m_FileText;
 
         public BusDevice(string filePath)
         {
@@ -82,7 +81,7 @@ namespace Neo.ApplicationFramework.Device
             RuntimeLog.Write("device: " + module.ToUpperInvariant() + " " + address + " <- " + value + " (0x" + value.ToString("X") + ")");
         }
 
-        /// <summary>Re-reads the file when it changed (checked at most every 200 ms unless forced).</summary>
+        /// <summary>Re-reads the file when its text changed (checked at most every 200 ms unless forced).</summary>
         private void Refresh(bool force)
         {
             lock (m_Sync)
@@ -90,36 +89,31 @@ namespace Neo.ApplicationFramework.Device
                 if (!force && m_SinceCheck.IsRunning && m_SinceCheck.ElapsedMilliseconds < 200)
                     return;
                 m_SinceCheck.Restart();
-                var file = new FileInfo(FilePath);
-                DateTime time = file.Exists ? file.LastWriteTimeUtc : DateTime.MinValue;
-                long length = file.Exists ? file.Length : -1;
-                if (!force && time == m_FileTime && length == m_FileLength)
-                    return;
-                m_FileTime = time;
-                m_FileLength = length;
-                if (!file.Exists)
+                if (!File.Exists(FilePath))
                 {
                     if (force)
                         RuntimeLog.Write("device: no file " + FilePath + " (every word is without value until the panel writes it)");
                     return;
                 }
-                Load();
+                string text;
+                try
+                {
+                    text = File.ReadAllText(FilePath);
+                }
+                catch (IOException e)
+                {
+                    RuntimeLog.Write("device: cannot read " + FilePath + ": " + e.Message);
+                    return;
+                }
+                if (text == m_FileText)
+                    return;
+                m_FileText = text;
+                Load(text.Split('\n'));
             }
         }
 
-        private void Load()
+        private void Load(string[] lines)
         {
-            string[] lines;
-            try
-            {
-                lines = File.ReadAllLines(FilePath);
-            }
-            catch (IOException e)
-            {
-                RuntimeLog.Write("device: cannot read " + FilePath + ": " + e.Message);
-                m_FileLength = -1;
-                return;
-            }
             var values = new Dictionary<string, uint>();
             for (int i = 0; i < lines.Length; i++)
             {
@@ -127,7 +121,7 @@ namespace Neo.ApplicationFramework.Device
                 int comment = line.IndexOf('#');
                 if (comment >= 0)
                     line = line.Substring(0, comment);
-                string[] parts = line.Split(new[] { ' ', '\t', ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] parts = line.Split(new[] { ' ', '\t', '\r', ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
                 if (parts.Length == 0)
                     continue;
                 int address;

@@ -149,6 +149,7 @@ namespace Neo.ApplicationFramework.Common.Service
                 dialog.Controls.Add(box);
                 dialog.Controls.Add(ok);
                 dialog.AcceptButton = ok;
+                dialog.CancelButton = ok;
                 dialog.ShowDialog();
             }
         }

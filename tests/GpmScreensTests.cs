@@ -1,0 +1,256 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Neo.ApplicationFramework.Device;
+using Neo.ApplicationFramework.Generated;
+using Neo.ApplicationFramework.Tools.OpcClient;
+using Xunit;
+using Form = Neo.ApplicationFramework.Controls.Controls.Form;
+using ScreenControl = Neo.ApplicationFramework.Controls.Controls.Control;
+
+namespace Tests
+{
+    /// <summary>
+    /// The GPM protection screens: opened from Parameter_Menu, they show the GPM words of their
+    /// protection and write an operator's edit, packed, back into them.
+    /// </summary>
+    [Collection("panel")]
+    public class GpmScreensTests
+    {
+        // Group and entry of each screen in Parameter_Menu ("Protection" is group 1).
+        private static readonly Dictionary<string, int[]> m_MenuEntries = new Dictionary<string, int[]>
+        {
+            { "ParaKurzschluss", new[] { 1, 0 } },
+            { "ParaÜberstrom", new[] { 1, 1 } },
+            { "ParaUnbalancedC", new[] { 1, 4 } },
+            { "ParaOverV", new[] { 1, 6 } },
+            { "ParaStartStop", new[] { 1, 11 } },
+            { "ParaEarthfault", new[] { 1, 13 } },
+            { "ParaConsumer", new[] { 2, 1 } },
+            { "ParaLoadsharing", new[] { 0, 3 } },
+        };
+
+        private readonly PanelFixture m_Panel;
+
+        public GpmScreensTests(PanelFixture panel)
+        {
+            m_Panel = panel;
+        }
+
+        [Fact]
+        public void OverVoltageShowsItsWordsAndWritesTheOperatorsEditsPacked()
+        {
+            Form screen = Open("ParaOverV");
+            Assert.Equal(10, (int)Globals.Tags.Alarmnummer1.Value);
+            // Stage 1 is word 9: limit 110 in the high half, 2.00 s in the low half.
+            ShowDeviceWord(screen, "DWpar1", 9, 0x006E00C8);
+            m_Panel.Ui(() => Assert.Equal(110.0, Convert.ToDouble(ControlValue(screen, "Limit1"))));
+            m_Panel.Ui(() => Enter(screen, "Limit1", "120"));
+            Assert.Equal(0x007800C8u, DeviceWord(9));
+
+            // Its function flags are the low half of word 54 (the high half is the neighbour's).
+            ShowDeviceWord(screen, "Function1", 54, 0x12340021);
+            m_Panel.Ui(() => Assert.True(Checked(screen, "CheckBox1")));
+            m_Panel.Ui(() => Tap(screen, "CheckBox3"));
+            Assert.Equal(0x12340025u, DeviceWord(54));
+        }
+
+        [Fact]
+        public void UnbalancedCurrentShowsItsWordsAndWritesTheOperatorsEditsPacked()
+        {
+            Form screen = Open("ParaUnbalancedC");
+            // Stage 1 is word 5 (limit high, delay in hundredths low); stage 2's flags the high half of word 53.
+            ShowDeviceWord(screen, "DWpar1", 5, 0x00640096);
+            m_Panel.Ui(() => Assert.Equal(1.5, Convert.ToDouble(ControlValue(screen, "Delay1")), 6));
+            m_Panel.Ui(() => Enter(screen, "Delay1", "3"));
+            Assert.Equal(0x0064012Cu, DeviceWord(5));
+
+            ShowDeviceWord(screen, "Function2", 53, 0x00045678);
+            m_Panel.Ui(() => Tap(screen, "CheckBox101"));
+            Assert.Equal(0x00055678u, DeviceWord(53));
+        }
+
+        // An entered limit or delay goes, scaled, into its half of the stage's word, a negative one as
+        // 65536 + v; the other half stays.
+        [Theory]
+        [InlineData("ParaOverV", "Limit1", "DWpar1", 9, 0x006F00C8u, "-2", 0xFFFE00C8u)]
+        [InlineData("ParaOverV", "Delay2", "DWpar2", 10, 0x0078000Au, "1.5", 0x00780096u)]
+        [InlineData("ParaEarthfault", "Limit1", "DWpar1", 23, 0x00960014u, "1.25", 0x007D0014u)]
+        [InlineData("ParaEarthfault", "Delay2", "DWpar2", 24, 0x00FA0005u, "-0.5", 0x00FAFFFBu)]
+        [InlineData("ParaÜberstrAMZ", "Delay1", "DWpar1", 40, 0x00640032u, "2.5", 0x00FA0032u)]
+        [InlineData("ParaConsumer", "C1S", "C1", 34, 0x00FA0064u, "300", 0x012C0064u)]
+        [InlineData("ParaLoadsharing", "Deadband", "DW85", 85, 0x0003000Fu, "2.5", 0x00030019u)]
+        public void InputWritesItsScaledHalf(string screenName, string input, string register, int word, uint start, string text, uint expected)
+        {
+            Form screen = Open(screenName);
+            ShowDeviceWord(screen, register, word, start);
+
+            m_Panel.Ui(() => Enter(screen, input, text));
+            Assert.Equal(expected, DeviceWord(word));
+        }
+
+        // A function box sets and clears its bit of Parameter (boxes 1-16) or Parameter4 (101-116), in the
+        // half of the function word the screen packs it into, and keeps the rest of the word.
+        [Theory]
+        [InlineData("ParaOverV", "CheckBox16", "Function1", 54, 0x43210002u, 0x00008000u)]
+        [InlineData("ParaOverV", "CheckBox116", "Function2", 55, 0x00021234u, 0x80000000u)]
+        [InlineData("ParaKurzschluss", "CheckBox1", "Function1", 50, 0x00040002u, 0x00010000u)]
+        [InlineData("ParaKurzschluss", "CheckBox101", "Function1", 50, 0x00060004u, 0x00000001u)]
+        [InlineData("ParaStartStop", "CheckBox8", "Function1", 71, 0x030100F7u, 0x00800000u)]
+        public void CheckBoxSetsAndClearsItsBit(string screenName, string checkBox, string register, int word, uint start, uint bit)
+        {
+            Form screen = Open(screenName);
+            ShowDeviceWord(screen, register, word, start);
+
+            m_Panel.Ui(() => Tap(screen, checkBox));
+            Assert.Equal(start | bit, DeviceWord(word));
+            m_Panel.Ui(() => Tap(screen, checkBox));
+            Assert.Equal(start, DeviceWord(word));
+        }
+
+        // The alarm word holds two alarms, the even one in the low half and the odd one in the high half:
+        // bit 10 (26) is "triggered", bits 8-9 (24-25) the state. ParaÜberstrAMZ reads both stages from one word.
+        [Theory]
+        [InlineData("ParaUnbalancedC", "AlStatus1", 308, 0x00000600u, 1, true, 2)]
+        [InlineData("ParaUnbalancedC", "AlStatus2", 309, 0x05000000u, 2, true, 1)]
+        [InlineData("ParaÜberstrAMZ", "AlStatus1", 326, 0x02000500u, 1, false, 2)]
+        [InlineData("ParaÜberstrAMZ", "AlStatus1", 326, 0x02000500u, 2, true, 1)]
+        public void AlarmWordShowsTriggeredAndStateOfTheStage(string screenName, string readout, int word, uint value, int stage, bool triggered, int state)
+        {
+            Form screen = Open(screenName);
+            GlobalDataItem triggeredTag = stage == 1 ? Globals.Tags.AlarmTriggered1 : Globals.Tags.AlarmTriggered2;
+            GlobalDataItem stateTag = stage == 1 ? Globals.Tags.AlarmState1 : Globals.Tags.AlarmState2;
+            m_Panel.Ui(() => triggeredTag.Value = !triggered);
+            ShowDeviceWord(screen, readout, word, 0);
+            ShowDeviceWord(screen, readout, word, value);
+
+            Assert.Equal(triggered, (bool)triggeredTag.Value);
+            Assert.Equal(state, (int)stateTag.Value);
+        }
+
+        /// <summary>
+        /// Opens the screen through its entry in Parameter_Menu, as the operator does; ParaÜberstrAMZ
+        /// through ParaÜberstrom's "AMZ" button.
+        /// </summary>
+        private Form Open(string screenName)
+        {
+            if (screenName == "ParaÜberstrAMZ")
+            {
+                Form overcurrent = Open("ParaÜberstrom");
+                m_Panel.Ui(() => Tap(overcurrent, "Button6"));
+                return m_Panel.Ui(() =>
+                {
+                    Assert.Equal(screenName, Form.CurrentScreen.GetType().Name);
+                    return Form.CurrentScreen;
+                });
+            }
+            return m_Panel.Ui(() =>
+            {
+                Globals.Parameter_Menu.Show();
+                Form menu = Form.CurrentScreen;
+                object actionMenu = menu.GetType().GetField("m_ActionMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
+                int[] entry = m_MenuEntries[screenName];
+                object group = ((IList)actionMenu.GetType().GetProperty("Groups").GetValue(actionMenu))[entry[0]];
+                object item = ((IList)group.GetType().GetProperty("Items").GetValue(group))[entry[1]];
+                item.GetType().GetMethod("PerformSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
+                Assert.Equal(screenName, Form.CurrentScreen.GetType().Name);
+                return Form.CurrentScreen;
+            });
+        }
+
+        /// <summary>Gives the GPM word a value and waits until the screen's hidden register field shows it.</summary>
+        private void ShowDeviceWord(Form screen, string register, int word, uint value)
+        {
+            BusDevice.Instance.Write("GPM", word, value);
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while (!m_Panel.Ui(() =>
+            {
+                object current = ControlValue(screen, register);
+                return current != null && Convert.ToUInt32(current) == value;
+            }))
+            {
+                Assert.True(DateTime.Now < until, screen.GetType().Name + "." + register + " does not show GPM word " + word);
+                Thread.Sleep(50);
+            }
+        }
+
+        private static uint DeviceWord(int word)
+        {
+            uint value;
+            Assert.True(BusDevice.Instance.Read("GPM", word, out value));
+            return value;
+        }
+
+        private static ScreenControl Find(Form screen, string name)
+        {
+            MethodInfo find = typeof(Form).GetMethod("FindScreenControl", BindingFlags.Instance | BindingFlags.NonPublic);
+            ScreenControl control = (ScreenControl)find.Invoke(screen, new object[] { name });
+            Assert.True(control != null, screen.GetType().Name + " has no " + name);
+            return control;
+        }
+
+        private static object ControlValue(Form screen, string name)
+        {
+            ScreenControl control = Find(screen, name);
+            return control.GetType().GetProperty("Value").GetValue(control);
+        }
+
+        private static bool Checked(Form screen, string name)
+        {
+            ScreenControl control = Find(screen, name);
+            return (bool)control.GetType().GetProperty("Checked").GetValue(control);
+        }
+
+        /// <summary>
+        /// The operator taps the middle of the object on the screen: a drawn object through the screen, an
+        /// object that is a window of its own (the check boxes) directly.
+        /// </summary>
+        private static void Tap(Form screen, string name)
+        {
+            ScreenControl control = Find(screen, name);
+            if (control.Parent != null)
+            {
+                var inside = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
+                Invoke(control, "OnMouseDown", inside);
+                Invoke(control, "OnMouseUp", inside);
+                Invoke(control, "OnClick", EventArgs.Empty);
+                return;
+            }
+            Rectangle bounds = (Rectangle)typeof(ScreenControl).GetProperty("ScreenBounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+            var at = new MouseEventArgs(MouseButtons.Left, 1, bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2, 0);
+            Invoke(screen, "OnMouseDown", at);
+            Invoke(screen, "OnMouseUp", at);
+        }
+
+        /// <summary>The operator taps the value field, types the text into the input field and presses Enter.</summary>
+        private static void Enter(Form screen, string name, string text)
+        {
+            Tap(screen, name);
+            System.Windows.Forms.TextBox editor = AllChildren(screen).OfType<System.Windows.Forms.TextBox>().FirstOrDefault(box => box.Focused || box.Visible);
+            Assert.True(editor != null, "no input field opened over " + name);
+            editor.Text = text;
+            Invoke(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        private static IEnumerable<System.Windows.Forms.Control> AllChildren(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (System.Windows.Forms.Control inner in AllChildren(child))
+                    yield return inner;
+            }
+        }
+
+        private static void Invoke(object target, string method, EventArgs args)
+        {
+            MethodInfo handler = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null);
+            handler.Invoke(target, new object[] { args });
+        }
+    }
+}
