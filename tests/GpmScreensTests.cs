@@ -43,6 +43,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ReopenedScreenShowsItsOwnWordsNotTheSharedTagsOfTheLastScreen()
+        {
+            Form first = Open("ParaOverV");
+            ShowDeviceWord(first, "DWpar1", 9, 0x006E00C8);
+            Form underVoltage = m_Panel.Ui(() => { Globals.ParaUnderV.Show(); return Form.CurrentScreen; });
+            ShowDeviceWord(underVoltage, "DWpar1", 7, 0x0050012C);
+            Form again = Open("ParaOverV");
+            m_Panel.Ui(() => Assert.Equal(110.0, Convert.ToDouble(ControlValue(again, "Limit1"))));
+        }
+
+        [Fact]
         public void OverVoltageShowsItsWordsAndWritesTheOperatorsEditsPacked()
         {
             Form screen = Open("ParaOverV");

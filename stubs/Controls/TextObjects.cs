@@ -414,7 +414,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
     /// </summary>
     public class AnalogNumeric : TextBox
     {
-        private object m_Value;
+        private object m_Value = 0;
         private double m_MinValue;
         private double m_MaxValue;
         private bool m_HasMinValue;
@@ -570,7 +570,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (value is VariantValue)
                 value = ((VariantValue)value).Value;
             object oldValue = m_Value;
-            if (oldValue != null && value != null && ToVariant(oldValue) == ToVariant(value) && oldValue.GetType() == value.GetType())
+            if (oldValue != null && value != null && ToVariant(oldValue) == ToVariant(value) && (oldValue.GetType() == value.GetType() || !(oldValue is string || value is string)))
                 return;
             if (oldValue == null && value == null)
                 return;

@@ -26,6 +26,12 @@ namespace Neo.ApplicationFramework.Common.Runtime
             Application.EnableVisualStyles();
         }
 
+        /// <summary>The main screen (kept while the program runs).</summary>
+        internal static Form MainScreen
+        {
+            get { return m_MainScreen; }
+        }
+
         public static void SetMainScreen(Form screen)
         {
             m_MainScreen = screen;
