@@ -54,6 +54,21 @@ namespace Tests
         }
 
         [Fact]
+        public void StartStopOpenedOnAWordWithAttemptsKeepsThemWhenABoxIsTapped()
+        {
+            BusDevice.Instance.Write("GPM", 71, 0x03050011);
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while ((uint)Globals.Tags.data0071.Value != 0x03050011u)
+            {
+                Assert.True(DateTime.Now < until, "data0071 does not follow GPM word 71");
+                Thread.Sleep(50);
+            }
+            Form screen = Open("ParaStartStop");
+            m_Panel.Ui(() => Tap(screen, "CheckBox8"));
+            Assert.Equal(0x03850011u, DeviceWord(71));
+        }
+
+        [Fact]
         public void OverVoltageShowsItsWordsAndWritesTheOperatorsEditsPacked()
         {
             Form screen = Open("ParaOverV");

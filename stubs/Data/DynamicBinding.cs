@@ -104,7 +104,17 @@ namespace Neo.ApplicationFramework.Common.Data
             if (notifying != null && UpdateMode != FrameworkUpdateMode.Never)
                 notifying.PropertyChanged += OnOwnerPropertyChanged;
 
-            PushToOwner();
+            // A two-way binding leaves the owner's value as it is while its tag has never been given one.
+            if (UpdateMode == FrameworkUpdateMode.Never || SourceHasValue())
+                PushToOwner();
+        }
+
+        private bool SourceHasValue()
+        {
+            DataItemProxy proxy = m_Source as DataItemProxy;
+            object item = proxy != null ? proxy.Item : m_Source;
+            PropertyInfo hasValue = item != null ? item.GetType().GetProperty("HasValue", typeof(bool)) : null;
+            return hasValue == null || (bool)hasValue.GetValue(item, null);
         }
 
         /// <summary>Disconnects the binding from its owner and source.</summary>

@@ -24,6 +24,9 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
         public string Name { get; protected set; }
 
+        /// <summary>True once the item has been given a value.</summary>
+        public bool HasValue { get; private set; }
+
         /// <summary>The item's value; setting a value that differs from the old one raises ValueChanged.</summary>
         public virtual VariantValue Value
         {
@@ -49,6 +52,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         {
             VariantValue old = m_Value;
             m_Value = value;
+            HasValue = true;
             if (ValueConversion.Same(old.Value, value.Value))
                 return false;
             OnValueChanged(value, old);
