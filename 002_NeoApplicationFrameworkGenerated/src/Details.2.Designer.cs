@@ -11,8 +11,6 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Controls;
     using Neo.ApplicationFramework.Common.Graphics.Logic;
 
-    using Binding = Neo.ApplicationFramework.Common.Script.Binding;
-    using XamlMarkupExtension = Neo.ApplicationFramework.Common.Graphics.MarkupExtension;
 
     #endregion
 

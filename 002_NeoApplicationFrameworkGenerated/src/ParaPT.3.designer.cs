@@ -12,7 +12,6 @@ namespace Neo.ApplicationFramework.Generated
 	using Neo.ApplicationFramework.Common;
 	using Neo.ApplicationFramework.Common.Graphics.Logic;
 	using Neo.ApplicationFramework.Common.Dynamics;
-	using ECT = Neo.ApplicationFramework.Common.Dynamics.ExpressionConverterTypes;
 
 #if REPEAT // repeat of the class attribute in ParaPT.Designer.cs
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -9,7 +9,6 @@ using Neo.ApplicationFramework.Controls.Script;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interfaces.Events;
-using IPropertyConvertersAssociable = Neo.ApplicationFramework.Interfaces.IPropertyConvertersAssociable;
 using Timer = System.Windows.Forms.Timer;
 #endregion
 namespace Neo.ApplicationFramework.Generated
