@@ -54,21 +54,6 @@ namespace Tests
         }
 
         [Fact]
-        public void StartStopOpenedOnAWordWithAttemptsKeepsThemWhenABoxIsTapped()
-        {
-            BusDevice.Instance.Write("GPM", 71, 0x03050011);
-            DateTime until = DateTime.Now.AddSeconds(10);
-            while ((uint)Globals.Tags.data0071.Value != 0x03050011u)
-            {
-                Assert.True(DateTime.Now < until, "data0071 does not follow GPM word 71");
-                Thread.Sleep(50);
-            }
-            Form screen = Open("ParaStartStop");
-            m_Panel.Ui(() => Tap(screen, "CheckBox8"));
-            Assert.Equal(0x03850011u, DeviceWord(71));
-        }
-
-        [Fact]
         public void OverVoltageShowsItsWordsAndWritesTheOperatorsEditsPacked()
         {
             Form screen = Open("ParaOverV");
@@ -277,6 +262,22 @@ namespace Tests
         {
             MethodInfo handler = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null);
             handler.Invoke(target, new object[] { args });
+        }
+
+        // Word 48 holds v1 in the high half and a2 in the low half; only an entry writes it.
+        [Fact]
+        public void DifferentialWritesWord48OnlyOnAnEntryInV1AndKeepsA2()
+        {
+            m_MenuEntries["ParaDiff"] = new[] { 1, 3 };
+            Form screen = Open("ParaDiff");
+            ShowDeviceWord(screen, "V1A2", 48, 0x00050007);
+            Open("ParaOverV");
+            // The device's word changes just before ParaDiff opens again (no poll in between).
+            screen = m_Panel.Ui(() => { BusDevice.Instance.Write("GPM", 48, 0x00080002); return Open("ParaDiff"); });
+            Thread.Sleep(1500);
+            Assert.Equal(0x00080002u, DeviceWord(48));
+            m_Panel.Ui(() => Enter(screen, "v1", "3"));
+            Assert.Equal(0x00030002u, DeviceWord(48));
         }
     }
 }

@@ -195,5 +195,23 @@ namespace Tests
                 Thread.Sleep(100);
             }
         }
+
+        [Fact]
+        public void HardwareShoreConnectionSetsAndClearsBit0OfData0105AndStaysAsSet()
+        {
+            m_Panel.Ui(() => Globals.Screen1.Show());
+            Step(() => Tap(Form.CurrentScreen, "m_Button4"));
+            Form screen = Step(() => SelectMenuItem((Parameter_Menu)Form.CurrentScreen, 3, 1));
+            Assert.IsType<Hardware>(screen);
+            BusDevice.Instance.Write("GPM", 105, 0x12340000);
+            WaitFor(() => Globals.Tags.data0105.Value.ToInt64() == 0x12340000L);
+            foreach (uint word in new[] { 0x12340001u, 0x12340000u })
+            {
+                m_Panel.Ui(() => Tap(screen, "m_ShoreDIO"));
+                WaitFor(() => DeviceWord("GPM", 105) == word);
+                Thread.Sleep(1000);
+                m_Panel.Ui(() => Assert.Equal(word == 0x12340001u, ((Neo.ApplicationFramework.Controls.Controls.CheckBox)Field(screen, "m_ShoreDIO")).Checked));
+            }
+        }
     }
 }

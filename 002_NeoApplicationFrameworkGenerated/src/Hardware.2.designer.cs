@@ -148,9 +148,9 @@ namespace Neo.ApplicationFramework.Generated {
         
         private void ShoreDIO_Click(object sender, System.EventArgs e) {
             if(ShoreDIO.Checked) {
-                Globals.Tags.data0105.Value |= 0x00010000;
+                Globals.Tags.data0105.Value |= 0x00000001;
             } else {
-                Globals.Tags.data0105.Value &= ~0x00010000;
+                Globals.Tags.data0105.Value &= ~0x00000001;
             }
         }
     }

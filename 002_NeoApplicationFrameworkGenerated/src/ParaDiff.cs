@@ -134,17 +134,14 @@ namespace Neo.ApplicationFramework.Generated
             this.KuA1.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.KuA1_ValueChanged);
             this.V1A2.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.V1A2_ValueChanged);
             this.V2Bl.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.V2Bl_ValueChanged);
-            // From here the editable entries ku, a1, a2, v2, In2Limit, StartBlockTime,
+            // From here the editable entries ku, a1, v1, a2, v2, In2Limit, StartBlockTime,
             // SkalaDiffBild, Parameter and Delay1 are hooked to InputValueChanged, while the shown
             // values above are hooked to ValueChanged. Both events use the same
             // ValueChangedEventHandler type, so swapping one for the other still compiles and
             // nothing flags it.
             this.ku.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.ku_InputValueChanged);
             this.a1.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.a1_InputValueChanged);
-            // v1 is hooked to ValueChanged while its neighbours a1, a2 and v2 use
-            // InputValueChanged. When this list is edited, keep the event matched to what the v1
-            // handler is written for.
-            this.v1.ValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.v1_ValueChanged);
+            this.v1.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.v1_ValueChanged);
             this.a2.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.a2_InputValueChanged);
             this.v2.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.v2_InputValueChanged);
             this.In2Limit.InputValueChanged += new Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.In2Limit_InputValueChanged);

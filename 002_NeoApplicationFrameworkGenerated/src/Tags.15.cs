@@ -1831,6 +1831,8 @@ namespace Neo.ApplicationFramework.Generated
             this.data1101.Connect("GPM500", "GPM", "ILD1101");
             this.data1102.Connect("GPM500", "GPM", "ILD1102");
             this.data1103.Connect("GPM500", "GPM", "ILD1103");
+            // ParaWindow is GPM500's indexed item (ILD0, index register 1): GPM word 0 + the value of Tags.Index.
+            this.ParaWindow.Connect("GPM500", "GPM", "ILD0", 1);
         }
 
         /// <summary>
@@ -3568,6 +3570,8 @@ namespace Neo.ApplicationFramework.Generated
             this.dpm0918.Connect("GPM500", "DPM", "ILD918");
             this.dpm0919.Connect("GPM500", "DPM", "ILD919");
             this.dpm0920.Connect("GPM500", "DPM", "ILD920");
+            // dpmWindow is DPM word 0 + the value of index register 2, Tags.IndexDPM.
+            this.dpmWindow.Connect("GPM500", "DPM", "ILD0", 2);
         }
     }
 }

@@ -410,7 +410,8 @@ namespace Neo.ApplicationFramework.Controls.Controls
     /// <summary>
     /// A numeric value shown in its DisplayFormat between Prefix and Suffix. Unless ReadOnly, a tap opens
     /// an input field; an entered value (within MinValue..MaxValue when set) becomes Value and raises
-    /// ValueChanged, PropertyChanged("Value") and InputValueChanged.
+    /// InputValueChanged after it. Any new Value (input, the screen's code, a binding) raises
+    /// PropertyChanged("Value") and ValueChanged.
     /// </summary>
     public class AnalogNumeric : TextBox
     {
@@ -549,11 +550,17 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (ValidateValueOnInput && !IsInRange(value))
                 return;
             VariantValue oldValue = ToVariant(m_Value);
-            SetValue(value);
-            OnPropertyChanged("Value");
+            if (!SetValue(value))
+                OnPropertyChanged("Value");
             ValueChangedEventHandler handler = InputValueChanged;
             if (handler != null)
                 handler(this, new ValueChangedEventArgs(ToVariant(m_Value), oldValue));
+        }
+
+        /// <summary>Leaves the field without a value, so the next value it takes is reported as new.</summary>
+        internal void ClearValue()
+        {
+            m_Value = null;
         }
 
         private bool IsInRange(object value)
@@ -565,20 +572,23 @@ namespace Neo.ApplicationFramework.Controls.Controls
             return (!m_HasMinValue || number >= m_MinValue) && (!m_HasMaxValue || number <= m_MaxValue);
         }
 
-        private void SetValue(object value)
+        /// <summary>Takes a new value: reports it (PropertyChanged, so a binding writes it to its tag), then raises ValueChanged.</summary>
+        private bool SetValue(object value)
         {
             if (value is VariantValue)
                 value = ((VariantValue)value).Value;
             object oldValue = m_Value;
             if (oldValue != null && value != null && ToVariant(oldValue) == ToVariant(value) && (oldValue.GetType() == value.GetType() || !(oldValue is string || value is string)))
-                return;
+                return false;
             if (oldValue == null && value == null)
-                return;
+                return false;
             m_Value = value;
             Redraw();
+            OnPropertyChanged("Value");
             ValueChangedEventHandler handler = ValueChanged;
             if (handler != null)
                 handler(this, new ValueChangedEventArgs(ToVariant(value), ToVariant(oldValue)));
+            return true;
         }
 
         private static VariantValue ToVariant(object value)
@@ -597,7 +607,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A check box: a tap toggles Checked (reported by PropertyChanged("Checked")), then raises Click.</summary>
+    /// <summary>A check box: a tap toggles Checked (any change is reported by PropertyChanged("Checked")), then raises Click.</summary>
     public class CheckBox : FontObject
     {
         private bool m_Checked;
@@ -619,6 +629,7 @@ namespace Neo.ApplicationFramework.Controls.Controls
                     return;
                 m_Checked = value;
                 Redraw();
+                OnPropertyChanged("Checked");
                 EventHandler handler = CheckedChanged;
                 if (handler != null)
                     handler(this, EventArgs.Empty);
@@ -646,7 +657,6 @@ namespace Neo.ApplicationFramework.Controls.Controls
             if (!IsActive)
                 return;
             Checked = !Checked;
-            OnPropertyChanged("Checked");
             base.OnClick(e);
         }
 

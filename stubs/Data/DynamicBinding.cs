@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Interfaces.Events;
+using Neo.ApplicationFramework.Tools.OpcClient;
 using FrameworkUpdateMode = Neo.ApplicationFramework.Interfaces.DataSourceUpdateMode;
 using FormsUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
 
@@ -13,7 +14,8 @@ namespace Neo.ApplicationFramework.Common.Data
 {
     /// <summary>
     /// Binds the property PropertyName of an owner to the member DataMember ("Value") of DataSource. The
-    /// property gets the source value through Converter now and on every ValueChanged of the source;
+    /// property gets the source value through Converter when the binding is connected (an object of a
+    /// screen not yet shown: when the screen first shows) and on every ValueChanged of the source;
     /// unless the mode is Never, a PropertyChanged of the owner for that property writes the property
     /// back (through the converter) to the source. The owner is set when the binding is added to the
     /// owner's DynamicBindingCollection (a control moves a binding added to its Windows Forms
@@ -104,17 +106,19 @@ namespace Neo.ApplicationFramework.Common.Data
             if (notifying != null && UpdateMode != FrameworkUpdateMode.Never)
                 notifying.PropertyChanged += OnOwnerPropertyChanged;
 
-            // A two-way binding leaves the owner's value as it is while its tag has never been given one.
-            if (UpdateMode == FrameworkUpdateMode.Never || SourceHasValue())
+            if (!Neo.ApplicationFramework.Controls.Controls.Form.HoldsValue(owner, this))
                 PushToOwner();
         }
 
-        private bool SourceHasValue()
+        /// <summary>True when the source is a tag joined to a device word.</summary>
+        internal bool ReadsDeviceWord
         {
-            DataItemProxy proxy = m_Source as DataItemProxy;
-            object item = proxy != null ? proxy.Item : m_Source;
-            PropertyInfo hasValue = item != null ? item.GetType().GetProperty("HasValue", typeof(bool)) : null;
-            return hasValue == null || (bool)hasValue.GetValue(item, null);
+            get
+            {
+                DataItemProxy proxy = m_Source as DataItemProxy;
+                GlobalDataItem tag = proxy != null ? proxy.Item as GlobalDataItem : null;
+                return tag != null && tag.ControllerName != null;
+            }
         }
 
         /// <summary>Disconnects the binding from its owner and source.</summary>

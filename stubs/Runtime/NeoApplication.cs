@@ -14,7 +14,7 @@ namespace Neo.ApplicationFramework.Common.Runtime
     /// <summary>
     /// Runs the panel: the main screen opens with the project's title, frame, place and size (the
     /// screens shown later take over the window's bounds and frame), and the message loop ends when the
-    /// last visible screen window has been closed.
+    /// last visible screen window has been closed; an exception in a handler is reported and the loop goes on.
     /// </summary>
     public static class NeoApplication
     {
@@ -54,8 +54,16 @@ namespace Neo.ApplicationFramework.Common.Runtime
             }
             m_Context = new ApplicationContext();
             screen.Adapter.Show();
+            Application.ThreadException += OnThreadException;
             Application.Run(m_Context);
+            Application.ThreadException -= OnThreadException;
             m_Context = null;
+        }
+
+        /// <summary>An exception a handler of the message loop let out is logged and shown; the panel goes on.</summary>
+        private static void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            GlobalsBase.ManageUnhandledException(e.Exception, true);
         }
 
         /// <summary>The frame of the panel's window that the project's border style names.</summary>

@@ -25,7 +25,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         public string Name { get; protected set; }
 
         /// <summary>True once the item has been given a value.</summary>
-        public bool HasValue { get; private set; }
+        public bool HasValue { get; protected set; }
 
         /// <summary>The item's value; setting a value that differs from the old one raises ValueChanged.</summary>
         public virtual VariantValue Value

@@ -141,11 +141,12 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
 
     /// <summary>
     /// An item of a controller: a name and an address of its own module (ID): "ILDn" is word n,
-    /// "ILXn.VALID" is whether word n has a value.
+    /// "ILXn.VALID" is whether word n has a value. An index register number other than 0 names the
+    /// register whose value shifts the address (the tag joined to the item gives it, GlobalDataItem.Connect).
     /// </summary>
     public class DataItem : DataItemBase, IDataItem
     {
-        public DataItem(string name, string address, BEDATATYPE dataType, int size, int offset, int gain, int decimals, bool alwaysActive)
+        public DataItem(string name, string address, BEDATATYPE dataType, int size, int offset, int gain, int indexRegisterNumber, bool alwaysActive)
             : base(name)
         {
             Address = address;

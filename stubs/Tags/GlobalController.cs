@@ -1,7 +1,8 @@
 // Stand-in of the runtime framework: the global tag database (base of the program's Tags), its poll
 // groups and index registers. After EndInit it calls the [ChangeHandler("tag", ...)] methods of the
 // subclass whenever that tag's value changes, creates the controllers its index registers name, and
-// reads the tags joined to a controller word at their poll group's interval.
+// reads the tags joined to a controller word at their poll group's interval. A tag joined through an
+// index register is read again as soon as the register's tag changes.
 using System;
 using Neo.ApplicationFramework.Common.Runtime;
 using System.Collections.Generic;
@@ -57,6 +58,8 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             }
             foreach (GlobalDataItem item in GlobalDataItems.Where(item => item != null && item.Controller == null && item.ControllerName != null))
                 item.Controller = m_Controllers.FirstOrDefault(controller => controller.Name == item.ControllerName) ?? DataSourceContainer.Find(item.ControllerName);
+            foreach (GlobalDataItem item in GlobalDataItems.Where(item => item != null && item.IndexRegisterNumber != 0))
+                ConnectIndexRegister(item);
             StartPolling();
         }
 
@@ -113,6 +116,20 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                     item.ValueChanged += (ValueChangedEventHandler)Delegate.CreateDelegate(typeof(ValueChangedEventHandler), this, method);
                 }
             }
+        }
+
+        /// <summary>Gives the tag the tag of its controller's index register ("Tags.Index") and reads the tag again whenever that changes.</summary>
+        private void ConnectIndexRegister(GlobalDataItem item)
+        {
+            IndexRegister register = IndexRegisters.FirstOrDefault(candidate => candidate.ControllerName == item.ControllerName && candidate.IndexNumber == item.IndexRegisterNumber);
+            string connection = register?.DataConnection ?? "";
+            item.IndexItem = FindItem(connection.Substring(connection.IndexOf('.') + 1));
+            if (item.IndexItem == null)
+            {
+                RuntimeLog.Write("tags: " + item.Name + " names no index register " + item.IndexRegisterNumber + " of " + item.ControllerName + " with a tag");
+                return;
+            }
+            item.IndexItem.ValueChanged += delegate { item.Read(); };
         }
 
         private DataItemBase FindItem(string name)

@@ -1,7 +1,8 @@
 // Stand-in of the runtime framework: a tag of the global tag database (GlobalController).
 // A tag can be joined to a word of a module behind a controller (Connect): its controller then reads
-// the word into the tag at the tag's poll-group interval, and every value the panel sets is written to
-// the word.
+// the word into the tag at the tag's poll-group interval, and a value the panel sets that changes the
+// tag is written to the word. A tag joined through an index register reads and writes the word its address names plus
+// the value of the register's tag.
 using System;
 using System.Text.RegularExpressions;
 using Neo.ApplicationFramework.Interfaces;
@@ -35,6 +36,8 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             AccessRights = accessRights;
             PollGroupName = pollGroupName;
             Description = description;
+            // A panel tag starts with its initial value; a tag joined to a word has none until it is read.
+            HasValue = true;
         }
 
         public BEDATATYPE DataType { get; private set; }
@@ -54,21 +57,33 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         /// <summary>The word of the module the tag reads.</summary>
         public int Word { get; private set; }
 
+        /// <summary>The controller's index register whose value shifts the word (0: none).</summary>
+        public short IndexRegisterNumber { get; private set; }
+
+        /// <summary>The tag that gives the index register's value (set when the tag database ends its set-up).</summary>
+        public DataItemBase IndexItem { get; internal set; }
+
+        /// <summary>The word the tag reads and writes now: Word plus the index register's value.</summary>
+        public int Address
+        {
+            get { return Word + (IndexItem != null ? (int)IndexItem.Value : 0); }
+        }
+
         /// <summary>True when the tag reads whether the word has a value (address ILXn.VALID), not the word.</summary>
         public bool ReadsValidity { get; private set; }
 
         /// <summary>
-        /// Every value the panel sets is written to the joined word (also an unchanged one: a command
-        /// written twice reaches the device twice).
+        /// A value the panel sets is written to the joined word when it changes the tag's value (or the
+        /// tag has none yet): setting the value the tag already holds writes nothing.
         /// </summary>
         public override VariantValue Value
         {
             get { return base.Value; }
             set
             {
-                SetValue(value);
-                if (!m_Reading && Controller != null && !ReadsValidity)
-                    Controller.WriteWord(Module, Word, ToDeviceWord(value.Value));
+                bool hadValue = HasValue;
+                if ((SetValue(value) || !hadValue) && !m_Reading && Controller != null && !ReadsValidity)
+                    Controller.WriteWord(Module, Address, ToDeviceWord(value.Value));
             }
         }
 
@@ -84,16 +99,21 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
                 throw new ArgumentException("address must be ILDn or ILXn.VALID: " + address, "address");
             Controller = controller;
             ControllerName = controller != null ? controller.Name : null;
+            HasValue = false;
             Module = module;
             Word = word;
             ReadsValidity = readsValidity;
         }
 
-        /// <summary>Joins the tag as Connect does, to the controller of that name, found when the tag database ends its set-up.</summary>
-        public void Connect(string controllerName, string module, string address)
+        /// <summary>
+        /// Joins the tag as Connect does, to the controller of that name, found when the tag database ends
+        /// its set-up; with an index register number, the word is shifted by that register's value.
+        /// </summary>
+        public void Connect(string controllerName, string module, string address, short indexRegisterNumber = 0)
         {
             Connect((DataSourceContainer)null, module, address);
             ControllerName = controllerName;
+            IndexRegisterNumber = indexRegisterNumber;
         }
 
         /// <summary>The name of the controller the tag is joined to (set by Connect).</summary>
@@ -132,7 +152,7 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             if (Controller == null || !Controller.Active)
                 return false;
             uint word;
-            bool has = Controller.ReadWord(Module, Word, out word);
+            bool has = Controller.ReadWord(Module, Address, out word);
             if (!has && !ReadsValidity)
                 return false;
             m_Reading = true;
