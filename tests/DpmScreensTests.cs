@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Neo.ApplicationFramework.Device;
 using Neo.ApplicationFramework.Generated;
 using Xunit;
+using static Tests.ScreenSteps;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 using ScreenControl = Neo.ApplicationFramework.Controls.Controls.Control;
 
@@ -50,9 +51,9 @@ namespace Tests
             });
 
             m_Panel.Ui(() => Tap(screen, "CheckBox2"));
-            Assert.Equal(0x00070019u, DeviceWord(17));
+            Assert.Equal(0x00070019u, DeviceWord("DPM", 17));
             m_Panel.Ui(() => Enter(screen, "Delay1", "7"));
-            Assert.Equal(0x00070046u, DeviceWord(17));
+            Assert.Equal(0x00070046u, DeviceWord("DPM", 17));
         }
 
         // Each mode check box is its own handler: it sets and clears its bit (16 + bit) of its slot's word
@@ -73,9 +74,9 @@ namespace Tests
             ShowDeviceWord(screen, delay, word, start, 4.6);
 
             m_Panel.Ui(() => Tap(screen, checkBox));
-            Assert.Equal(start | (1u << (16 + bit)), DeviceWord(word));
+            Assert.Equal(start | (1u << (16 + bit)), DeviceWord("DPM", word));
             m_Panel.Ui(() => Tap(screen, checkBox));
-            Assert.Equal(start, DeviceWord(word));
+            Assert.Equal(start, DeviceWord("DPM", word));
         }
 
         // The delay goes in tenths of a second into the low half, negative as 65536 + tenths; the mode half
@@ -91,7 +92,7 @@ namespace Tests
             ShowDeviceWord(screen, delay, word, 0x00C10007, 0.7);
 
             m_Panel.Ui(() => Enter(screen, delay, input));
-            Assert.Equal(0x00C10000u | tenths, DeviceWord(word));
+            Assert.Equal(0x00C10000u | tenths, DeviceWord("DPM", word));
         }
 
         // Slot 3's EMG box (CheckBox207) drives bit 6 of the slot's mode half (bit 22 of the word).
@@ -118,9 +119,9 @@ namespace Tests
             ShowDeviceWord(screen, "Wort3", word, 0x00210011, null);
 
             m_Panel.Ui(() => Tap(screen, "CheckBox207"));
-            Assert.Equal(0x00610011u, DeviceWord(word));
+            Assert.Equal(0x00610011u, DeviceWord("DPM", word));
             m_Panel.Ui(() => Tap(screen, "CheckBox207"));
-            Assert.Equal(0x00210011u, DeviceWord(word));
+            Assert.Equal(0x00210011u, DeviceWord("DPM", word));
         }
 
         // The three DPM* screens put each value into its 16-bit half (or byte) of the word and keep the rest.
@@ -137,7 +138,7 @@ namespace Tests
             ShowDeviceWord(screen, readout, word, start, null);
 
             m_Panel.Ui(() => Enter(screen, input, text));
-            Assert.Equal(expected, DeviceWord(word));
+            Assert.Equal(expected, DeviceWord("DPM", word));
         }
 
         [Fact]
@@ -147,9 +148,9 @@ namespace Tests
             ShowDeviceWord(screen, "DW61", 61, 0x00000190, null);
 
             m_Panel.Ui(() => Tap(screen, "OverspeedCB"));
-            Assert.Equal(0x00010190u, DeviceWord(61));
+            Assert.Equal(0x00010190u, DeviceWord("DPM", 61));
             m_Panel.Ui(() => Tap(screen, "OverspeedCB"));
-            Assert.Equal(0x00000190u, DeviceWord(61));
+            Assert.Equal(0x00000190u, DeviceWord("DPM", 61));
         }
 
         /// <summary>Opens the screen through its entry in Parameter_Menu, as the operator does.</summary>
@@ -157,14 +158,9 @@ namespace Tests
         {
             return m_Panel.Ui(() =>
             {
-                Globals.Parameter_Menu.Show();
-                Form menu = Form.CurrentScreen;
-                object actionMenu = menu.GetType().GetField("m_ActionMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
-                object group = ((IList)actionMenu.GetType().GetProperty("Groups").GetValue(actionMenu))[4];
-                object item = ((IList)group.GetType().GetProperty("Items").GetValue(group))[Array.IndexOf(m_MenuEntries, screenName)];
-                item.GetType().GetMethod("PerformSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
-                Assert.Equal(screenName, Form.CurrentScreen.GetType().Name);
-                return Form.CurrentScreen;
+                Form screen = OpenFromMenu(4, Array.IndexOf(m_MenuEntries, screenName));
+                Assert.Equal(screenName, screen.GetType().Name);
+                return screen;
             });
         }
 
@@ -190,75 +186,5 @@ namespace Tests
             }
         }
 
-        private static uint DeviceWord(int word)
-        {
-            uint value;
-            Assert.True(BusDevice.Instance.Read("DPM", word, out value));
-            return value;
-        }
-
-        private static ScreenControl Find(Form screen, string name)
-        {
-            MethodInfo find = typeof(Form).GetMethod("FindScreenControl", BindingFlags.Instance | BindingFlags.NonPublic);
-            ScreenControl control = (ScreenControl)find.Invoke(screen, new object[] { name });
-            Assert.True(control != null, screen.GetType().Name + " has no " + name);
-            return control;
-        }
-
-        private static object ControlValue(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            return control.GetType().GetProperty("Value").GetValue(control);
-        }
-
-        private static bool Checked(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            return (bool)control.GetType().GetProperty("Checked").GetValue(control);
-        }
-
-        /// <summary>
-        /// The operator taps the object: a drawn object gets the tap from the screen at its middle, a child
-        /// window (a check box) is clicked itself.
-        /// </summary>
-        private static void Tap(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            if (control.Parent != null)
-            {
-                Invoke(control, "OnClick", EventArgs.Empty);
-                return;
-            }
-            Rectangle bounds = (Rectangle)typeof(ScreenControl).GetProperty("ScreenBounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
-            var at = new MouseEventArgs(MouseButtons.Left, 1, bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2, 0);
-            Invoke(screen, "OnMouseDown", at);
-            Invoke(screen, "OnMouseUp", at);
-        }
-
-        /// <summary>The operator taps the value field, types the text into the input field and presses Enter.</summary>
-        private static void Enter(Form screen, string name, string text)
-        {
-            Tap(screen, name);
-            System.Windows.Forms.TextBox editor = AllChildren(screen).OfType<System.Windows.Forms.TextBox>().FirstOrDefault(box => box.Focused || box.Visible);
-            Assert.True(editor != null, "no input field opened over " + name);
-            editor.Text = text;
-            Invoke(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-        }
-
-        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> AllChildren(System.Windows.Forms.Control parent)
-        {
-            foreach (System.Windows.Forms.Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (System.Windows.Forms.Control inner in AllChildren(child))
-                    yield return inner;
-            }
-        }
-
-        private static void Invoke(object target, string method, EventArgs args)
-        {
-            MethodInfo handler = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() == typeof(EventArgs) ? typeof(EventArgs) : args.GetType() }, null);
-            handler.Invoke(target, new object[] { args });
-        }
     }
 }

@@ -10,6 +10,7 @@ using Neo.ApplicationFramework.Device;
 using Neo.ApplicationFramework.Generated;
 using Neo.ApplicationFramework.Tools.OpcClient;
 using Xunit;
+using static Tests.ScreenSteps;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 using ScreenControl = Neo.ApplicationFramework.Controls.Controls.Control;
 
@@ -62,13 +63,13 @@ namespace Tests
             ShowDeviceWord(screen, "DWpar1", 9, 0x006E00C8);
             m_Panel.Ui(() => Assert.Equal(110.0, Convert.ToDouble(ControlValue(screen, "Limit1"))));
             m_Panel.Ui(() => Enter(screen, "Limit1", "120"));
-            Assert.Equal(0x007800C8u, DeviceWord(9));
+            Assert.Equal(0x007800C8u, DeviceWord("GPM", 9));
 
             // Its function flags are the low half of word 54 (the high half is the neighbour's).
             ShowDeviceWord(screen, "Function1", 54, 0x12340021);
             m_Panel.Ui(() => Assert.True(Checked(screen, "CheckBox1")));
             m_Panel.Ui(() => Tap(screen, "CheckBox3"));
-            Assert.Equal(0x12340025u, DeviceWord(54));
+            Assert.Equal(0x12340025u, DeviceWord("GPM", 54));
         }
 
         [Fact]
@@ -79,11 +80,11 @@ namespace Tests
             ShowDeviceWord(screen, "DWpar1", 5, 0x00640096);
             m_Panel.Ui(() => Assert.Equal(1.5, Convert.ToDouble(ControlValue(screen, "Delay1")), 6));
             m_Panel.Ui(() => Enter(screen, "Delay1", "3"));
-            Assert.Equal(0x0064012Cu, DeviceWord(5));
+            Assert.Equal(0x0064012Cu, DeviceWord("GPM", 5));
 
             ShowDeviceWord(screen, "Function2", 53, 0x00045678);
             m_Panel.Ui(() => Tap(screen, "CheckBox101"));
-            Assert.Equal(0x00055678u, DeviceWord(53));
+            Assert.Equal(0x00055678u, DeviceWord("GPM", 53));
         }
 
         // An entered limit or delay goes, scaled, into its half of the stage's word, a negative one as
@@ -102,7 +103,7 @@ namespace Tests
             ShowDeviceWord(screen, register, word, start);
 
             m_Panel.Ui(() => Enter(screen, input, text));
-            Assert.Equal(expected, DeviceWord(word));
+            Assert.Equal(expected, DeviceWord("GPM", word));
         }
 
         // A function box sets and clears its bit of Parameter (boxes 1-16) or Parameter4 (101-116), in the
@@ -119,9 +120,9 @@ namespace Tests
             ShowDeviceWord(screen, register, word, start);
 
             m_Panel.Ui(() => Tap(screen, checkBox));
-            Assert.Equal(start | bit, DeviceWord(word));
+            Assert.Equal(start | bit, DeviceWord("GPM", word));
             m_Panel.Ui(() => Tap(screen, checkBox));
-            Assert.Equal(start, DeviceWord(word));
+            Assert.Equal(start, DeviceWord("GPM", word));
         }
 
         // The alarm word holds two alarms, the even one in the low half and the odd one in the high half:
@@ -162,15 +163,9 @@ namespace Tests
             }
             return m_Panel.Ui(() =>
             {
-                Globals.Parameter_Menu.Show();
-                Form menu = Form.CurrentScreen;
-                object actionMenu = menu.GetType().GetField("m_ActionMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
-                int[] entry = m_MenuEntries[screenName];
-                object group = ((IList)actionMenu.GetType().GetProperty("Groups").GetValue(actionMenu))[entry[0]];
-                object item = ((IList)group.GetType().GetProperty("Items").GetValue(group))[entry[1]];
-                item.GetType().GetMethod("PerformSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
-                Assert.Equal(screenName, Form.CurrentScreen.GetType().Name);
-                return Form.CurrentScreen;
+                Form screen = OpenFromMenu(m_MenuEntries[screenName][0], m_MenuEntries[screenName][1]);
+                Assert.Equal(screenName, screen.GetType().Name);
+                return screen;
             });
         }
 
@@ -190,80 +185,6 @@ namespace Tests
             }
         }
 
-        private static uint DeviceWord(int word)
-        {
-            uint value;
-            Assert.True(BusDevice.Instance.Read("GPM", word, out value));
-            return value;
-        }
-
-        private static ScreenControl Find(Form screen, string name)
-        {
-            MethodInfo find = typeof(Form).GetMethod("FindScreenControl", BindingFlags.Instance | BindingFlags.NonPublic);
-            ScreenControl control = (ScreenControl)find.Invoke(screen, new object[] { name });
-            Assert.True(control != null, screen.GetType().Name + " has no " + name);
-            return control;
-        }
-
-        private static object ControlValue(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            return control.GetType().GetProperty("Value").GetValue(control);
-        }
-
-        private static bool Checked(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            return (bool)control.GetType().GetProperty("Checked").GetValue(control);
-        }
-
-        /// <summary>
-        /// The operator taps the middle of the object on the screen: a drawn object through the screen, an
-        /// object that is a window of its own (the check boxes) directly.
-        /// </summary>
-        private static void Tap(Form screen, string name)
-        {
-            ScreenControl control = Find(screen, name);
-            if (control.Parent != null)
-            {
-                var inside = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
-                Invoke(control, "OnMouseDown", inside);
-                Invoke(control, "OnMouseUp", inside);
-                Invoke(control, "OnClick", EventArgs.Empty);
-                return;
-            }
-            Rectangle bounds = (Rectangle)typeof(ScreenControl).GetProperty("ScreenBounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
-            var at = new MouseEventArgs(MouseButtons.Left, 1, bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2, 0);
-            Invoke(screen, "OnMouseDown", at);
-            Invoke(screen, "OnMouseUp", at);
-        }
-
-        /// <summary>The operator taps the value field, types the text into the input field and presses Enter.</summary>
-        private static void Enter(Form screen, string name, string text)
-        {
-            Tap(screen, name);
-            System.Windows.Forms.TextBox editor = AllChildren(screen).OfType<System.Windows.Forms.TextBox>().FirstOrDefault(box => box.Focused || box.Visible);
-            Assert.True(editor != null, "no input field opened over " + name);
-            editor.Text = text;
-            Invoke(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-        }
-
-        private static IEnumerable<System.Windows.Forms.Control> AllChildren(System.Windows.Forms.Control parent)
-        {
-            foreach (System.Windows.Forms.Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (System.Windows.Forms.Control inner in AllChildren(child))
-                    yield return inner;
-            }
-        }
-
-        private static void Invoke(object target, string method, EventArgs args)
-        {
-            MethodInfo handler = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null);
-            handler.Invoke(target, new object[] { args });
-        }
-
         // Word 48 holds v1 in the high half and a2 in the low half; only an entry writes it.
         [Fact]
         public void DifferentialWritesWord48OnlyOnAnEntryInV1AndKeepsA2()
@@ -275,9 +196,9 @@ namespace Tests
             // The device's word changes just before ParaDiff opens again (no poll in between).
             screen = m_Panel.Ui(() => { BusDevice.Instance.Write("GPM", 48, 0x00080002); return Open("ParaDiff"); });
             Thread.Sleep(1500);
-            Assert.Equal(0x00080002u, DeviceWord(48));
+            Assert.Equal(0x00080002u, DeviceWord("GPM", 48));
             m_Panel.Ui(() => Enter(screen, "v1", "3"));
-            Assert.Equal(0x00030002u, DeviceWord(48));
+            Assert.Equal(0x00030002u, DeviceWord("GPM", 48));
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Device;
 using Xunit;
+using static Tests.ScreenSteps;
 using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 using ScreenControl = Neo.ApplicationFramework.Controls.Controls.Control;
 
@@ -47,16 +48,16 @@ namespace Tests
             }
             m_Panel.Ui(() => message.Close());
             m_Panel.Ui(() => Assert.Same(screen, Form.CurrentScreen));
-            Assert.Equal(0x00210005u, DeviceWord(50));
+            Assert.Equal(0x00210005u, DeviceWord("GPM", 50));
         }
 
         [Fact]
         public void ModbusCommandEntryIsTakenAndWrittenWithTheExtension()
         {
             Form screen = Open(3, 3, "TestMODBUS");
-            m_Panel.Ui(() => Commit(OpenEditor(screen, "Extension", "2")));
-            m_Panel.Ui(() => Commit(OpenEditor(screen, "Command", "1A")));
-            Assert.Equal(0x0002001Au, DeviceWord(347));
+            m_Panel.Ui(() => Enter(screen, "Extension", "2"));
+            m_Panel.Ui(() => Enter(screen, "Command", "1A"));
+            Assert.Equal(0x0002001Au, DeviceWord("GPM", 347));
         }
 
         /// <summary>Shows the screen through its entry (group, item) in Parameter_Menu.</summary>
@@ -64,14 +65,9 @@ namespace Tests
         {
             return m_Panel.Ui(() =>
             {
-                Neo.ApplicationFramework.Generated.Globals.Parameter_Menu.Show();
-                Form menu = Form.CurrentScreen;
-                object actionMenu = menu.GetType().GetField("m_ActionMenu1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
-                object group = ((IList)actionMenu.GetType().GetProperty("Groups").GetValue(actionMenu))[groupIndex];
-                object item = ((IList)group.GetType().GetProperty("Items").GetValue(group))[itemIndex];
-                item.GetType().GetMethod("PerformSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
-                Assert.Equal(screenName, Form.CurrentScreen.GetType().Name);
-                return Form.CurrentScreen;
+                Form screen = OpenFromMenu(groupIndex, itemIndex);
+                Assert.Equal(screenName, screen.GetType().Name);
+                return screen;
             });
         }
 
@@ -90,40 +86,5 @@ namespace Tests
             }
         }
 
-        private static uint DeviceWord(int word)
-        {
-            uint value;
-            Assert.True(BusDevice.Instance.Read("GPM", word, out value));
-            return value;
-        }
-
-        private static ScreenControl Find(Form screen, string name)
-        {
-            MethodInfo find = typeof(Form).GetMethod("FindScreenControl", BindingFlags.Instance | BindingFlags.NonPublic);
-            return (ScreenControl)find.Invoke(screen, new object[] { name });
-        }
-
-        /// <summary>The operator taps the middle of the value field and types the text into the input field.</summary>
-        private static System.Windows.Forms.TextBox OpenEditor(Form screen, string name, string text)
-        {
-            Rectangle bounds = (Rectangle)typeof(ScreenControl).GetProperty("ScreenBounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Find(screen, name));
-            var at = new MouseEventArgs(MouseButtons.Left, 1, bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2, 0);
-            Invoke(screen, "OnMouseDown", at);
-            Invoke(screen, "OnMouseUp", at);
-            System.Windows.Forms.TextBox editor = screen.Controls.OfType<System.Windows.Forms.TextBox>().Single();
-            editor.Text = text;
-            return editor;
-        }
-
-        private static void Commit(System.Windows.Forms.TextBox editor)
-        {
-            Invoke(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-        }
-
-        private static void Invoke(object target, string method, EventArgs args)
-        {
-            MethodInfo handler = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null);
-            handler.Invoke(target, new object[] { args });
-        }
     }
 }
