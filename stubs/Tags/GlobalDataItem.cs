@@ -1,8 +1,8 @@
 // Stand-in of the runtime framework: a tag of the global tag database (GlobalController).
 // A tag can be joined to a word of a module behind a controller (Connect): its controller then reads
 // the word into the tag at the tag's poll-group interval, and a value the panel sets that changes the
-// tag is written to the word. A tag joined through an index register reads and writes the word its address names plus
-// the value of the register's tag.
+// tag is written to the word. A tag joined through an index register reads and writes the word its
+// address names plus the value of the register's tag.
 using System;
 using System.Text.RegularExpressions;
 using Neo.ApplicationFramework.Interfaces;
