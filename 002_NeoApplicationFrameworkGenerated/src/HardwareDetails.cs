@@ -456,7 +456,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_CheckBox1.ForeColor = System.Drawing.Color.Black;
             this.m_CheckBox1.Location = new System.Drawing.Point(24, 3);
             this.m_CheckBox1.Name = "m_CheckBox1";
-            this.m_CheckBox1.Size = new System.Drawing.Size(107, 35);
+            this.m_CheckBox1.Size = new System.Drawing.Size(107, 15);
             this.m_CheckBox1.TabIndex = 2147483647;
             this.m_CheckBox1.VisibleDynamicsValue = true;
             // 
