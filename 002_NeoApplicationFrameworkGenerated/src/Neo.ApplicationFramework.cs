@@ -188,11 +188,11 @@ namespace Neo.ApplicationFramework.Generated {
 
             if (raw < 0) {
                 // This encodes the delay as 16-bit two's complement in hundredths. For example,
-                // -1.5 becomes 65536 - 150 = 65386 (0xFF6A). The int cast truncates toward zero,
-                // so -1.555 gives -155.
-                castLow = (uint)(65536 + (int)(100 * raw));
+                // -1.5 becomes 65536 - 150 = 65386 (0xFF6A). The product is rounded to the
+                // nearest hundredth before the cast.
+                castLow = (uint)(65536 + (int)Math.Round(100 * raw));
             } else {
-                castLow = (uint)(100 * raw);
+                castLow = (uint)Math.Round(100 * raw);
             }
 
             // Only the low 16 bits of the new delay are kept. The limit in the upper half of
