@@ -237,8 +237,9 @@ namespace Neo.ApplicationFramework.Generated
         
         /// <summary>
         /// Every InputValueChanged handler reverses its decoder. It scales up, truncates toward
-        /// zero, stores a negative n as 65536 + n, then writes one 16-bit half into the tag with
-        /// the other half copied from the DW control.
+        /// zero (the hundredths fields round to the nearest step instead), stores a negative n as
+        /// 65536 + n, then writes one 16-bit half into the tag with the other half copied from
+        /// the DW control.
         /// </summary>
         private void RatedSpeed_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
@@ -467,11 +468,11 @@ namespace Neo.ApplicationFramework.Generated
             if(val < 0)
             {
                 // Scale 100 matches the 0.01 decoder: -1.5 becomes -150, stored as 65386.
-                value = (uint)(65536 + ((int)(100*val)));
+                value = (uint)(65536 + ((int)Math.Round(100*val)));
             }
             else
             {
-                value = (uint)(100*val);
+                value = (uint)Math.Round(100*val);
             }
             // The high half of data0137 is copied from DW8037, although this screen never shows
             // it.
@@ -505,11 +506,11 @@ namespace Neo.ApplicationFramework.Generated
             {
                 // Scale 100 matches KTP's 0.01 decoder, while KL in the high half stays at scale
                 // 1.
-                value = (uint)(65536 + ((int)(100*val)));
+                value = (uint)(65536 + ((int)Math.Round(100*val)));
             }
             else
             {
-                value = (uint)(100*val);
+                value = (uint)Math.Round(100*val);
             }
             Globals.Tags.data0138.Value = ((value & 0x0000FFFF) + (input & 0xFFFF0000));
         }
