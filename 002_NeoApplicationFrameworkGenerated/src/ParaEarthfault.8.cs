@@ -320,10 +320,10 @@ namespace Neo.ApplicationFramework.Generated {
                 // The limit is scaled by 100 to match the hundredths that DWpar1_ValueChanged
                 // decodes from the high word. For example, −1.5 gives −150, which is stored as
                 // 65386.
-                RegValue = ((uint)((65536 + ((int)((100 * Limit1Value))))));
+                RegValue = ((uint)((65536 + ((int)(global::System.Math.Round(100 * Limit1Value))))));
             }
             else {
-                RegValue = ((uint)((100 * Limit1Value)));
+                RegValue = ((uint)(global::System.Math.Round(100 * Limit1Value)));
             }
             // Limit1 owns the high word of data0023, and the low word is kept from DWpar1. The
             // order of the delay and limit edits does not matter, because each edit rebuilds the
@@ -366,10 +366,10 @@ namespace Neo.ApplicationFramework.Generated {
             if ((Limit2Value < 0)) {
                 // Limit2 uses the same encoding as Limit1, with DWpar2 supplying the kept low word
                 // of data0024.
-                RegValue = ((uint)((65536 + ((int)((100 * Limit2Value))))));
+                RegValue = ((uint)((65536 + ((int)(global::System.Math.Round(100 * Limit2Value))))));
             }
             else {
-                RegValue = ((uint)((100 * Limit2Value)));
+                RegValue = ((uint)(global::System.Math.Round(100 * Limit2Value)));
             }
             global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = (((((((uint)(RegValue)) 
                             & 65535) 
