@@ -422,6 +422,7 @@ public partial class ParaKurzschluss : Neo.ApplicationFramework.Controls.Control
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox7, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox8, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox9, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox10, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox11, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox12, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_CheckBox13, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(Neo.ApplicationFramework.Interfaces.SecurityGroups.Technology)));
