@@ -257,8 +257,8 @@ namespace Neo.ApplicationFramework.Generated
 
 
 		/// <summary>
-		/// Encodes the delay into the low half and keeps the high half of DWpar1. The (int) cast
-		/// truncates toward zero, so 1.239 becomes 123. A negative value is stored as two's
+		/// Encodes the delay into the low half and keeps the high half of DWpar1. The value is
+		/// rounded to the nearest count, so 1.239 becomes 124. A negative value is stored as two's
 		/// complement, so -0.5 becomes 0x10000 - 50 = 0xFFCE.
 		/// </summary>
 		private void Delay1_InputValueChanged(object sender, ValueChangedEventArgs e)
@@ -267,9 +267,9 @@ namespace Neo.ApplicationFramework.Generated
 			double floatVal = Convert.ToDouble(Delay1.Value);
 			uint lowVal = 0;
 			if(floatVal<0)
-				lowVal = (uint)(0x10000+(int)(100*floatVal));
+				lowVal = (uint)(0x10000+(int)Math.Round(100*floatVal));
 			else
-				lowVal = (uint)(100*floatVal);
+				lowVal = (uint)Math.Round(100*floatVal);
 
 			// Only the low 16 bits survive the mask. For the decode above to give the same delay
 			// back, the input must stay within -327.68 to 327.67.
@@ -302,9 +302,9 @@ namespace Neo.ApplicationFramework.Generated
 			double floatVal = Convert.ToDouble(Delay2.Value);
 			uint lowVal = 0;
 			if(floatVal<0)
-				lowVal = (uint)(0x10000+(int)(100*floatVal));
+				lowVal = (uint)(0x10000+(int)Math.Round(100*floatVal));
 			else
-				lowVal = (uint)(100*floatVal);
+				lowVal = (uint)Math.Round(100*floatVal);
 
 			Globals.Tags.data0014.Value = (lowVal & 0x0000FFFF) + (hexValue & 0xffff0000);
 		}
