@@ -130,10 +130,10 @@ namespace Neo.ApplicationFramework.Generated
             }
             if(low >= 32768) {
                 Globals.Tags.PowerRequestTB.Value = -1 * (65536 - low);
-                Globals.Tags.appPowerRequestTB.Value = (int)((-1d * (65536 - low))/this.PowerFactorRated);
+                Globals.Tags.appPowerRequestTB.Value = Math.Abs(this.PowerFactorRated) > 0.1 ? (int)((-1d * (65536 - low))/this.PowerFactorRated) : 0;
             } else {
                 Globals.Tags.PowerRequestTB.Value = low;
-                Globals.Tags.appPowerRequestTB.Value = (int)((low/this.PowerFactorRated));
+                Globals.Tags.appPowerRequestTB.Value = Math.Abs(this.PowerFactorRated) > 0.1 ? (int)((low/this.PowerFactorRated)) : 0;
             }
             Globals.Tags.PowerFactorRtd.Value = (double)this.PowerFactorRated;
             // All three S values are recomputed because they depend on the power factor that just
