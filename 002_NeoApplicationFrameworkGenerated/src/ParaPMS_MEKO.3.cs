@@ -170,7 +170,7 @@ namespace Neo.ApplicationFramework.Generated
 
 			// This converts the signed low half into an apparent value: a request of 400 at a
 			// power factor of 0.8 gives 500. The cast to int drops the fraction.
-			Globals.Tags.appPowerRequestTB.Value = (int)(tempP / PowerFactorRated);
+			Globals.Tags.appPowerRequestTB.Value = Math.Abs(PowerFactorRated) > 0.1 ? (int)(tempP / PowerFactorRated) : 0;
 			Globals.Tags.PowerFactorRtd.Value = PowerFactorRated;
 		}
 		// ESA_AF_NCU_GC-191 end
