@@ -718,7 +718,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = (uint)Globals.Tags.data0059.Value & 65535;
             uint val2 = (uint)Globals.Tags.data0059.Value & 4294901760;
-            uint absval = 65536 - val;
+            uint absval = (65536 - val) & 65535;
             Globals.Tags.data0059.Value = val2 + absval;
         }
         
@@ -740,7 +740,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = (uint)Globals.Tags.data0060.Value & 65535;
             uint val2 = (uint)Globals.Tags.data0060.Value & 4294901760;
-            uint absval = 65536 - val;
+            uint absval = (65536 - val) & 65535;
             Globals.Tags.data0060.Value = val2 + absval;
         }
         
