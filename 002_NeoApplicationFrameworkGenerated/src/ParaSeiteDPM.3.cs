@@ -173,7 +173,7 @@ public partial class ParaSeiteDPM : Neo.ApplicationFramework.Controls.Controls.F
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[93]", "- A093 -",
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[94]", "- A094 -",
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[95]", "EEPROM Failure   Function Byte",
-			"ParaSeiteDPM.ParameterDPMWheel.Texts[96]", "EEPROM Failure   Function Byte",
+			"ParaSeiteDPM.ParameterDPMWheel.Texts[96]", "EEPROM Failure   Delay time [1/10 s]",
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[97]", "Module/CAN0 Error   Function Byte",
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[98]", "Module/CAN0 Error   Delay time [1/10 s]",
 			"ParaSeiteDPM.ParameterDPMWheel.Texts[99]", "Checksum Error   Function Byte",
