@@ -314,11 +314,11 @@ namespace Neo.ApplicationFramework.Generated {
       uint neu = 0;
       if (val0024 < 0.0) {
         // A negative delay is stored as 16-bit two's complement in hundredths, so -0.5 becomes
-        // 65536 - 50 = 65486. The cast truncates toward zero, so 1.234 becomes 123.
-        neu = (uint)(65536 + (int)(100.0  * val0024));
+        // 65536 - 50 = 65486. The value is rounded to whole hundredths, so 1.234 becomes 123.
+        neu = (uint)(65536 + (int)Math.Round(100.0  * val0024));
        }
        else {
-            neu = (uint)((100.0  * val0024));
+            neu = (uint)Math.Round((100.0  * val0024));
 
        }
       // Only the low 16 bits of the delay are kept, so it fits -327.68 to 327.67. The limit in the
