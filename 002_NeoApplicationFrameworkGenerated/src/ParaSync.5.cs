@@ -491,13 +491,13 @@ uint value = System.Convert.ToUInt32(this.DWpar1.Value);
 			if (delay<0)
 			{
 				// This is the reverse of the DWpar1 decoding. A delay of -0.05 gives (int)(-5.0) =
-				// -5, and 65536 - 5 = 65531 = 0xFFFB. The (int) cast truncates toward zero, so any
-				// digits past hundredths are dropped.
-				ret = (uint) (65536 +  (int) (100*delay));
+				// -5, and 65536 - 5 = 65531 = 0xFFFB. The product is rounded to the nearest
+				// hundredth before the cast.
+				ret = (uint) (65536 +  (int) System.Math.Round(100*delay));
 			}
 			else
 			{
-				ret = (uint) (100*delay);
+				ret = (uint) System.Math.Round(100*delay);
 			}
 			// Only the high half is replaced. The low 16 bits are carried over from the current
 			// DWpar1 word, so whatever the device keeps there is written back unchanged into
