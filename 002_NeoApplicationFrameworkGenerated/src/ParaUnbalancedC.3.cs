@@ -192,13 +192,13 @@ namespace Neo.ApplicationFramework.Generated
 			if (dNumber < 0.0)
 			{
 				// Negative delays are stored as two's complement in 16 bits, so -1.5 becomes 65536
-				// - 150 = 65386 (0xFF6A). The int cast truncates toward zero, so 0.015 stores as
-				// 1.
-				highWord = (uint)(65536 + (int)(100.0 * dNumber));
+				// - 150 = 65386 (0xFF6A). The product is rounded to the nearest hundredth before
+				// the cast.
+				highWord = (uint)(65536 + (int)global::System.Math.Round(100.0 * dNumber));
 			}
 			else
 			{
-				highWord = (uint)(100.0 * dNumber);
+				highWord = (uint)global::System.Math.Round(100.0 * dNumber);
 			}
 			// Only the low word is replaced. The limit in the high word of DWpar1 is kept, so
 			// editing the delay does not disturb the limit.
@@ -228,11 +228,11 @@ namespace Neo.ApplicationFramework.Generated
 			uint highWord = 0;
 			if (dNumber < 0.0)
 			{
-				highWord = (uint)(65536 + (int)(100.0 * dNumber));
+				highWord = (uint)(65536 + (int)global::System.Math.Round(100.0 * dNumber));
 			}
 			else
 			{
-				highWord = (uint)(100.0 * dNumber);
+				highWord = (uint)global::System.Math.Round(100.0 * dNumber);
 			}
 			Globals.Tags.data0006.Value = (highWord & 0x0000FFFF) + (msWord & 0xFFFF0000);
 		}
