@@ -183,9 +183,9 @@ namespace Neo.ApplicationFramework.Generated
 			// 65536 - 150 = 65386 (0xFF6A) and 2.5 becomes 250. The casts truncate toward zero, so
 			// 1.234 stores as 123.
 			if (v < 0)
-			temp = (uint)(65536 + (int)(100d * v));
+			temp = (uint)(65536 + (int)(100m * (decimal)v));
 			else
-			temp = (uint)(100d * v);
+			temp = (uint)(100m * (decimal)v);
 			
 			// The limit half is kept from the current DWpar1 value, so only the delay word
 			// changes. The mask keeps only the low 16 bits of temp, so 700.00 (70000) stores as
@@ -216,9 +216,9 @@ namespace Neo.ApplicationFramework.Generated
 			double v = Convert.ToDouble(Delay2.Value);
 			uint temp = 0;
 			if (v < 0)
-			temp = (uint)(65536 + (int)(100d * v));
+			temp = (uint)(65536 + (int)(100m * (decimal)v));
 			else
-			temp = (uint)(100d * v);
+			temp = (uint)(100m * (decimal)v);
 			
 			// Same encoding as Delay1, written to data0012 with the limit half taken from DWpar2.
 			Globals.Tags.data0012.Value = ((temp  & 0x0000ffffu)+ (d  & 0xffff0000u));
