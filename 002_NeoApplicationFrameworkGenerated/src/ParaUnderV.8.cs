@@ -224,13 +224,13 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (TimeF1<0)
 			{
-				// A negative delay is stored as 16-bit two's complement in hundredths, truncated
-				// toward zero by the int cast. For example, -1.5 gives -150, then 65386 (0xFF6A).
-				TimeF1Int = (uint)(65536 + (int)(100 * TimeF1));
+				// A negative delay is stored as 16-bit two's complement in hundredths, rounded
+				// to the nearest hundredth. For example, -1.5 gives -150, then 65386 (0xFF6A).
+				TimeF1Int = (uint)(65536 + (int)Math.Round(100 * TimeF1));
 			}
 			else
 			{
-				TimeF1Int = (uint)(100 * TimeF1);
+				TimeF1Int = (uint)Math.Round(100 * TimeF1);
 			}
 			// Only the low half changes. The limit already in the high half of DWpar1 is kept so
 			// the write does not clear it.
@@ -266,11 +266,11 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (TimeF2<0)
 			{
-				TimeF2Int = (uint)(65536 + (int)(100 * TimeF2));
+				TimeF2Int = (uint)(65536 + (int)Math.Round(100 * TimeF2));
 			}
 			else
 			{
-				TimeF2Int = (uint)(100 * TimeF2);
+				TimeF2Int = (uint)Math.Round(100 * TimeF2);
 			}
 			Globals.Tags.data0008.Value = ((TimeF2Int & 0x0000FFFF) + (DWpar & 0xFFFF0000));
 		}
