@@ -1240,6 +1240,7 @@ namespace Neo.ApplicationFramework.Generated
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_MinLengthVoltage, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(2)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainVoltageSYNC, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(2)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_VoltageFactor, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(2)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_DeadbandVoltage, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(2)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_AcvoltBox, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(3)));
             this.SecurityExtender.SetSecurityGroupsRequired(this.m_PassVoltBox, ((Neo.ApplicationFramework.Interfaces.SecurityGroups)(3)));
         }
