@@ -222,9 +222,9 @@ namespace Neo.ApplicationFramework.Generated {
             uint castLow = 0;
 
             if (raw < 0) {
-                castLow = (uint)(65536 + (int)(100 * raw));
+                castLow = (uint)(65536 + (int)Math.Round(100 * raw));
             } else {
-                castLow = (uint)(100 * raw);
+                castLow = (uint)Math.Round(100 * raw);
             }
 
             Globals.Tags.data0028.Value = (castLow & 0x0000ffff) + (cast & 0xffff0000);

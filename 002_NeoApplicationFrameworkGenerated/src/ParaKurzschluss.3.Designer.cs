@@ -310,11 +310,11 @@ namespace Neo.ApplicationFramework.Generated
 				UInt32 bbb;
 				if( d < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)(100.0*d));
+					bbb=(UInt32)(0x10000 + (Int32)Math.Round(100.0*d));
 				}
 				else
 				{
-					bbb=(UInt32)(100.0*d);
+					bbb=(UInt32)Math.Round(100.0*d);
 				}
 				Globals.Tags.data0000.Value = ((bbb & 0x0000ffff)  + (Value & 0xffff0000));
 		}
@@ -368,11 +368,11 @@ namespace Neo.ApplicationFramework.Generated
 				UInt32 bbb;
 				if( d < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)(100.0*d));
+					bbb=(UInt32)(0x10000 + (Int32)Math.Round(100.0*d));
 				}
 				else
 				{
-					bbb=(UInt32)(100.0*d);
+					bbb=(UInt32)Math.Round(100.0*d);
 				}
 				Globals.Tags.data0001.Value = ((bbb & 0x0000ffff)  + (Value & 0xffff0000));
 		}

@@ -201,10 +201,10 @@ namespace Neo.ApplicationFramework.Generated {
             double MinLength_value = System.Convert.ToDouble(MinLength.Value);
             UInt32 MinLength_value_int = 0;
             if (MinLength_value < 0) {
-                MinLength_value_int = (UInt32)(65536 + (int)(1000 * MinLength_value));
+                MinLength_value_int = (UInt32)(65536 + (int)Math.Round(1000 * MinLength_value));
             }
             else {
-                MinLength_value_int = (UInt32)(1000 * MinLength_value);
+                MinLength_value_int = (UInt32)Math.Round(1000 * MinLength_value);
             }
             Globals.Tags.data0086.Value = ((MinLength_value_int & 0x0000FFFF) << 16) + (DW86_value & 0x0000FFFF);
         }

@@ -287,13 +287,13 @@ namespace Neo.ApplicationFramework.Generated
             if ((input < 0))
             {
                 // Stores a negative delay as 16-bit two's complement in hundredths, so -1.5
-                // becomes 65536 - 150 = 65386. The int cast truncates toward zero, so digits past
-                // the hundredths are dropped, not rounded.
-                word = ((uint)((65536 + ((int)((100 * input))))));
+                // becomes 65536 - 150 = 65386. The product is rounded to whole hundredths, so digits
+                // past the hundredths round.
+                word = ((uint)((65536 + ((int)System.Math.Round((100 * input))))));
             }
             else
             {
-                word = ((uint)((100 * input)));
+                word = ((uint)System.Math.Round((100 * input)));
             }
             // Replaces only the lower half and takes the upper half, the limit, from DWpar1, so a
             // delay edit keeps the limit. Only delays from -327.68 to 327.67 read back unchanged
@@ -336,11 +336,11 @@ namespace Neo.ApplicationFramework.Generated
             uint word = 0;
             if ((input < 0))
             {
-                word = ((uint)((65536 + ((int)((100 * input))))));
+                word = ((uint)((65536 + ((int)System.Math.Round((100 * input))))));
             }
             else
             {
-                word = ((uint)((100 * input)));
+                word = ((uint)System.Math.Round((100 * input)));
             }
             Globals.Tags.data0010.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((word & 65535) 
                         + (current & 4294901760)));

@@ -497,12 +497,12 @@ namespace Neo.ApplicationFramework.Generated
                 // mask turns into 0, so the stage reads back as active.
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)(100 * inputval));
+                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    // The delay is stored in hundredths, cut toward zero: 2.5 becomes 250.
-                    d = (uint)(100 * inputval);
+                    // The delay is stored in hundredths, rounded: 2.5 becomes 250.
+                    d = (uint)Math.Round(100 * inputval);
                 }
                 // Only the high half changes, and PT2's half is carried over from PT12d.
                 Globals.Tags.data0059.Value = ((d & 0xFFFF) << 16) + (val & 65535);
@@ -521,11 +521,11 @@ namespace Neo.ApplicationFramework.Generated
             {
                 if ((val & 0x8000) == 0x8000)
                 {
-                    d = (uint)(65536 - (int)(100 * inputval));
+                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)(100 * inputval);
+                    d = (uint)Math.Round(100 * inputval);
                 }
                 // Only the low half changes. 4294901760 is 0xFFFF0000, which keeps PT1's half
                 // together with its flag.
@@ -545,11 +545,11 @@ namespace Neo.ApplicationFramework.Generated
             {
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)(100 * inputval));
+                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)(100 * inputval);
+                    d = (uint)Math.Round(100 * inputval);
                 }
                 Globals.Tags.data0060.Value = ((d & 0xFFFF) << 16) + (val & 65535);
             }
@@ -567,11 +567,11 @@ namespace Neo.ApplicationFramework.Generated
             {
                 if ((val & 0x8000) == 0x8000)
                 {
-                    d = (uint)(65536 - (int)(100 * inputval));
+                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)(100 * inputval);
+                    d = (uint)Math.Round(100 * inputval);
                 }
                 Globals.Tags.data0060.Value = (d & 0xFFFF) + (val & 4294901760);
             }
@@ -589,11 +589,11 @@ namespace Neo.ApplicationFramework.Generated
             {
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)(100 * inputval));
+                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)(100 * inputval);
+                    d = (uint)Math.Round(100 * inputval);
                 }
                 Globals.Tags.data0061.Value = ((d & 0xFFFF) << 16) + (val & 65535);
             }

@@ -144,9 +144,9 @@ namespace Neo.ApplicationFramework.Generated
 			// Stored in hundredths to match the 0.01 scale used when decoding, so 1.25 becomes
 			// 125.
 			if(setTemp < 0)
-			low = (uint)(65536 + (int)(100*setTemp));
+			low = (uint)(65536 + (int)Math.Round(100*setTemp));
 			else
-			low = (uint)(100*setTemp);
+			low = (uint)Math.Round(100*setTemp);
 					
 			Globals.Tags.data0095.Value =(((low & 0xFFFF) << 16) + (high & 0xFFFF));
         }

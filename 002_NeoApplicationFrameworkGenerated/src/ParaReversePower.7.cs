@@ -20,9 +20,9 @@ namespace Neo.ApplicationFramework.Generated
           if (DelayDouble < 0){
               // A negative delay is stored as 16-bit two's complement in hundredths of a second.
               // For example, -1.5 becomes 65536 - 150 = 65386 (0xFF6A).
-              Delay = (uint)(65536 + (int)(100 * DelayDouble));
+              Delay = (uint)(65536 + (int)Math.Round(100 * DelayDouble));
           } else {
-              Delay = (uint)(100 * DelayDouble);
+              Delay = (uint)Math.Round(100 * DelayDouble);
           }
           // Only the low 16 bits change. The high half is copied from DWpar1 so the limit that
           // shares this word is kept.
@@ -51,9 +51,9 @@ namespace Neo.ApplicationFramework.Generated
           double DelayDouble = Convert.ToDouble(this.Delay2.Value);
           uint Delay = 0;
           if (DelayDouble < 0){
-              Delay = (uint)(65536 + (int)(100 * DelayDouble));
+              Delay = (uint)(65536 + (int)Math.Round(100 * DelayDouble));
           } else {
-              Delay = (uint)(100 * DelayDouble);
+              Delay = (uint)Math.Round(100 * DelayDouble);
           }
           Neo.ApplicationFramework.Generated.Globals.Tags.data0016.Value = (Delay & 0xFFFF) + (Hoch & 0xFFFF0000);
       }

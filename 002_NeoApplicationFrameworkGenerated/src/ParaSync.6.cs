@@ -91,12 +91,12 @@ namespace Neo.ApplicationFramework.Generated
 			{
 				// Negative frequency is scaled to hundredths before wrapping, so -0.5 becomes
 				// 65536 - 50 = 65486 (0xFFCE).
-				data91 = (uint)(65536 + (int)(100 * ai91));
+				data91 = (uint)(65536 + (int)Math.Round(100 * ai91));
 			}
 			else
 			{
 				// Stored in hundredths, so 1.25 becomes 125; the cast drops any further fraction.
-				data91 = (uint)(100 * ai91);
+				data91 = (uint)Math.Round(100 * ai91);
 			}
 			
 			// Combine the bit values with corresponding high word values

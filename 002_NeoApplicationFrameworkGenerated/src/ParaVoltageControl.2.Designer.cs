@@ -150,11 +150,11 @@ namespace Neo.ApplicationFramework.Generated
             uint l1 = 0;
             if (g2 < 0)
             {
-                l1=(uint)(65536 + (int)(1000 * g2));
+                l1=(uint)(65536 + (int)Math.Round(1000 * g2));
             }
             else
             {
-                l1 = (uint)(1000 * g2);
+                l1 = (uint)Math.Round(1000 * g2);
             }
             Globals.Tags.data0101.Value = (l1 & 0x0000FFFF) + (g1 & 0xFFFF0000);
         }

@@ -206,11 +206,11 @@ namespace Neo.ApplicationFramework.Generated
             var var_ZeitWertUINT = ((uint)(0));
             if ((var_ZeitWert < 0))
             {
-                var_ZeitWertUINT = ((uint)((65536 + ((int)((100 * var_ZeitWert))))));
+                var_ZeitWertUINT = ((uint)((65536 + ((int)Math.Round((100 * var_ZeitWert))))));
             }
             else
             {
-                var_ZeitWertUINT = ((uint)((100 * var_ZeitWert)));
+                var_ZeitWertUINT = ((uint)Math.Round((100 * var_ZeitWert)));
             }
             Globals.Tags.data0040.Value = ((VariantValue)((((var_ZeitWertUINT & (65535)) << (16)) + (var_ParaWert2 & (65535)))));
         }
@@ -226,11 +226,11 @@ namespace Neo.ApplicationFramework.Generated
             var var_ZeitWertUINT = ((uint)(0));
             if ((var_ZeitWert < 0))
             {
-                var_ZeitWertUINT = ((uint)((65536 + ((int)((100 * var_ZeitWert))))));
+                var_ZeitWertUINT = ((uint)((65536 + ((int)Math.Round((100 * var_ZeitWert))))));
             }
             else
             {
-                var_ZeitWertUINT = ((uint)((100 * var_ZeitWert)));
+                var_ZeitWertUINT = ((uint)Math.Round((100 * var_ZeitWert)));
             }
             Globals.Tags.data0040.Value = ((VariantValue)(((var_ZeitWertUINT & (65535)) + (var_ParaWert2 & (4294901760)))));
         }

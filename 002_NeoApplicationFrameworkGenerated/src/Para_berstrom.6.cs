@@ -352,8 +352,8 @@ namespace Neo.ApplicationFramework.Generated
         
         /// <summary>
         /// Packs delay 1 into the low half. The high half is taken from DWpar1 so limit 1 goes back
-        /// unchanged. Example: -1.5 gives (int)(-150), then 65536 - 150 = 65386. 1.239 gives 123
-        /// because the cast truncates toward zero.
+        /// unchanged. Example: -1.5 gives (int)(-150), then 65536 - 150 = 65386. 1.239 gives 124
+        /// because the product is rounded to the nearest hundredth.
         /// </summary>
         private void Delay1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
@@ -362,11 +362,11 @@ namespace Neo.ApplicationFramework.Generated
             uint newWord = 0;
             if ((newValue < 0))
             {
-                newWord = ((uint)(65536 + ((int)(100 * newValue))));
+                newWord = ((uint)(65536 + ((int)System.Math.Round(100 * newValue))));
             }
             else
             {
-                newWord = ((uint)(100 * newValue));
+                newWord = ((uint)System.Math.Round(100 * newValue));
             }
             // Only the low 16 bits of the new word are kept. Entries outside -327.68 to 327.67
             // wrap instead of being rejected.
@@ -404,11 +404,11 @@ namespace Neo.ApplicationFramework.Generated
             uint newWord = 0;
             if ((newValue < 0))
             {
-                newWord = ((uint)(65536 + ((int)(100 * newValue))));
+                newWord = ((uint)(65536 + ((int)System.Math.Round(100 * newValue))));
             }
             else
             {
-                newWord = ((uint)(100 * newValue));
+                newWord = ((uint)System.Math.Round(100 * newValue));
             }
             Globals.Tags.data0004.Value = ((newWord & 65535) + (prevNumber & 4294901760));
         }
