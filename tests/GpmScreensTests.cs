@@ -32,6 +32,7 @@ namespace Tests
             { "ParaOverV", new[] { 1, 6 } },
             { "ParaStartStop", new[] { 1, 11 } },
             { "ParaEarthfault", new[] { 1, 13 } },
+            { "ParaPT", new[] { 1, 17 } },
             { "ParaConsumer", new[] { 2, 1 } },
             { "ParaLoadsharing", new[] { 0, 3 } },
         };
@@ -93,6 +94,8 @@ namespace Tests
         [InlineData("ParaOverV", "Limit1", "DWpar1", 9, 0x006F00C8u, "-2", 0xFFFE00C8u)]
         [InlineData("ParaOverV", "Delay2", "DWpar2", 10, 0x0078000Au, "1.5", 0x00780096u)]
         [InlineData("ParaEarthfault", "Limit1", "DWpar1", 23, 0x00960014u, "1.25", 0x007D0014u)]
+        [InlineData("ParaEarthfault", "Limit1", "DWpar1", 23, 0x00960014u, "1.15", 0x00730014u)]
+        [InlineData("ParaOverV", "Delay2", "DWpar2", 10, 0x0078000Au, "0.29", 0x0078001Du)]
         [InlineData("ParaEarthfault", "Delay2", "DWpar2", 24, 0x00FA0005u, "-0.5", 0x00FAFFFBu)]
         [InlineData("ParaÜberstrAMZ", "Delay1", "DWpar1", 40, 0x00640032u, "2.5", 0x00FA0032u)]
         [InlineData("ParaConsumer", "C1S", "C1", 34, 0x00FA0064u, "300", 0x012C0064u)]
@@ -123,6 +126,16 @@ namespace Tests
             Assert.Equal(start | bit, DeviceWord("GPM", word));
             m_Panel.Ui(() => Tap(screen, checkBox));
             Assert.Equal(start, DeviceWord("GPM", word));
+        }
+
+        // The PT2 box negates PT2's delay, the low half of word 59: a zero half stays zero and PT1's half is kept.
+        [Fact]
+        public void PtActiveBoxNegatesOnlyItsOwnHalf()
+        {
+            Form screen = Open("ParaPT");
+            ShowDeviceWord(screen, "PT12d", 59, 0x00C80000);
+            m_Panel.Ui(() => Tap(screen, "CheckBox7"));
+            Assert.Equal(0x00C80000u, DeviceWord("GPM", 59));
         }
 
         // The alarm word holds two alarms, the even one in the low half and the odd one in the high half:
