@@ -35,8 +35,8 @@ namespace Neo.ApplicationFramework.Generated
 			UInt32 temp = Convert.ToUInt32(Start.Value);
 			// The high 16 bits hold the start power and the low 16 bits hold the start time. Each
 			// half is a signed 16-bit value.
-			UInt32 buff1 = (UInt32)((temp & 0xffff0000) >> 16);
-			UInt32 buff2 = (UInt32)(temp & 0x0000ffff);			
+			UInt32 buff1 = (temp & 0xffff0000) >> 16;
+			UInt32 buff2 = temp & 0x0000ffff;			
 			
 			// Values from 32768 up are negative in two's complement: 0xFFF6 becomes -(0x10000 -
 			// 0xFFF6) = -10.
@@ -63,8 +63,8 @@ namespace Neo.ApplicationFramework.Generated
 		private void Stop4_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop4.Value);
-			UInt32 buff1 = (UInt32)((temp & 0xffff0000) >> 16);
-			UInt32 buff2 = (UInt32)(temp & 0x0000ffff);			
+			UInt32 buff1 = (temp & 0xffff0000) >> 16;
+			UInt32 buff2 = temp & 0x0000ffff;			
 			
 			if (buff1 >= 32768)
 			{
@@ -88,8 +88,8 @@ namespace Neo.ApplicationFramework.Generated
 		private void Stop3_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop3.Value);
-			UInt32 buff1 = (UInt32)((temp & 0xffff0000) >> 16);
-			UInt32 buff2 = (UInt32)(temp & 0x0000ffff);			
+			UInt32 buff1 = (temp & 0xffff0000) >> 16;
+			UInt32 buff2 = temp & 0x0000ffff;			
 			
 			if (buff1 >= 32768)
 			{
@@ -113,8 +113,8 @@ namespace Neo.ApplicationFramework.Generated
 		private void Stop2_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop2.Value);
-			UInt32 buff1 = (UInt32)((temp & 0xffff0000) >> 16);
-			UInt32 buff2 = (UInt32)(temp & 0x0000ffff);			
+			UInt32 buff1 = (temp & 0xffff0000) >> 16;
+			UInt32 buff2 = temp & 0x0000ffff;			
 			
 			if (buff1 >= 32768)
 			{
@@ -135,12 +135,11 @@ namespace Neo.ApplicationFramework.Generated
 			}
 		}
 
-		// ESA_AF_NCU_GC-191 start
 		private void Cphi_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Cphi.Value);
-			UInt32 buff1 = (UInt32)((temp & 0xffff0000) >> 16);
-			UInt32 buff2 = (UInt32)(temp & 0x0000ffff);			
+			UInt32 buff1 = (temp & 0xffff0000) >> 16;
+			UInt32 buff2 = temp & 0x0000ffff;			
 			
 			if (buff1 >= 32768)
 			{
@@ -159,7 +158,7 @@ namespace Neo.ApplicationFramework.Generated
 			double tempP;
 			if (buff2 >= 32768)
 			{											
-				Globals.Tags.PowerRequestTB.Value = ((long)buff2 - 0x10000) ; // ESA_AF_NCU_GC-248
+				Globals.Tags.PowerRequestTB.Value = ((long)buff2 - 0x10000) ;
 				tempP = (long)buff2 - 0x10000;
 			}
 			else
@@ -173,9 +172,7 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.appPowerRequestTB.Value = Math.Abs(PowerFactorRated) > 0.1 ? (int)(tempP / PowerFactorRated) : 0;
 			Globals.Tags.PowerFactorRtd.Value = PowerFactorRated;
 		}
-		// ESA_AF_NCU_GC-191 end
 
-		// ESA_AF_NCU_GC-32 start
 		private void Modes_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Modes.Value);				
@@ -184,18 +181,16 @@ namespace Neo.ApplicationFramework.Generated
 			PMSenabled.Checked = ((temp & 0x00020000) == 0x00020000);
 			Globals.Tags.isPMSenabled.Value = ((temp & 0x00020000) == 0x00020000);
 		}
-		// ESA_AF_NCU_GC-32 end
 
-		// ESA_AF_NCU_GC-52 start
 		private void DW734_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(DW734.Value);
 			// Byte 0 goes to GenNoSrt, byte 1 to nextPMSaction, and the high half is an unsigned
 			// delay in tenths. For example, 0x00320203 gives a delay of 5.0, action 2 and GenNoSrt
 			// 3.
-			UInt32 buff1 = (UInt32)(temp & 0x000000ff);
-			UInt32 buff2 = (UInt32)((temp & 0x0000ff00) >> 8);				
-			UInt32 buff3 = (UInt32)((temp & 0xffff0000) >> 16);
+			UInt32 buff1 = temp & 0x000000ff;
+			UInt32 buff2 = (temp & 0x0000ff00) >> 8;				
+			UInt32 buff3 = (temp & 0xffff0000) >> 16;
 									
 			RemainingDelay.Value = 0.1 * buff3 ;			
 			Globals.Tags.nextPMSaction.Value = buff2 ;
@@ -211,9 +206,7 @@ namespace Neo.ApplicationFramework.Generated
 				Globals.Tags.nextPMSactionVisible.Value = 0;
 			}
 		}
-		// ESA_AF_NCU_GC-52 end
 
-		// ESA_AF_NCU_GC-34 start
 		private void DW216_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(DW216.Value);
@@ -223,9 +216,7 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.NoDGstop.Value = (temp & 0x00400000) != 0;
 			Globals.Tags.Manoever.Value = (temp & 0x00200000) != 0;				
 		}
-		// ESA_AF_NCU_GC-34 end
 
-		// ESA_AF_NCU_GC-35 start
 		private void DW229_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(DW229.Value);
@@ -236,9 +227,7 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.NoDGstopCMD.Value = (temp & 0x00008000) != 0;
 			Globals.Tags.ManoeverCMD.Value = (temp & 0x00000080) != 0;				
 		}
-		// ESA_AF_NCU_GC-35 end
 
-		// ESA_AF_NCU_GC-191 start
 		private void StartP_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			// Only the power half changes. The time half is copied from the word as Start
@@ -376,9 +365,7 @@ namespace Neo.ApplicationFramework.Generated
 			}
 			Globals.Tags.data0122.Value = (tempbuf & 0x0000ffff) + (temp & 0xffff0000);
 		}
-		// ESA_AF_NCU_GC-191 end
 
-		// ESA_AF_NCU_GC-32 start
 		private void PMSenabled_Click(object sender,EventArgs e)
 		{
 			if (PMSenabled.Checked)
@@ -391,7 +378,6 @@ namespace Neo.ApplicationFramework.Generated
 				Globals.Tags.data0094.Value = Globals.Tags.data0094.Value & ~0x00020000;
 			}
 		}
-		// ESA_AF_NCU_GC-32 end
 
 	}
 }

@@ -277,7 +277,7 @@ namespace Neo.ApplicationFramework.Generated
         
         #endregion
         #region Variables
-        // BEGIN LB_042: Tag List
+        // BEGIN: Tag List
         // END
         // BEGIN: Local_Var
         // END
