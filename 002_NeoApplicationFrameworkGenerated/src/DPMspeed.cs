@@ -1653,7 +1653,7 @@ namespace Neo.ApplicationFramework.Generated
         private void DW060_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW060.Value);
-            uint SensorVal = (uint)(Val & 65535);
+            uint SensorVal = Val & 65535;
             Globals.Tags.SpeedSensor.Value = SensorVal;
             // Setting SpdTy.Value fires SpdTy_ValueChanged. That handler writes back the same low
             // word that was just read, so dpm0060 is left as it was and the loop settles.
@@ -1670,8 +1670,8 @@ namespace Neo.ApplicationFramework.Generated
             // Masking with 65536 isolates bit 16, and shifting by 16 turns it into 0 or 1 for
             // ReleaseOverSpeed. For example, 0x0001005A gives a flag of 1 and an ignition speed of
             // 90.
-            uint OverSpeedVal = (uint)((Val & 65536) >> 16);
-            uint IgnitionVal = (uint)(Val & 65535);
+            uint OverSpeedVal = (Val & 65536) >> 16;
+            uint IgnitionVal = Val & 65535;
             Globals.Tags.ReleaseOverSpeed.Value = OverSpeedVal;
             // The low word is a signed 16-bit value. Raw values from 32768 upward are negative, so
             // 65526 becomes -(65536 - 65526) = -10. The shown range is therefore -32768 to 32767.
@@ -1692,8 +1692,8 @@ namespace Neo.ApplicationFramework.Generated
         private void DW62_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW62.Value);
-            uint OverSpeedVal = (uint)((Val & 4294901760) >> 16);
-            uint RatedSpeedVal = (uint)(Val & 65535);
+            uint OverSpeedVal = (Val & 4294901760) >> 16;
+            uint RatedSpeedVal = Val & 65535;
             if ((OverSpeedVal >= 32768))
             {
                 this.OverSpeed.Value = -(65536 - OverSpeedVal);
@@ -1719,8 +1719,8 @@ namespace Neo.ApplicationFramework.Generated
         private void DW63_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW63.Value);
-            uint PickUpVal = (uint)((Val & 4294901760) >> 16);
-            uint NumberOfStartsAttemptsVal = (uint)(Val & 65535);
+            uint PickUpVal = (Val & 4294901760) >> 16;
+            uint NumberOfStartsAttemptsVal = Val & 65535;
             if ((PickUpVal >= 32768))
             {
                 this.PickUp.Value = -(65536 - PickUpVal);
@@ -1747,8 +1747,8 @@ namespace Neo.ApplicationFramework.Generated
         private void DW64_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW64.Value);
-            uint IgnitionDelayVal = (uint)((Val & 4294901760) >> 16);
-            uint IdleSpeedDelayVal = (uint)(Val & 65535);
+            uint IgnitionDelayVal = (Val & 4294901760) >> 16;
+            uint IdleSpeedDelayVal = Val & 65535;
             if ((IgnitionDelayVal >= 32768))
             {
                 // Worked number: raw 65521 gives -0.1 * (65536 - 65521) = -1.5 s.
@@ -1776,7 +1776,7 @@ namespace Neo.ApplicationFramework.Generated
         private void DW65_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW65.Value);
-            uint PauseAttemptsVal = (uint)((Val & 4294901760) >> 16);
+            uint PauseAttemptsVal = (Val & 4294901760) >> 16;
             if ((PauseAttemptsVal >= 32768))
             {
                 this.StartAttemptsPause.Value = -0.1 * (65536 - PauseAttemptsVal);
@@ -1794,7 +1794,7 @@ namespace Neo.ApplicationFramework.Generated
         private void DW223_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint Val = Convert.ToUInt32(this.DW223.Value);
-            uint ActualSpeedVal = (uint)(Val & 65535);
+            uint ActualSpeedVal = Val & 65535;
             if ((ActualSpeedVal >= 32768))
             {
                 this.ActualSpeed.Value = -(65536 - ActualSpeedVal);
@@ -1847,7 +1847,7 @@ namespace Neo.ApplicationFramework.Generated
             }
             // Because the halves are disjoint, the addition acts as a bitwise OR. Only the low 16
             // bits of the new value survive, so 6553.6 s (65536 tenths) would wrap to 0.
-            Globals.Tags.dpm0064.Value = (uint)((IdleSpeedDelayVal & 65535) + (Val & 4294901760));
+            Globals.Tags.dpm0064.Value = (IdleSpeedDelayVal & 65535) + (Val & 4294901760);
         }
         
         /// <summary>
@@ -1869,7 +1869,7 @@ namespace Neo.ApplicationFramework.Generated
             }
             // The value is masked before the shift so that a negative encoding cannot spill past
             // bit 31. For example, 25 tenths becomes 0x00190000 plus the old low word.
-            Globals.Tags.dpm0064.Value = (uint)((IgnitionDelayVal & 65535) << 16) + (Val & 65535);
+            Globals.Tags.dpm0064.Value = ((IgnitionDelayVal & 65535) << 16) + (Val & 65535);
         }
         
         /// <summary>
@@ -1891,7 +1891,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 IgnitionSpeedVal = (uint)DisplayedValue;
             }
-            Globals.Tags.dpm0061.Value = (uint)((IgnitionSpeedVal & 65535) + (Val & 4294901760));
+            Globals.Tags.dpm0061.Value = (IgnitionSpeedVal & 65535) + (Val & 4294901760);
         }
         
         /// <summary>
@@ -1911,7 +1911,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 NumberOfStartsVal = (uint)DisplayedValue;
             }
-            Globals.Tags.dpm0063.Value = (uint)((NumberOfStartsVal & 65535) + (Val & 4294901760));
+            Globals.Tags.dpm0063.Value = (NumberOfStartsVal & 65535) + (Val & 4294901760);
         }
         
         /// <summary>
@@ -1931,7 +1931,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 OverSpeedVal = (uint)DisplayedValue;
             }
-            Globals.Tags.dpm0062.Value = (uint)((OverSpeedVal & 65535) << 16) + (Val & 65535);
+            Globals.Tags.dpm0062.Value = ((OverSpeedVal & 65535) << 16) + (Val & 65535);
         }
         
         /// <summary>
@@ -1951,7 +1951,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 PickUpVal = (uint)DisplayedValue;
             }
-            Globals.Tags.dpm0063.Value = (uint)((PickUpVal & 65535) << 16) + (Val & 65535);
+            Globals.Tags.dpm0063.Value = ((PickUpVal & 65535) << 16) + (Val & 65535);
         }
         
         /// <summary>
@@ -1971,7 +1971,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 RatedSpeedVal = (uint)DisplayedValue;
             }
-            Globals.Tags.dpm0062.Value = (uint)((RatedSpeedVal & 65535) + (Val & 4294901760));
+            Globals.Tags.dpm0062.Value = (RatedSpeedVal & 65535) + (Val & 4294901760);
         }
         
         /// <summary>
@@ -1992,7 +1992,7 @@ namespace Neo.ApplicationFramework.Generated
             {
                 PauseStartAttemptsVal = (uint)(10 * DisplayedValue);
             }
-            Globals.Tags.dpm0065.Value = (uint)((PauseStartAttemptsVal & 65535) << 16) + (Val & 65535);
+            Globals.Tags.dpm0065.Value = ((PauseStartAttemptsVal & 65535) << 16) + (Val & 65535);
         }
         
         /// <summary>

@@ -17,10 +17,10 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void DParaLubPress_Opened(object sender, EventArgs e)
 		{
-			Globals.Tags.ParChanged.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(0));
-			Globals.Tags.Alarmnummer1.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(20));
-			Globals.Tags.Alarmnummer2.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(21));
-			Globals.Tags.Alarmnummer3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(22));
+			Globals.Tags.ParChanged.Value = 0;
+			Globals.Tags.Alarmnummer1.Value = 20;
+			Globals.Tags.Alarmnummer2.Value = 21;
+			Globals.Tags.Alarmnummer3.Value = 22;
 		}
 		/// <summary>
 		/// Each checkbox handler reads its bit tag after the click has already changed it, then
@@ -34,14 +34,14 @@ namespace Neo.ApplicationFramework.Generated
 			// mask is 1 shifted left by the bit number, here bit 0.
 			if (((bool)(Globals.Tags.ParameterBit0.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 1))));
 			}
 			else
 			{
 				// ~1 is all ones except bit 0, so clearing an already clear bit leaves the word as
 				// it was.
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~1)))));
 			}
 			// Refresh runs after the word is written, so it sees the new value.
@@ -51,12 +51,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit1.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 2))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~2)))));
 			}
 			RefreshBitValues1();
@@ -65,12 +65,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit2.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 4))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~4)))));
 			}
 			RefreshBitValues1();
@@ -79,12 +79,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit3.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 8))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~8)))));
 			}
 			RefreshBitValues1();
@@ -93,12 +93,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit4.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 16))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~16)))));
 			}
 			RefreshBitValues1();
@@ -107,12 +107,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit5.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 32))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~32)))));
 			}
 			RefreshBitValues1();
@@ -121,12 +121,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit6.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 64))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~64)))));
 			}
 			RefreshBitValues1();
@@ -138,12 +138,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.ParameterBit7.Value)))
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        | 128))));
 			}
 			else
 			{
-				Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter.Value)) 
+				Globals.Tags.Parameter.Value = ((((((int)(Globals.Tags.Parameter.Value)) 
 	                        & (~128)))));
 			}
 			RefreshBitValues1();
@@ -178,7 +178,7 @@ namespace Neo.ApplicationFramework.Generated
 	                    != 0);
 			// This is written after the bit tags, so the word and its eight flags agree when the
 			// refresh below runs.
-			Globals.Tags.Parameter.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(holding16uint));
+			Globals.Tags.Parameter.Value = holding16uint;
 			RefreshBitValues1();
 		}
 		/// <summary>
@@ -190,12 +190,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit0.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 1))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~1)))));
 			}
 			RefreshBitValues3();
@@ -204,12 +204,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit1.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 2))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~2)))));
 			}
 			RefreshBitValues3();
@@ -218,12 +218,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit2.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 4))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~4)))));
 			}
 			RefreshBitValues3();
@@ -232,12 +232,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit3.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 8))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~8)))));
 			}
 			RefreshBitValues3();
@@ -246,12 +246,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit4.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 16))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~16)))));
 			}
 			RefreshBitValues3();
@@ -260,12 +260,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit5.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 32))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~32)))));
 			}
 			RefreshBitValues3();
@@ -274,12 +274,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit6.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 64))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~64)))));
 			}
 			RefreshBitValues3();
@@ -288,12 +288,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter3Bit7.Value)))
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        | 128))));
 			}
 			else
 			{
-				Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter3.Value)) 
+				Globals.Tags.Parameter3.Value = ((((((int)(Globals.Tags.Parameter3.Value)) 
 	                        & (~128)))));
 			}
 			RefreshBitValues3();
@@ -324,7 +324,7 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.Parameter3Bit7.Value = ((holding16uint & 128)
 	                    != 0);
 			// The word is stored after the flags so RefreshBitValues3 sees both updated.
-			Globals.Tags.Parameter3.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(holding16uint));
+			Globals.Tags.Parameter3.Value = holding16uint;
 			RefreshBitValues3();
 		}
 		/// <summary>
@@ -335,12 +335,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit0.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 1))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~1)))));
 			}
 			RefreshBitValues5();
@@ -349,12 +349,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit1.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 2))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~2)))));
 			}
 			RefreshBitValues5();
@@ -363,12 +363,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit2.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 4))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~4)))));
 			}
 			RefreshBitValues5();
@@ -377,12 +377,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit3.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 8))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~8)))));
 			}
 			RefreshBitValues5();
@@ -391,12 +391,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit4.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 16))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~16)))));
 			}
 			RefreshBitValues5();
@@ -405,12 +405,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit5.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 32))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~32)))));
 			}
 			RefreshBitValues5();
@@ -419,12 +419,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit6.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 64))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~64)))));
 			}
 			RefreshBitValues5();
@@ -433,12 +433,12 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if (((bool)(Globals.Tags.Parameter5Bit7.Value)))
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        | 128))));
 			}
 			else
 			{
-				Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((((int)(Globals.Tags.Parameter5.Value)) 
+				Globals.Tags.Parameter5.Value = ((((((int)(Globals.Tags.Parameter5.Value)) 
 	                        & (~128)))));
 			}
 			RefreshBitValues5();
@@ -467,7 +467,7 @@ namespace Neo.ApplicationFramework.Generated
 	                    != 0);
 			Globals.Tags.Parameter5Bit7.Value = ((holding16uint & 128)
 	                    != 0);
-			Globals.Tags.Parameter5.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(holding16uint));
+			Globals.Tags.Parameter5.Value = holding16uint;
 			RefreshBitValues5();
 		}
 	}

@@ -28,15 +28,15 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint Wort = System.Convert.ToUInt32(Wort1.Value);
             uint delayTime = Wort & 0xFFFF;
-            Globals.Tags.Parameter.Value = (VariantValue)((Wort & 0xFFFF0000) >> 16);
-            Globals.Tags.ParameterBit0.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x01) != 0) ? true : false);
-            Globals.Tags.ParameterBit1.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x02) != 0) ? true : false);
-            Globals.Tags.ParameterBit2.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x04) != 0) ? true : false);
-            Globals.Tags.ParameterBit3.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x08) != 0) ? true : false);
-            Globals.Tags.ParameterBit4.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x10) != 0) ? true : false);
-            Globals.Tags.ParameterBit5.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x20) != 0) ? true : false);
-            Globals.Tags.ParameterBit6.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x40) != 0) ? true : false);
-            Globals.Tags.ParameterBit7.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x80) != 0) ? true : false);
+            Globals.Tags.Parameter.Value = ((Wort & 0xFFFF0000) >> 16);
+            Globals.Tags.ParameterBit0.Value = (((Globals.Tags.Parameter.Value & 0x01) != 0) ? true : false);
+            Globals.Tags.ParameterBit1.Value = (((Globals.Tags.Parameter.Value & 0x02) != 0) ? true : false);
+            Globals.Tags.ParameterBit2.Value = (((Globals.Tags.Parameter.Value & 0x04) != 0) ? true : false);
+            Globals.Tags.ParameterBit3.Value = (((Globals.Tags.Parameter.Value & 0x08) != 0) ? true : false);
+            Globals.Tags.ParameterBit4.Value = (((Globals.Tags.Parameter.Value & 0x10) != 0) ? true : false);
+            Globals.Tags.ParameterBit5.Value = (((Globals.Tags.Parameter.Value & 0x20) != 0) ? true : false);
+            Globals.Tags.ParameterBit6.Value = (((Globals.Tags.Parameter.Value & 0x40) != 0) ? true : false);
+            Globals.Tags.ParameterBit7.Value = (((Globals.Tags.Parameter.Value & 0x80) != 0) ? true : false);
             
             // Anzeige Verzögerungszeit
             if (delayTime >= 32768 )
@@ -57,15 +57,15 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint Wort = System.Convert.ToUInt32(Wort2.Value);
             uint delayTime = Wort & 0xFFFF;
-            Globals.Tags.Parameter3.Value = (VariantValue)((Wort & 0xFFFF0000) >> 16);
-            Globals.Tags.Parameter3Bit0.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x01) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit1.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x02) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit2.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x04) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit3.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x08) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit4.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x10) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit5.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x20) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit6.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x40) != 0) ? true : false);
-            Globals.Tags.Parameter3Bit7.Value = (VariantValue)(((Globals.Tags.Parameter3.Value & 0x80) != 0) ? true : false);
+            Globals.Tags.Parameter3.Value = ((Wort & 0xFFFF0000) >> 16);
+            Globals.Tags.Parameter3Bit0.Value = (((Globals.Tags.Parameter3.Value & 0x01) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit1.Value = (((Globals.Tags.Parameter3.Value & 0x02) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit2.Value = (((Globals.Tags.Parameter3.Value & 0x04) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit3.Value = (((Globals.Tags.Parameter3.Value & 0x08) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit4.Value = (((Globals.Tags.Parameter3.Value & 0x10) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit5.Value = (((Globals.Tags.Parameter3.Value & 0x20) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit6.Value = (((Globals.Tags.Parameter3.Value & 0x40) != 0) ? true : false);
+            Globals.Tags.Parameter3Bit7.Value = (((Globals.Tags.Parameter3.Value & 0x80) != 0) ? true : false);
             
             // Anzeige Verzögerungszeit
             if (delayTime >= 32768 )
@@ -86,15 +86,15 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint Wort = System.Convert.ToUInt32(Wort3.Value);
             uint delayTime = Wort & 0xFFFF;
-            Globals.Tags.Parameter5.Value = (VariantValue)((Wort & 0xFFFF0000) >> 16);
-            Globals.Tags.Parameter5Bit0.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x01) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit1.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x02) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit2.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x04) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit3.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x08) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit4.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x10) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit5.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x20) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit6.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x40) != 0) ? true : false);
-            Globals.Tags.Parameter5Bit7.Value = (VariantValue)(((Globals.Tags.Parameter5.Value & 0x80) != 0) ? true : false);
+            Globals.Tags.Parameter5.Value = ((Wort & 0xFFFF0000) >> 16);
+            Globals.Tags.Parameter5Bit0.Value = (((Globals.Tags.Parameter5.Value & 0x01) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit1.Value = (((Globals.Tags.Parameter5.Value & 0x02) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit2.Value = (((Globals.Tags.Parameter5.Value & 0x04) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit3.Value = (((Globals.Tags.Parameter5.Value & 0x08) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit4.Value = (((Globals.Tags.Parameter5.Value & 0x10) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit5.Value = (((Globals.Tags.Parameter5.Value & 0x20) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit6.Value = (((Globals.Tags.Parameter5.Value & 0x40) != 0) ? true : false);
+            Globals.Tags.Parameter5Bit7.Value = (((Globals.Tags.Parameter5.Value & 0x80) != 0) ? true : false);
             
             // Anzeige Verzögerungszeit
             if (delayTime >= 32768 )
@@ -126,7 +126,7 @@ namespace Neo.ApplicationFramework.Generated
                 wert = (uint)(10*delayTime);
             }
             
-            Globals.Tags.dpm0023.Value = (VariantValue)((wert & 0xFFFF) + (Wort & 0xFFFF0000));
+            Globals.Tags.dpm0023.Value = ((wert & 0xFFFF) + (Wort & 0xFFFF0000));
         }
         
         /// <summary>
@@ -148,7 +148,7 @@ namespace Neo.ApplicationFramework.Generated
                 wert = (uint)(10*delayTime);
             }
             
-            Globals.Tags.dpm0024.Value = (VariantValue)((wert & 0xFFFF) + (Wort & 0xFFFF0000));
+            Globals.Tags.dpm0024.Value = ((wert & 0xFFFF) + (Wort & 0xFFFF0000));
         }
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace Neo.ApplicationFramework.Generated
                 wert = (uint)(10*delayTime);
             }
             
-            Globals.Tags.dpm0025.Value = (VariantValue)((wert & 0xFFFF) + (Wort & 0xFFFF0000));
+            Globals.Tags.dpm0025.Value = ((wert & 0xFFFF) + (Wort & 0xFFFF0000));
         }
         
         /// <summary>
@@ -204,19 +204,19 @@ namespace Neo.ApplicationFramework.Generated
         private void RefreshBitValues1()
         {
             uint Wort = System.Convert.ToUInt32(Wort1.Value);
-            Globals.Tags.dpm0023.Value = (VariantValue)(((((uint)Globals.Tags.Parameter.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
+            Globals.Tags.dpm0023.Value = (((((uint)Globals.Tags.Parameter.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
         }
         
         private void RefreshBitValues3()
         {
             uint Wort = System.Convert.ToUInt32(Wort2.Value);
-            Globals.Tags.dpm0024.Value = (VariantValue)(((((uint)Globals.Tags.Parameter3.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
+            Globals.Tags.dpm0024.Value = (((((uint)Globals.Tags.Parameter3.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
         }
         
         private void RefreshBitValues5()
         {
             uint Wort = System.Convert.ToUInt32(Wort3.Value);
-            Globals.Tags.dpm0025.Value = (VariantValue)(((((uint)Globals.Tags.Parameter5.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
+            Globals.Tags.dpm0025.Value = (((((uint)Globals.Tags.Parameter5.Value & 0xFFFF) << 16 ) + (Wort & 0xFFFF)));
         }
         
         /// <summary>

@@ -22,11 +22,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit0.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)1);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)1);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~1;
 			}
 			RefreshBitValues1();
 		}
@@ -35,11 +35,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit1.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)2);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)2);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~2;
 			}
 			RefreshBitValues1();
 		}
@@ -48,11 +48,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit2.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)4);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)4);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~4;
 			}
 			RefreshBitValues1();
 		}
@@ -61,11 +61,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit3.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)8);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)8);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~8;
 			}
 			RefreshBitValues1();
 		}
@@ -74,11 +74,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit4.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)16);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)16);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~16;
 			}
 			RefreshBitValues1();
 		}
@@ -87,11 +87,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit5.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)32);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)32);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~32;
 			}
 			RefreshBitValues1();
 		}
@@ -100,11 +100,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit6.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)64);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 64;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)64);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~64;
 			}
 			RefreshBitValues1();
 		}
@@ -113,11 +113,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.ParameterBit7.Value)
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | ((Int32)128);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 128;
 			}
 			else
 			{
-			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~((Int32)128);
+			  Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~128;
 			}
 			RefreshBitValues1();
 		}
@@ -152,11 +152,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit0.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)1);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 1;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)1);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~1;
 			}
 			RefreshBitValues3();
 		}
@@ -165,11 +165,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit1.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)2);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 2;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)2);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~2;
 			}
 			RefreshBitValues3();
 		}
@@ -178,11 +178,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit2.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)4);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 4;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)4);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~4;
 			}
 			RefreshBitValues3();
 		}
@@ -191,11 +191,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit3.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)8);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 8;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)8);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~8;
 			}
 			RefreshBitValues3();
 		}
@@ -204,11 +204,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit4.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)16);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 16;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)16);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~16;
 			}
 			RefreshBitValues3();
 		}
@@ -217,11 +217,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit5.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)32);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 32;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)32);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~32;
 			}
 			RefreshBitValues3();
 		}
@@ -230,11 +230,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit6.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)64);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 64;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)64);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~64;
 			}
 			RefreshBitValues3();
 		}
@@ -243,11 +243,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter3Bit7.Value)
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | ((Int32)128);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 128;
 			}
 			else
 			{
-			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~((Int32)128);
+			  Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~128;
 			}
 			RefreshBitValues3();
 		}
@@ -282,11 +282,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit0.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)1);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 1;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)1);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~1;
 			}
 			RefreshBitValues5();
 		}
@@ -295,11 +295,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit1.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)2);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 2;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)2);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~2;
 			}
 			RefreshBitValues5();
 		}
@@ -308,11 +308,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit2.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)4);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 4;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)4);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~4;
 			}
 			RefreshBitValues5();
 		}
@@ -321,11 +321,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit3.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)8);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 8;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)8);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~8;
 			}
 			RefreshBitValues5();
 		}
@@ -334,11 +334,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit4.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)16);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 16;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)16);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~16;
 			}
 			RefreshBitValues5();
 		}
@@ -347,11 +347,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit5.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)32);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 32;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)32);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~32;
 			}
 			RefreshBitValues5();
 		}
@@ -360,11 +360,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit6.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)64);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 64;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)64);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~64;
 			}
 			RefreshBitValues5();
 		}
@@ -373,11 +373,11 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			if(Globals.Tags.Parameter5Bit7.Value)
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | ((Int32)128);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 128;
 			}
 			else
 			{
-			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~((Int32)128);
+			  Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~128;
 			}
 			RefreshBitValues5();
 		}

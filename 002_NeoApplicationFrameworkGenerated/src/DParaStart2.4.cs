@@ -16,7 +16,7 @@ namespace Neo.ApplicationFramework.Generated
             uint wort1 = Convert.ToUInt32(this.Wort1.Value);
 
             // Aufteilung des Wertes auf die übergeordneten und untergeordneten Tags
-            Globals.Tags.Parameter.Value = (wort1 & (uint)0xFFFF0000) >> 16;
+            Globals.Tags.Parameter.Value = (wort1 & 0xFFFF0000) >> 16;
             // Bit n of Parameter is bit n + 16 of Wort1. Only the lowest 8 bits of the high half
             // are shown as separate flags.
             Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 0x1) == 0);
@@ -32,10 +32,10 @@ namespace Neo.ApplicationFramework.Generated
         private void Wort2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint wort2 = Convert.ToUInt32(this.Wort2.Value);
-            uint wort2low = (uint)(wort2 & (uint)0xFFFF);
+            uint wort2low = wort2 & 0xFFFF;
 
             // Aufteilung des Wertes auf die übergeordneten und untergeordneten Tags
-            Globals.Tags.Parameter3.Value = (wort2 & (uint)0xFFFF0000) >> 16;
+            Globals.Tags.Parameter3.Value = (wort2 & 0xFFFF0000) >> 16;
             Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & 0x1) == 0);
             Globals.Tags.Parameter3Bit1.Value = !((Globals.Tags.Parameter3.Value & 0x2) == 0);
             Globals.Tags.Parameter3Bit2.Value = !((Globals.Tags.Parameter3.Value & 0x4) == 0);
@@ -61,10 +61,10 @@ namespace Neo.ApplicationFramework.Generated
         private void Wort3_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint wort3 = Convert.ToUInt32(this.Wort3.Value);
-            uint wort3low = (uint)(wort3 & (uint)0xFFFF);
+            uint wort3low = wort3 & 0xFFFF;
 
             // Aufteilung des Wertes auf die übergeordneten und untergeordneten Tags
-            Globals.Tags.Parameter5.Value = (wort3 & (uint)0xFFFF0000) >> 16;
+            Globals.Tags.Parameter5.Value = (wort3 & 0xFFFF0000) >> 16;
             Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & 0x1) == 0);
             Globals.Tags.Parameter5Bit1.Value = !((Globals.Tags.Parameter5.Value & 0x2) == 0);
             Globals.Tags.Parameter5Bit2.Value = !((Globals.Tags.Parameter5.Value & 0x4) == 0);
@@ -106,7 +106,7 @@ namespace Neo.ApplicationFramework.Generated
 
             // Only the low half is replaced by the delay. The high half, which holds the parameter
             // bits, is taken from the current Wort2 so they are written back unchanged.
-            Globals.Tags.dpm0039.Value = (delayBinary & (uint)0xFFFF) + (wort2Low & (uint)0xFFFF0000);
+            Globals.Tags.dpm0039.Value = (delayBinary & 0xFFFF) + (wort2Low & 0xFFFF0000);
         }
 
         private void Delay3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -127,7 +127,7 @@ namespace Neo.ApplicationFramework.Generated
 
             // Only the low half is replaced by the delay. The high half, which holds the parameter
             // bits, is taken from the current Wort3 so they are written back unchanged.
-            Globals.Tags.dpm0040.Value = (delayBinary & (uint)0xFFFF) + (wort3Low & (uint)0xFFFF0000);
+            Globals.Tags.dpm0040.Value = (delayBinary & 0xFFFF) + (wort3Low & 0xFFFF0000);
         }
 
         private void AlStatus1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -191,7 +191,7 @@ namespace Neo.ApplicationFramework.Generated
             uint wort2high = Convert.ToUInt32(this.RemainingDelay2.Value);
 
             // Wert nach Ausgabe in Zeit umwandeln
-            this.Countdown3.Value = 0.1 * ((wort2high & (uint)0xFFFF0000) >> 16);
+            this.Countdown3.Value = 0.1 * ((wort2high & 0xFFFF0000) >> 16);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Neo.ApplicationFramework.Generated {
     /// <summary>
     /// Represents the ParaEarthfault
     /// </summary>
-#if REPEAT // repeat of the class attribute in Peldevio/ApplicationFramework/Generated/ParaEarthfault.cs
+#if REPEAT // repeat of the class attribute in ParaEarthfault.Controls.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class ParaEarthfault : global::Neo.ApplicationFramework.Controls.Controls.Form {
@@ -153,7 +153,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Function1_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             // Parameter holds the low 16 bits of Function1, and ParameterBit0..15 mirror them one
             // to one.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = ((((uint)(((uint)(global::System.Convert.ToUInt32(this.Function1.Value)))) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value = (((global::System.Convert.ToUInt32(this.Function1.Value) 
                             & 65535)));
             global::Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit0.Value = (! (((global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value & 1) 
                             == 0)));
@@ -195,7 +195,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Function2_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             // Parameter4 holds only the high 16 bits of Function2, shifted down. So Parameter4BitN
             // stands for register bit N + 16, and CheckBox111 (bit 10) acts on register bit 26.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = ((((uint)(((uint)(global::System.Convert.ToUInt32(this.Function2.Value)))) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value = (((global::System.Convert.ToUInt32(this.Function2.Value) 
                             & 4294901760) 
                         / 65536));
             global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0.Value = (! (((global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value & 1) 
@@ -290,7 +290,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Delay1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint valueMH = global::System.Convert.ToUInt32(this.DWpar1.Value);
             double Delay1Value = global::System.Convert.ToDouble(this.Delay1.Value);
-            uint RegValue = ((uint)(0));
+            uint RegValue = 0;
             if ((Delay1Value < 0)) {
                 // Negative entries are stored as 16-bit two's complement. For example, −2.5
                 // becomes −25, then 65536 − 25 = 65511, which DWpar1_ValueChanged decodes back to
@@ -303,9 +303,9 @@ namespace Neo.ApplicationFramework.Generated {
             }
             // Delay1 owns the low word of data0023. The high word is taken from DWpar1, so editing
             // the delay keeps the limit. Only the low 16 bits of RegValue survive the mask.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = ((((((uint)(RegValue)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = ((((RegValue 
                             & 65535) 
-                        + (((uint)(valueMH)) 
+                        + (valueMH 
                             & 4294901760))));
         }
         
@@ -315,7 +315,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Limit1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint valueMH = global::System.Convert.ToUInt32(this.DWpar1.Value);
             double Limit1Value = global::System.Convert.ToDouble(this.Limit1.Value);
-            uint RegValue = ((uint)(0));
+            uint RegValue = 0;
             if ((Limit1Value < 0)) {
                 // The limit is scaled by 100 to match the hundredths that DWpar1_ValueChanged
                 // decodes from the high word. For example, −1.5 gives −150, which is stored as
@@ -328,10 +328,10 @@ namespace Neo.ApplicationFramework.Generated {
             // Limit1 owns the high word of data0023, and the low word is kept from DWpar1. The
             // order of the delay and limit edits does not matter, because each edit rebuilds the
             // other half from DWpar1.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = (((((((uint)(RegValue)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = (((((RegValue 
                             & 65535) 
                         * 65536) 
-                        + (((uint)(valueMH)) 
+                        + (valueMH 
                             & 65535))));
         }
         
@@ -341,7 +341,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Delay2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint valueMH = global::System.Convert.ToUInt32(this.DWpar2.Value);
             double Delay2Value = global::System.Convert.ToDouble(this.Delay2.Value);
-            uint RegValue = ((uint)(0));
+            uint RegValue = 0;
             if ((Delay2Value < 0)) {
                 // Delay2 uses the same encoding as Delay1, with DWpar2 supplying the kept high
                 // word of data0024.
@@ -350,9 +350,9 @@ namespace Neo.ApplicationFramework.Generated {
             else {
                 RegValue = ((uint)((10 * Delay2Value)));
             }
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = ((((((uint)(RegValue)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = ((((RegValue 
                             & 65535) 
-                        + (((uint)(valueMH)) 
+                        + (valueMH 
                             & 4294901760))));
         }
         
@@ -362,7 +362,7 @@ namespace Neo.ApplicationFramework.Generated {
         private void Limit2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint valueMH = global::System.Convert.ToUInt32(this.DWpar2.Value);
             double Limit2Value = global::System.Convert.ToDouble(this.Limit2.Value);
-            uint RegValue = ((uint)(0));
+            uint RegValue = 0;
             if ((Limit2Value < 0)) {
                 // Limit2 uses the same encoding as Limit1, with DWpar2 supplying the kept low word
                 // of data0024.
@@ -371,10 +371,10 @@ namespace Neo.ApplicationFramework.Generated {
             else {
                 RegValue = ((uint)(global::System.Math.Round(100 * Limit2Value)));
             }
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = (((((((uint)(RegValue)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = (((((RegValue 
                             & 65535) 
                         * 65536) 
-                        + (((uint)(valueMH)) 
+                        + (valueMH 
                             & 65535))));
         }
         
@@ -386,7 +386,7 @@ namespace Neo.ApplicationFramework.Generated {
             // The countdown is the low word as unsigned tenths with no sign handling, so 65535
             // gives 6553.5 and never a negative value.
             global::Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown1.Value = ((0.1 
-                        * ((uint)(((uint)(MLwaarde)) 
+                        * ((uint)(MLwaarde 
                             & 65535))));
         }
         
@@ -398,7 +398,7 @@ namespace Neo.ApplicationFramework.Generated {
             // This countdown comes from the high word instead. For example, 3276800 has a high
             // word of 50, which gives 5.0.
             global::Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown2.Value = ((0.1 
-                        * ((uint)(((((uint)(MHwaarde)) 
+                        * ((uint)(((MHwaarde 
                             & 4294901760) 
                             / 65536)))));
         }
@@ -440,15 +440,15 @@ namespace Neo.ApplicationFramework.Generated {
             // data0062 rebuilds Function2 with the low word as read and the high word from
             // Parameter4. This split must stay the same as the one in Function2_ValueChanged, or
             // bits land in the wrong half.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0062.Value = ((((((uint)(ValueWrite1)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0062.Value = ((((ValueWrite1 
                             & 65535) 
-                        + (((uint)(((uint)(global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value)) 
+                        + (((((uint)(global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4.Value)) 
                             & 65535)) 
                             * 65536))));
             // data0061 rebuilds Function1 the other way round, with the high word as read and the
             // low word from Parameter, matching Function1_ValueChanged. Both registers are
             // rewritten on every refresh, even when only one half changed.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0061.Value = (((global::Neo.ApplicationFramework.Interfaces.VariantValue)(((uint)(ValueWrite2)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0061.Value = (((global::Neo.ApplicationFramework.Interfaces.VariantValue)(ValueWrite2 
                             & 4294901760)) 
                         + (global::Neo.ApplicationFramework.Generated.Globals.Tags.Parameter.Value 
                             & 65535));
@@ -468,10 +468,10 @@ namespace Neo.ApplicationFramework.Generated {
             uint DirReg = ((uint)((0.08889 * DirValue)));
             // The step count goes only into the top byte. The lower 24 bits are carried over from
             // DWwinkel, so this write leaves the rest of the register as it was read.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0045.Value = (((((((uint)(DirReg)) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.data0045.Value = (((((DirReg 
                             & 255) 
                         * 16777216) 
-                        + (((uint)(WinkValue)) 
+                        + (WinkValue 
                             & 16777215))));
         }
     }

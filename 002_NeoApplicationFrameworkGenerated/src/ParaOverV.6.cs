@@ -113,8 +113,8 @@ namespace Neo.ApplicationFramework.Generated
             uint raw = System.Convert.ToUInt32(this.DWpar1.Value);
             // The upper half is the limit and the lower half the delay, each a 16-bit
             // two's-complement value. Raw 0xFFFE00FA gives high 65534 and low 250.
-            uint high = (uint)((raw & 4294901760) >> 16);
-            uint low = (uint)(raw & 65535);
+            uint high = (raw & 4294901760) >> 16;
+            uint low = raw & 65535;
             // Sign-extends by hand, so 65534 becomes -(65536 - 65534) = -2. Values 0 to 32767 stay
             // as they are, and 32768 becomes -32768.
             if ((high >= 32768))
@@ -129,11 +129,11 @@ namespace Neo.ApplicationFramework.Generated
             // * 0.01 = -1.00.
             if ((low >= 32768))
             {
-                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
+                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(-0.01 * (65536 - low));
             }
             else
             {
-                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
+                Globals.Tags.MParameter3.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(0.01 * low);
             }
         }
         
@@ -143,8 +143,8 @@ namespace Neo.ApplicationFramework.Generated
         private void DWpar2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint raw = System.Convert.ToUInt32(this.DWpar2.Value);
-            uint high = (uint)((raw & 4294901760) >> 16);
-            uint low = (uint)(raw & 65535);
+            uint high = (raw & 4294901760) >> 16;
+            uint low = raw & 65535;
             if ((high >= 32768))
             {
                 Globals.Tags.MParameter5.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((double)((-1 * (65536 - high))));
@@ -155,11 +155,11 @@ namespace Neo.ApplicationFramework.Generated
             }
             if ((low >= 32768))
             {
-                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((-0.01 * (65536 - low)))));
+                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(-0.01 * (65536 - low));
             }
             else
             {
-                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(((double)((0.01 * low))));
+                Globals.Tags.MParameter6.Value = (Neo.ApplicationFramework.Interfaces.VariantValue)(0.01 * low);
             }
         }
         

@@ -1419,7 +1419,7 @@ namespace Neo.ApplicationFramework.Generated {
       UInt32 value = Convert.ToUInt32(this.DW732.Value);
 
       if ((value & 0x80000000) != 0) {
-        this.RequestedApparentPower.Value = (int)-((int)(0x100000000 - value));
+        this.RequestedApparentPower.Value = -((int)(0x100000000 - value));
       } else {
         this.RequestedApparentPower.Value = (int)value;
       }

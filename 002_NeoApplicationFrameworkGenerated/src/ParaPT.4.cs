@@ -702,7 +702,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox6_Click(object sender, EventArgs e)
         {
-            uint val = (uint)((uint)Globals.Tags.data0059.Value & 0xFFFF0000) >> 16;
+            uint val = ((uint)Globals.Tags.data0059.Value & 0xFFFF0000) >> 16;
             uint val2 = (uint)Globals.Tags.data0059.Value & 65535;
             uint absval = 65536 - val;
             // The uint result drops anything above bit 31, so a zero half gives 65536 << 16 = 0
@@ -727,7 +727,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox8_Click(object sender, EventArgs e)
         {
-            uint val = (uint)((uint)Globals.Tags.data0060.Value & 0xFFFF0000) >> 16;
+            uint val = ((uint)Globals.Tags.data0060.Value & 0xFFFF0000) >> 16;
             uint val2 = (uint)Globals.Tags.data0060.Value & 65535;
             uint absval = 65536 - val;
             Globals.Tags.data0060.Value = val2 + (absval << 16);
@@ -749,7 +749,7 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox10_Click(object sender, EventArgs e)
         {
-            uint val = (uint)((uint)Globals.Tags.data0061.Value & 0xFFFF0000) >> 16;
+            uint val = ((uint)Globals.Tags.data0061.Value & 0xFFFF0000) >> 16;
             uint val2 = (uint)Globals.Tags.data0061.Value & 65535;
             uint absval = 65536 - val;
             Globals.Tags.data0061.Value = val2 + (absval << 16);

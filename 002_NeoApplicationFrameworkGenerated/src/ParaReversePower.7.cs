@@ -88,30 +88,30 @@ namespace Neo.ApplicationFramework.Generated
       {
           uint Word = Convert.ToUInt32(RemainingDelay1.Value);
           // Delay 1 is the low half in hundredths of a second, so 250 shows as 2.5.
-          Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown1.Value = (double)(0.01 * (Word & 0xFFFF));          
+          Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown1.Value = 0.01 * (Word & 0xFFFF);          
       }
       
       private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
           uint Word = Convert.ToUInt32(RemainingDelay2.Value);
           // Delay 2 is the high half of its word.
-          Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown2.Value = (double)(0.01 * ((Word & 0xFFFF0000) >> 16));          
+          Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown2.Value = 0.01 * ((Word & 0xFFFF0000) >> 16);          
       }
       
       private void AlStatus1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
           uint Bits = Convert.ToUInt32(AlStatus1.Value);
           // Bit 10 is the triggered flag, and bits 8–9 give a state from 0 to 3.
-          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmTriggered1.Value = (Boolean)((Bits & 0x400) == 0x400);
-          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmState1.Value = (uint)((Bits & 0x300) >> 8);
+          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmTriggered1.Value = (Bits & 0x400) == 0x400;
+          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmState1.Value = (Bits & 0x300) >> 8;
       }
       
       private void AlStatus2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
           uint Bits = Convert.ToUInt32(AlStatus2.Value);
           // The same layout as channel 1, shifted up 16 bits: bit 26 and bits 24–25.
-          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmTriggered2.Value = (Boolean)((Bits & 0x4000000) == 0x4000000);
-          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmState2.Value = (uint)((Bits & 0x3000000) >> 24);
+          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmTriggered2.Value = (Bits & 0x4000000) == 0x4000000;
+          Neo.ApplicationFramework.Generated.Globals.Tags.AlarmState2.Value = (Bits & 0x3000000) >> 24;
       }
       
       private void RefreshBitValues()

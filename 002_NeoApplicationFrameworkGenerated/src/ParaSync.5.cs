@@ -45,9 +45,9 @@ Globals.Tags.ParChanged.Value = 0;
 // in the Parameter word is set or cleared to mirror it, and every other bit is left as it was.
 // Check box n uses mask 1 << (n - 1).
 if (Globals.Tags.ParameterBit0.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)1;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)1;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~1;
 			// Every path that changes Parameter ends with this call.
 			this.RefreshBitValues();
 
@@ -62,9 +62,9 @@ if (Globals.Tags.ParameterBit0.Value)
 			
 			#line 12 "ParaSync"
 if (Globals.Tags.ParameterBit1.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)2;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)2;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~2;
 			this.RefreshBitValues();
 		}
 		
@@ -75,9 +75,9 @@ if (Globals.Tags.ParameterBit1.Value)
 			
 			#line 18 "ParaSync"
 if (Globals.Tags.ParameterBit2.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)4;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)4;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~4;
 			this.RefreshBitValues();
 
 			#line default
@@ -91,9 +91,9 @@ if (Globals.Tags.ParameterBit2.Value)
 			
 			#line 24 "ParaSync"
 if (Globals.Tags.ParameterBit3.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)8;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)8;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~8;
 			this.RefreshBitValues();
 
 			#line default
@@ -107,9 +107,9 @@ if (Globals.Tags.ParameterBit3.Value)
 			
 			#line 30 "ParaSync"
 if (Globals.Tags.ParameterBit4.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)16;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)16;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~16;
 			this.RefreshBitValues();
 
 			#line default
@@ -123,9 +123,9 @@ if (Globals.Tags.ParameterBit4.Value)
 			
 			#line 36 "ParaSync"
 if (Globals.Tags.ParameterBit5.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)32;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)32;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~32;
 			this.RefreshBitValues();
 
 			#line default
@@ -139,9 +139,9 @@ if (Globals.Tags.ParameterBit5.Value)
 			
 			#line 42 "ParaSync"
 if (Globals.Tags.ParameterBit6.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)64;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 64;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)64;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~64;
 			this.RefreshBitValues();
 
 			#line default
@@ -155,9 +155,9 @@ if (Globals.Tags.ParameterBit6.Value)
 			
 			#line 48 "ParaSync"
 if (Globals.Tags.ParameterBit7.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)128;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 128;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)128;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~128;
 			this.RefreshBitValues();
 
 			#line default
@@ -171,9 +171,9 @@ if (Globals.Tags.ParameterBit7.Value)
 			
 			#line 54 "ParaSync"
 if (Globals.Tags.ParameterBit8.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)256;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 256;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)256;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~256;
 			this.RefreshBitValues();
 
 			#line default
@@ -187,9 +187,9 @@ if (Globals.Tags.ParameterBit8.Value)
 			
 			#line 60 "ParaSync"
 if (Globals.Tags.ParameterBit9.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)512;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 512;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)512;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~512;
 			this.RefreshBitValues();
 
 			#line default
@@ -203,9 +203,9 @@ if (Globals.Tags.ParameterBit9.Value)
 			
 			#line 66 "ParaSync"
 if (Globals.Tags.ParameterBit10.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)1024;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1024;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)1024;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~1024;
 			this.RefreshBitValues();
 
 			#line default
@@ -219,9 +219,9 @@ if (Globals.Tags.ParameterBit10.Value)
 			
 			#line 72 "ParaSync"
 if (Globals.Tags.ParameterBit11.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)2048;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2048;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)2048;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~2048;
 			this.RefreshBitValues();
 
 			#line default
@@ -235,9 +235,9 @@ if (Globals.Tags.ParameterBit11.Value)
 			
 			#line 78 "ParaSync"
 if (Globals.Tags.ParameterBit12.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)4096;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4096;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)4096;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~4096;
 			this.RefreshBitValues();
 
 			#line default
@@ -251,9 +251,9 @@ if (Globals.Tags.ParameterBit12.Value)
 			
 			#line 84 "ParaSync"
 if (Globals.Tags.ParameterBit13.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)8192;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8192;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)8192;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~8192;
 			this.RefreshBitValues();
 		}
 		
@@ -264,9 +264,9 @@ if (Globals.Tags.ParameterBit13.Value)
 			
 			#line 90 "ParaSync"
 if (Globals.Tags.ParameterBit14.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)16384;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16384;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)16384;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~16384;
 			this.RefreshBitValues();
 
 			#line default
@@ -280,9 +280,9 @@ if (Globals.Tags.ParameterBit14.Value)
 			
 			#line 96 "ParaSync"
 if (Globals.Tags.ParameterBit15.Value)
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)32768;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32768;
 			else
-				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)32768;
+				Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~32768;
 			this.RefreshBitValues();
 
 			#line default

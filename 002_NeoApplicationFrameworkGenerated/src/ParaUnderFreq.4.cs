@@ -90,14 +90,14 @@ namespace Neo.ApplicationFramework.Generated
 			// 0xFFF6 (65526) gives -(65536 - 65526) = -10, and 0x0064 gives 100.
 			uint d = ((val & 0xffff0000u) >> 16);
 			uint t = ((val & 0x0000ffffu));
-			if (d >= (uint)0x8000)
+			if (d >= 0x8000)
 			Globals.Tags.MParameter2.Value = -1d * (65536 - d);
 			else
 			Globals.Tags.MParameter2.Value = 1d*(d);
 			
 			// The low word is a signed 16-bit delay in hundredths: 250 shows as 2.50, and 0xFF6A
 			// (65386) shows as -1.50.
-			if (t >= (uint)0x8000)
+			if (t >= 0x8000)
 			Globals.Tags.MParameter3.Value = -0.01d * (65536 - t);
 			else
 			Globals.Tags.MParameter3.Value = 0.01d*(t);
@@ -111,12 +111,12 @@ namespace Neo.ApplicationFramework.Generated
 			uint t = ((val & 0x0000ffffu));
 			// Same layout as DWpar1: a signed whole-unit limit in the high word and a signed delay
 			// in hundredths in the low word.
-			if (d >= (uint)0x8000)
+			if (d >= 0x8000)
 			Globals.Tags.MParameter5.Value = -1d * (65536 - d);
 			else
 			Globals.Tags.MParameter5.Value = 1d*(d);
 			
-			if (t >= (uint)0x8000)
+			if (t >= 0x8000)
 			Globals.Tags.MParameter6.Value = -0.01d * (65536 - t);
 			else
 			Globals.Tags.MParameter6.Value = 0.01d*(t);

@@ -37,7 +37,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// The bit tag is read as it stands when the click is handled. The word is updated
 			// before RefreshBitValues so the write-back includes this bit.
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit10.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit10.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 1024;
 			}
@@ -51,7 +51,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox112_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit11.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit11.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 2048;
 			}
@@ -64,7 +64,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox113_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit12.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit12.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 4096;
 			}
@@ -77,7 +77,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox114_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit13.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit13.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 8192;
 			}
@@ -90,7 +90,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox115_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit14.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit14.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 16384;
 			}
@@ -103,7 +103,7 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void CheckBox116_Click(object sender, System.EventArgs e)
 		{
-			if (Convert.ToBoolean((bool)Globals.Tags.Parameter4Bit15.Value)==true)
+			if ((bool)Globals.Tags.Parameter4Bit15.Value)
 			{
 				Globals.Tags.Parameter4.Value = Globals.Tags.Parameter4.Value | 32768;
 			}
@@ -350,7 +350,7 @@ namespace Neo.ApplicationFramework.Generated
 			// keeps Function2's low half and puts Parameter4 in the high half. data0053 keeps
 			// Function1's high half and puts Parameter in the low half. This mirrors how
 			// Function1_ValueChanged and Function2_ValueChanged split them.
-			Globals.Tags.data0054.Value = (uint)((ff & 0x0000FFFF) + (((uint)(Globals.Tags.Parameter4.Value) & 0x0000FFFF)<<16));
+			Globals.Tags.data0054.Value = (ff & 0x0000FFFF) + (((uint)(Globals.Tags.Parameter4.Value) & 0x0000FFFF)<<16);
 			Globals.Tags.data0053.Value = (pp1 & 0xFFFF0000) + (Globals.Tags.Parameter.Value & 0x0000FFFF);
 		}
 	}

@@ -37,19 +37,19 @@ namespace Neo.ApplicationFramework.Generated
             uint j = (m & 0x0000FFFF);
             if (i >= 32768)
             {
-                Globals.Tags.DeadBandVoltage.Value = (double)(-0.1 * (65536 - i));
+                Globals.Tags.DeadBandVoltage.Value = -0.1 * (65536 - i);
             }
             else
             {
-                Globals.Tags.DeadBandVoltage.Value = (double)(0.1 * i);
+                Globals.Tags.DeadBandVoltage.Value = 0.1 * i;
             }
             if (j >= 32768)
             {
-                Globals.Tags.MinPulseVoltageControl.Value = (double)(-0.001 * (65536 - j));
+                Globals.Tags.MinPulseVoltageControl.Value = -0.001 * (65536 - j);
             }
             else
             {
-                Globals.Tags.MinPulseVoltageControl.Value = (double)(0.001 * j);
+                Globals.Tags.MinPulseVoltageControl.Value = 0.001 * j;
             }
         }
 
@@ -60,11 +60,11 @@ namespace Neo.ApplicationFramework.Generated
             uint j2 = (m2 & 0x0000FFFF);
             if (i2 >= 32768)
             {
-                Globals.Tags.IntervalVoltageControl.Value = (double)(-0.002 * (65536 - i2));//由于要除以100,故比例为0.2/100
+                Globals.Tags.IntervalVoltageControl.Value = -0.002 * (65536 - i2);//由于要除以100,故比例为0.2/100
             }
             else
             {
-                Globals.Tags.IntervalVoltageControl.Value = (double)(0.002 * i2);
+                Globals.Tags.IntervalVoltageControl.Value = 0.002 * i2;
             }
             if (j2 >= 32768)
             {
@@ -82,14 +82,14 @@ namespace Neo.ApplicationFramework.Generated
             uint i3 = (m3 & 0xFFFF0000) >> 16;
             if (i3 >= 32768)
             {
-                Globals.Tags.VoltageFactor.Value = (double)(-0.1 * (65536 - i3));
+                Globals.Tags.VoltageFactor.Value = -0.1 * (65536 - i3);
             }
             else
             {
-                Globals.Tags.VoltageFactor.Value = (double)(0.1 * i3);
+                Globals.Tags.VoltageFactor.Value = 0.1 * i3;
             }
-            Globals.Tags.activeVoltageControl.Value = (bool)((m3 & 0x00000001) == 0 ? false : true);
-            Globals.Tags.PassiveVoltageControl.Value = (bool)((m3 & 0x00000002) == 0 ? false : true);
+            Globals.Tags.activeVoltageControl.Value = (m3 & 0x00000001) == 0 ? false : true;
+            Globals.Tags.PassiveVoltageControl.Value = (m3 & 0x00000002) == 0 ? false : true;
         }
 
         private void GainReactivePower_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)

@@ -16,8 +16,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             get
             {
-                string appPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
-                return appPath;
+                return Path.GetDirectoryName(Assembly.GetExecutingAssembly().ManifestModule.FullyQualifiedName);
             }
         }
 

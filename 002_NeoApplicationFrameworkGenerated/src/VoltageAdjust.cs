@@ -450,8 +450,8 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DW42_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint num1 = System.Convert.ToUInt32(this.DW42.Value);
-            uint num2 = (uint)(((uint)(num1 & 4294901760)) >> 16);
-            uint num3 = (uint)(num1 & 65535);
+            uint num2 = (num1 & 4294901760) >> 16;
+            uint num3 = num1 & 65535;
             // A half of 32768 or more is a negative two's-complement value, so it is measured as
             // its distance below 65536. For example, 65521 shows as -0.1 * 15 = -1.5 %, while 25
             // shows as 2.5 %.
@@ -483,7 +483,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DW43_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint num1 = System.Convert.ToUInt32(this.DW43.Value);
-            uint num2 = (uint)(num1 & 65535);
+            uint num2 = num1 & 65535;
             if ((num2 >= 32768)) {
             	 
             	this.V31adjust.Value = -0.1 * (65536 - num2);
@@ -502,7 +502,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DW67_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint num1 = System.Convert.ToUInt32(this.DW67.Value);
-            uint num2 = (uint)(((uint)(num1 & 4294901760)) >> 16);
+            uint num2 = (num1 & 4294901760) >> 16;
             if ((num2 >= 32768)) {
             	 
             	this.Vmains12adjust.Value = -0.1 * (65536 - num2);
@@ -541,7 +541,7 @@ namespace Neo.ApplicationFramework.Generated {
             // Only the high half of DW42 is replaced. The low half is copied from the current
             // register so the V23 calibration stays as it is. The mask keeps 16 bits, so only
             // values from -3276.8 to 3276.7 read back unchanged.
-            Globals.Tags.data0042.Value =((uint)((((uint)((num3 & 65535) << 16)) | (uint)(num1 & 65535))));
+            Globals.Tags.data0042.Value = ((num3 & 65535) << 16) | (num1 & 65535);
         }
         
         /// <summary>
@@ -564,7 +564,7 @@ namespace Neo.ApplicationFramework.Generated {
             // This mirrors the V12 write: the low half is replaced and the V12 high half is kept.
             // Addition gives the same result as OR here because the two masked parts never
             // overlap.
-            Globals.Tags.data0042.Value =((uint)((((uint)(num3 & 65535)) + (uint)(num1 & 4294901760))));
+            Globals.Tags.data0042.Value = (num3 & 65535) + (num1 & 4294901760);
         }
         
         /// <summary>
@@ -585,7 +585,7 @@ namespace Neo.ApplicationFramework.Generated {
             	
             }
             // Only the low half of DW43 holds V31. The high half is passed through untouched.
-            Globals.Tags.data0043.Value =((uint)((((uint)(num3 & 65535)) + (uint)(num1 & 4294901760))));
+            Globals.Tags.data0043.Value = (num3 & 65535) + (num1 & 4294901760);
         }
         
         /// <summary>
@@ -606,7 +606,7 @@ namespace Neo.ApplicationFramework.Generated {
             	
             }
             // Vmains12 lives in the high half of DW67. The low half is passed through untouched.
-            Globals.Tags.data0067.Value =((uint)((((uint)((num3 & 65535) << 16)) | (uint)(num1 & 65535))));
+            Globals.Tags.data0067.Value = ((num3 & 65535) << 16) | (num1 & 65535);
         }
     }
 }

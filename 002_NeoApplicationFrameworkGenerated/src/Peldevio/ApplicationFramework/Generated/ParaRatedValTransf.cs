@@ -169,15 +169,15 @@ namespace Neo.ApplicationFramework.Generated
             // The register is taken as an unsigned 32-bit word so that masking and comparison work
             // on its raw bits. The high half is not used by this handler.
             UInt32 value3 = System.Convert.ToUInt32(DW79.Value);
-            UInt32 orVal = (UInt32)(value3 & 65535);
+            UInt32 orVal = value3 & 65535;
             // A half of 32768 (0x8000) or more is negative in 16-bit two's complement. So 0xFFFE
             // (65534) shows -(65536 - 65534) = -2, 0x8000 shows -32768, and 0x7FFF shows 32767.
             if (orVal >= 32768)
             {
-                RatedVoltage.Value = (double)(-1.0 * (65536 - orVal));
+                RatedVoltage.Value = -1.0 * (65536 - orVal);
 				return;
             }
-            RatedVoltage.Value = (double)(1.0 * (orVal));
+            RatedVoltage.Value = 1.0 * (orVal);
         }
         
         /// <summary>
@@ -188,27 +188,27 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 value4 = System.Convert.ToUInt32(DW83.Value);
             // The high 16 bits go to CurrentRatio and the low 16 bits to CurrentRatioD, both as
             // signed 16-bit values with no scaling. For example, 0xFFFF0005 shows -1 and 5.
-            UInt32 orVal1 = (UInt32)((value4 & 4294901760 /*0xFFFF0000*/) >> 16);
-            UInt32 orVal = (UInt32)(value4 & 65535);
+            UInt32 orVal1 = (value4 & 4294901760 /*0xFFFF0000*/) >> 16;
+            UInt32 orVal = value4 & 65535;
             // The high half uses if/else instead of an early return, so the low half below is
             // always decoded as well. A return here would leave CurrentRatioD showing its previous
             // value.
             if (orVal1 >= 32768)
             {
-                CurrentRatio.Value = (double)(-1.0 * (65536 - orVal1));
+                CurrentRatio.Value = -1.0 * (65536 - orVal1);
             }
             else
             {
-                CurrentRatio.Value = (double)(1.0 * (orVal1));
+                CurrentRatio.Value = 1.0 * (orVal1);
             }
             if (orVal >= 32768)
             {
-                CurrentRatioD.Value = (double)(-1.0 * (65536 - orVal));
+                CurrentRatioD.Value = -1.0 * (65536 - orVal);
 				// Returning here only skips the positive assignment, because the high half has
 				// already been handled above.
 				return;
             }
-            CurrentRatioD.Value = (double)(1.0 * (orVal));
+            CurrentRatioD.Value = 1.0 * (orVal);
         }
         
         /// <summary>
@@ -220,13 +220,13 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 value5 = System.Convert.ToUInt32(DW84.Value);
             // The shift moves the masked high half down to the range 0..65535 before the sign
             // test. For example, 0xFFFB0000 becomes 65531, which shows -5.
-            UInt32 orVal = (UInt32)((value5 & 4294901760 /*0xFFFF0000*/) >> 16);
+            UInt32 orVal = (value5 & 4294901760 /*0xFFFF0000*/) >> 16;
             if (orVal >= 32768)
             {
-                CurrentRatioE.Value = (double)(-1.0 * (65536 - orVal));
+                CurrentRatioE.Value = -1.0 * (65536 - orVal);
 				return;
             }
-            CurrentRatioE.Value = (double)(1.0 * (orVal));
+            CurrentRatioE.Value = 1.0 * (orVal);
         }
         
         /// <summary>
@@ -235,8 +235,8 @@ namespace Neo.ApplicationFramework.Generated
         private void DW88_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 value1 = System.Convert.ToUInt32(DW88.Value);
-            UInt32 orVal1 = (UInt32)((value1 & 4294901760 /*0xFFFF0000*/) >> 16);
-            UInt32 orVal = (UInt32)(value1 & 65535);
+            UInt32 orVal1 = (value1 & 4294901760 /*0xFFFF0000*/) >> 16;
+            UInt32 orVal = value1 & 65535;
             // As in DW83_ValueChanged, the high half is decoded with if/else so that PhaseCoilE is
             // always updated from the low half.
             if (orVal1 >= 32768)
@@ -245,18 +245,18 @@ namespace Neo.ApplicationFramework.Generated
                 // (65436) shows -0.1 * (65536 - 65436) = -10.0. Because the scaling is done in
                 // double arithmetic, some results carry binary rounding: 3 gives
                 // 0.30000000000000004.
-                PhaseCoilD.Value = (double)(-0.1 * (65536 - orVal1));
+                PhaseCoilD.Value = -0.1 * (65536 - orVal1);
             }
             else
             {
-                PhaseCoilD.Value = (double)(0.1 * (orVal1));
+                PhaseCoilD.Value = 0.1 * (orVal1);
             }
             if (orVal >= 32768)
             {
-                PhaseCoilE.Value = (double)(-0.1 * (65536 - orVal));
+                PhaseCoilE.Value = -0.1 * (65536 - orVal);
 				return;
             }
-            PhaseCoilE.Value = (double)(0.1 * (orVal));
+            PhaseCoilE.Value = 0.1 * (orVal);
         }
         
         /// <summary>
@@ -267,24 +267,24 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 value2 = System.Convert.ToUInt32(DW89.Value);
             // The high half goes to RatedVoltageD and the low half to RatedVoltageE, both signed
             // and unscaled. For example, 0x0190FF38 shows 400 and -(65536 - 65336) = -200.
-            UInt32 orVal1 = (UInt32)((value2 & 4294901760 /*0xFFFF0000*/) >> 16);
-            UInt32 orVal = (UInt32)(value2 & 65535);
+            UInt32 orVal1 = (value2 & 4294901760 /*0xFFFF0000*/) >> 16;
+            UInt32 orVal = value2 & 65535;
             // The high half is decoded with if/else, so the early return further down can only
             // skip the last assignment.
             if (orVal1 >= 32768)
             {
-                RatedVoltageD.Value = (double)(-1.0 * (65536 - orVal1));
+                RatedVoltageD.Value = -1.0 * (65536 - orVal1);
             }
             else
             {
-                RatedVoltageD.Value = (double)(1.0 * (orVal1));
+                RatedVoltageD.Value = 1.0 * (orVal1);
             }
             if (orVal >= 32768)
             {
-                RatedVoltageE.Value = (double)(-1.0 * (65536 - orVal));
+                RatedVoltageE.Value = -1.0 * (65536 - orVal);
 				return;
             }
-            RatedVoltageE.Value = (double)(1.0 * (orVal));
+            RatedVoltageE.Value = 1.0 * (orVal);
         }
         
         /// <summary>
