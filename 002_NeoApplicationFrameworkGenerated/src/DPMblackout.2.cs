@@ -32,15 +32,15 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 temp;
             temp = Convert.ToUInt32( this.DDW72.Value );
             Globals.Tags.LBEmStopValve.Value = ( (temp&0x10000) != 0 ) ;
-            UInt32 temp1;
-            temp1 = temp & 0x0FFFF;
+            UInt32 delayTenths;
+            delayTenths = temp & 0x0FFFF;
             // The low 16 bits are a signed 16-bit count of tenths. For example, 25 gives 2.5 and
             // 0xFFF6 (65526) gives -0.1*10 = -1.0. Bit 16 of this same word is the emergency-stop
             // valve flag.
-            if (temp1>= 32768)
-            { RecDelay.Value = -0.1*(0x10000-temp1); }
+            if (delayTenths>= 32768)
+            { RecDelay.Value = -0.1*(0x10000-delayTenths); }
             else
-            { RecDelay.Value = 0.1*temp1; }
+            { RecDelay.Value = 0.1*delayTenths; }
         }
 
         private void DDW74_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -55,12 +55,12 @@ namespace Neo.ApplicationFramework.Generated
         {
             UInt32 temp;
             temp = Convert.ToUInt32( this.DDW75.Value );
-            UInt32 temp1;
-            temp1 = temp & 0x0FFFF;
-            if (temp1>= 32768)
-            { BOdelay.Value = -0.1*(0x10000-temp1); }
+            UInt32 delayTenths;
+            delayTenths = temp & 0x0FFFF;
+            if (delayTenths>= 32768)
+            { BOdelay.Value = -0.1*(0x10000-delayTenths); }
             else
-            { BOdelay.Value = 0.1*temp1; }
+            { BOdelay.Value = 0.1*delayTenths; }
 
         }
 
@@ -112,11 +112,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             UInt32 temp;
             temp = Convert.ToUInt32( this.DDW80.Value );
-            UInt32  temp1;
-            temp1 = Convert.ToUInt32 (this.MODBUS.Value);
+            UInt32  address;
+            address = Convert.ToUInt32 (this.MODBUS.Value);
             // Only the low 8 bits of the entered address go into the top byte, so 300 is stored as
             // 44. The low 24 bits of the word are kept as read.
-            Globals.Tags.dpm0080.Value =  (temp1 & 0xFF) <<24 | (temp & 0x00FFFFFF);
+            Globals.Tags.dpm0080.Value =  (address & 0xFF) <<24 | (temp & 0x00FFFFFF);
         }
 
         private void BO_Click(object sender, System.EventArgs e)
@@ -128,35 +128,35 @@ namespace Neo.ApplicationFramework.Generated
 
         private void BOdelay_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            UInt32 temp,temp1;
+            UInt32 temp,delayTenths;
             temp = Convert.ToUInt32( this.DDW75.Value );
-            Double kk;
-            kk = Convert.ToDouble (BOdelay.Value);
+            Double delaySeconds;
+            delaySeconds = Convert.ToDouble (BOdelay.Value);
             // This reverses the decoding into 16-bit two's complement tenths. For example, -1.0
             // becomes 65536-10 = 65526 and 2.57 becomes 25, because the cast truncates toward
             // zero.
-            if (kk <0)
-            { temp1 = (UInt32)(65536+(Int32)(10*kk));  }
+            if (delaySeconds <0)
+            { delayTenths = (UInt32)(65536+(Int32)(10*delaySeconds));  }
             else
-            { temp1 = (UInt32)(10*kk);  }
+            { delayTenths = (UInt32)(10*delaySeconds);  }
             // The upper 16 bits of the current word are kept, so other flags packed there are not
             // cleared by a delay edit.
-            Globals.Tags.dpm0075.Value =  (temp & 0xffff0000) + (temp1 & 0xFFFF);
+            Globals.Tags.dpm0075.Value =  (temp & 0xffff0000) + (delayTenths & 0xFFFF);
         }
 
         private void RecDelay_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            UInt32 temp,temp1;
+            UInt32 temp,delayTenths;
             temp = Convert.ToUInt32( this.DDW72.Value );
-            Double kk;
-            kk = Convert.ToDouble (RecDelay.Value);
-            if (kk <0)
-            { temp1 = (UInt32)(65536+(Int32)(10*kk));  }
+            Double delaySeconds;
+            delaySeconds = Convert.ToDouble (RecDelay.Value);
+            if (delaySeconds <0)
+            { delayTenths = (UInt32)(65536+(Int32)(10*delaySeconds));  }
             else
-            { temp1 = (UInt32)(10*kk);  }
+            { delayTenths = (UInt32)(10*delaySeconds);  }
             // The upper half holds the emergency-stop valve flag at bit 16. It is carried over
             // unchanged and only the delay half is replaced.
-            Globals.Tags.dpm0072.Value =  (temp & 0xffff0000) + (temp1 & 0xFFFF);
+            Globals.Tags.dpm0072.Value =  (temp & 0xffff0000) + (delayTenths & 0xFFFF);
         }
     }
 }

@@ -100,7 +100,7 @@ namespace Neo.ApplicationFramework.Generated
             uint currentValue = Convert.ToUInt32(Wort1.Value);
             // The low 16 bits hold the delay in tenths. Convert.ToUInt32 throws OverflowException
             // for a negative value and rounds a fractional one.
-            uint boottLaufzeit = currentValue & 0x0000FFFF;
+            uint delayTenths = currentValue & 0x0000FFFF;
             // The upper 16 bits form the parameter word. Only its bits 0 to 7 are split into
             // separate tags.
             Globals.Tags.Parameter.Value = (((currentValue) & 0xFFFF0000) >> 16);
@@ -116,20 +116,20 @@ namespace Neo.ApplicationFramework.Generated
             // The low half is a signed 16-bit count of tenths in two's complement, so values from
             // 0x8000 up are negative. For example, 0xFFF6 gives -0.1 * (65536 - 65526) = -1.0, and
             // 0x0064 gives 10.0.
-            if (boottLaufzeit >= 0x00008000)
+            if (delayTenths >= 0x00008000)
             {
-                Delay1.Value = -0.1 * (0x0000FFFF + 1 - boottLaufzeit);
+                Delay1.Value = -0.1 * (0x0000FFFF + 1 - delayTenths);
             }
             else
             {
-                Delay1.Value = 0.1 * boottLaufzeit;
+                Delay1.Value = 0.1 * delayTenths;
             }
         }
         private void Wort2_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             // Skript
             uint currentValue = Convert.ToUInt32(Wort2.Value);
-            uint boottLaufzeit = currentValue & 0x0000FFFF;
+            uint delayTenths = currentValue & 0x0000FFFF;
             Globals.Tags.Parameter3.Value = (((currentValue) & 0xFFFF0000) >> 16);
             Globals.Tags.Parameter3Bit0.Value =  !((Globals.Tags.Parameter3.Value & 0x00000001) == 0);
             Globals.Tags.Parameter3Bit1.Value =  !((Globals.Tags.Parameter3.Value & 0x00000002) == 0);
@@ -140,20 +140,20 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.Parameter3Bit6.Value =  !((Globals.Tags.Parameter3.Value & 0x00000040) == 0);
             Globals.Tags.Parameter3Bit7.Value =  !((Globals.Tags.Parameter3.Value & 0x00000080) == 0);
             
-            if (boottLaufzeit >= 0x00008000)
+            if (delayTenths >= 0x00008000)
             {
-                Delay2.Value = -0.1 * (0x0000FFFF + 1 - boottLaufzeit);
+                Delay2.Value = -0.1 * (0x0000FFFF + 1 - delayTenths);
             }
             else
             {
-                Delay2.Value = 0.1 * boottLaufzeit;
+                Delay2.Value = 0.1 * delayTenths;
             }
         }
         private void Wort3_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             // Skript
             uint currentValue = Convert.ToUInt32(Wort3.Value);
-            uint boottLaufzeit = currentValue & 0x0000FFFF;
+            uint delayTenths = currentValue & 0x0000FFFF;
             Globals.Tags.Parameter5.Value = (((currentValue) & 0xFFFF0000) >> 16);
             Globals.Tags.Parameter5Bit0.Value =  !((Globals.Tags.Parameter5.Value & 0x00000001) == 0);
             Globals.Tags.Parameter5Bit1.Value =  !((Globals.Tags.Parameter5.Value & 0x00000002) == 0);
@@ -163,34 +163,34 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.Parameter5Bit5.Value =  !((Globals.Tags.Parameter5.Value & 0x00000020) == 0);
             Globals.Tags.Parameter5Bit6.Value =  !((Globals.Tags.Parameter5.Value & 0x00000040) == 0);
             Globals.Tags.Parameter5Bit7.Value =  !((Globals.Tags.Parameter5.Value & 0x00000080) == 0);
-            if (boottLaufzeit >= 0x00008000)
+            if (delayTenths >= 0x00008000)
             {
-                Delay3.Value = -0.1 * (0x0000FFFF + 1 - boottLaufzeit);
+                Delay3.Value = -0.1 * (0x0000FFFF + 1 - delayTenths);
             }
             else
             {
-                Delay3.Value = 0.1 * boottLaufzeit;
+                Delay3.Value = 0.1 * delayTenths;
             }
         }
         private void Delay1_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
             // Skript
             uint currentValue = Convert.ToUInt32(Wort1.Value);
-            double boottlaufzeit = Convert.ToDouble(Delay1.Value);
+            double delaySeconds = Convert.ToDouble(Delay1.Value);
             uint delayResult = 0;
-            if (boottlaufzeit < 0.0)
+            if (delaySeconds < 0.0)
             {
                 // A negative delay is encoded as 65536 plus its tenths, the reverse of the decode
                 // in Wort1_ValueChanged. The int cast truncates toward zero, so -1.25 becomes -12
                 // and is stored as 0xFFF4.
-                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * boottlaufzeit));
+                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * delaySeconds));
             }
             else
             {
                 // A positive delay is truncated rather than rounded, so 2.57 is sent as 25 tenths.
                 // A delay of 3276.8 or more reaches 0x8000 and is decoded as negative when it is
                 // read back.
-                delayResult = (uint)(10.0 * boottlaufzeit);
+                delayResult = (uint)(10.0 * delaySeconds);
             }
             // The mask turns 65536, which comes from a delay like -0.05 whose tenths truncate to
             // 0, back into 0. The upper half is taken from Wort1, so the parameter bits are
@@ -202,15 +202,15 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Skript
             uint currentValue = Convert.ToUInt32(Wort2.Value);
-            double boottlaufzeit = Convert.ToDouble(Delay2.Value);
+            double delaySeconds = Convert.ToDouble(Delay2.Value);
             uint delayResult = 0;
-            if (boottlaufzeit < 0.0)
+            if (delaySeconds < 0.0)
             {
-                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * boottlaufzeit));
+                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * delaySeconds));
             }
             else
             {
-                delayResult = (uint)(10.0 * boottlaufzeit);
+                delayResult = (uint)(10.0 * delaySeconds);
             }
             Globals.Tags.dpm0021.Value = (delayResult & 0x0000FFFF) + (currentValue & 0xFFFF0000);
         }
@@ -218,15 +218,15 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Skript
             uint currentValue = Convert.ToUInt32(Wort3.Value);
-            double boottlaufzeit = Convert.ToDouble(Delay3.Value);
+            double delaySeconds = Convert.ToDouble(Delay3.Value);
             uint delayResult = 0;
-            if (boottlaufzeit < 0.0)
+            if (delaySeconds < 0.0)
             {
-                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * boottlaufzeit));
+                delayResult = (uint)(0x0000FFFF + 1 + (int)(10.0 * delaySeconds));
             }
             else
             {
-                delayResult = (uint)(10.0 * boottlaufzeit);
+                delayResult = (uint)(10.0 * delaySeconds);
             }
             Globals.Tags.dpm0022.Value = (delayResult & 0x0000FFFF) + (currentValue & 0xFFFF0000);
         }
@@ -250,21 +250,21 @@ namespace Neo.ApplicationFramework.Generated
         }
         private void RefreshBitValues1()
         {
-            uint boottLaufzeit = Convert.ToUInt32(Wort1.Value);
+            uint currentValue = Convert.ToUInt32(Wort1.Value);
             // This rebuilds the controller word with the Parameter tag in the upper half and the
             // current delay from Wort1 in the lower half, the reverse of the split in
             // Wort1_ValueChanged. Any Parameter bits above 15 are dropped.
-            Globals.Tags.dpm0020.Value = ((((uint)Globals.Tags.Parameter.Value & 0x0000FFFF) << 16) + (boottLaufzeit & 0x0000FFFF));
+            Globals.Tags.dpm0020.Value = ((((uint)Globals.Tags.Parameter.Value & 0x0000FFFF) << 16) + (currentValue & 0x0000FFFF));
         }
         private void RefreshBitValues3()
         {
-            uint boottLaufzeit = Convert.ToUInt32(Wort2.Value);
-            Globals.Tags.dpm0021.Value = ((((uint)Globals.Tags.Parameter3.Value & 0x0000FFFF) << 16) + (boottLaufzeit & 0x0000FFFF));
+            uint currentValue = Convert.ToUInt32(Wort2.Value);
+            Globals.Tags.dpm0021.Value = ((((uint)Globals.Tags.Parameter3.Value & 0x0000FFFF) << 16) + (currentValue & 0x0000FFFF));
         }
         private void RefreshBitValues5()
         {
-            uint boottLaufzeit = Convert.ToUInt32(Wort3.Value);
-            Globals.Tags.dpm0022.Value = ((((uint)Globals.Tags.Parameter5.Value & 0x0000FFFF) << 16) + (boottLaufzeit & 0x0000FFFF));
+            uint currentValue = Convert.ToUInt32(Wort3.Value);
+            Globals.Tags.dpm0022.Value = ((((uint)Globals.Tags.Parameter5.Value & 0x0000FFFF) << 16) + (currentValue & 0x0000FFFF));
         }
         private void RemainingDelay1_ValueChanged(object sender, ValueChangedEventArgs e)
         {

@@ -146,20 +146,20 @@ namespace Neo .ApplicationFramework .Generated {
             // Reads the field control, not the tag. Convert.ToUInt16 throws for values above
             // 65535, for negative values, or for non-numeric text, and nothing here catches that.
             // A null value converts to 0, which clears all eight flags.
-            uint tempVariable = System.Convert.ToUInt16((object)Parameter.Value);
+            uint typedValue = System.Convert.ToUInt16((object)Parameter.Value);
             // Only bits 0–7 are mirrored into flags. Bits 8–15 stay in the word with no checkbox.
             // For example, 0x1A5 (421) sets flags 0, 2, 5 and 7 and keeps bit 8 only in the word.
-            Globals.Tags.ParameterBit0!.Value = (tempVariable & 0x01u) != 0u;
-            Globals.Tags.ParameterBit1!.Value = (tempVariable & 0x02u) != 0u;
-            Globals.Tags.ParameterBit2!.Value = (tempVariable & 0x04u) != 0u;
-            Globals.Tags.ParameterBit3!.Value = (tempVariable & 0x08u) != 0u;
-            Globals.Tags.ParameterBit4!.Value = (tempVariable & 0x10u) != 0u;
-            Globals.Tags.ParameterBit5!.Value = (tempVariable & 0x20u) != 0u;
-            Globals.Tags.ParameterBit6!.Value = (tempVariable & 0x40u) != 0u;
-            Globals.Tags.ParameterBit7!.Value = (tempVariable & 0x80u) != 0u;
+            Globals.Tags.ParameterBit0!.Value = (typedValue & 0x01u) != 0u;
+            Globals.Tags.ParameterBit1!.Value = (typedValue & 0x02u) != 0u;
+            Globals.Tags.ParameterBit2!.Value = (typedValue & 0x04u) != 0u;
+            Globals.Tags.ParameterBit3!.Value = (typedValue & 0x08u) != 0u;
+            Globals.Tags.ParameterBit4!.Value = (typedValue & 0x10u) != 0u;
+            Globals.Tags.ParameterBit5!.Value = (typedValue & 0x20u) != 0u;
+            Globals.Tags.ParameterBit6!.Value = (typedValue & 0x40u) != 0u;
+            Globals.Tags.ParameterBit7!.Value = (typedValue & 0x80u) != 0u;
             // Written after the flags, so the flag tags already match by the time the word
             // changes.
-            Globals.Tags.Parameter!.Value = tempVariable;
+            Globals.Tags.Parameter!.Value = typedValue;
             // Runs last, once both the flags and the word hold the new value.
             RefreshBitValues1();
         }
@@ -280,16 +280,16 @@ namespace Neo .ApplicationFramework .Generated {
         {
             // The same Convert.ToUInt16 limits apply: values above 65535, negative values or
             // non-numeric text throw, and null gives 0.
-            uint tempVariable = System.Convert.ToUInt16((object)Parameter3.Value);
-            Globals.Tags.Parameter3Bit0!.Value = (tempVariable & 0x01u) != 0u;
-            Globals.Tags.Parameter3Bit1!.Value = (tempVariable & 0x02u) != 0u;
-            Globals.Tags.Parameter3Bit2!.Value = (tempVariable & 0x04u) != 0u;
-            Globals.Tags.Parameter3Bit3!.Value = (tempVariable & 0x08u) != 0u;
-            Globals.Tags.Parameter3Bit4!.Value = (tempVariable & 0x10u) != 0u;
-            Globals.Tags.Parameter3Bit5!.Value = (tempVariable & 0x20u) != 0u;
-            Globals.Tags.Parameter3Bit6!.Value = (tempVariable & 0x40u) != 0u;
-            Globals.Tags.Parameter3Bit7!.Value = (tempVariable & 0x80u) != 0u;
-            Globals.Tags.Parameter3!.Value = tempVariable;
+            uint typedValue = System.Convert.ToUInt16((object)Parameter3.Value);
+            Globals.Tags.Parameter3Bit0!.Value = (typedValue & 0x01u) != 0u;
+            Globals.Tags.Parameter3Bit1!.Value = (typedValue & 0x02u) != 0u;
+            Globals.Tags.Parameter3Bit2!.Value = (typedValue & 0x04u) != 0u;
+            Globals.Tags.Parameter3Bit3!.Value = (typedValue & 0x08u) != 0u;
+            Globals.Tags.Parameter3Bit4!.Value = (typedValue & 0x10u) != 0u;
+            Globals.Tags.Parameter3Bit5!.Value = (typedValue & 0x20u) != 0u;
+            Globals.Tags.Parameter3Bit6!.Value = (typedValue & 0x40u) != 0u;
+            Globals.Tags.Parameter3Bit7!.Value = (typedValue & 0x80u) != 0u;
+            Globals.Tags.Parameter3!.Value = typedValue;
             RefreshBitValues3();
         }
 
@@ -409,16 +409,16 @@ namespace Neo .ApplicationFramework .Generated {
         {
             // The same Convert.ToUInt16 limits apply. Bits 8–15 of the value are kept in the word
             // with no flag.
-            uint tempVariable = System.Convert.ToUInt16((object)Parameter5.Value);
-            Globals.Tags.Parameter5Bit0!.Value = (tempVariable & 0x01u) != 0u;
-            Globals.Tags.Parameter5Bit1!.Value = (tempVariable & 0x02u) != 0u;
-            Globals.Tags.Parameter5Bit2!.Value = (tempVariable & 0x04u) != 0u;
-            Globals.Tags.Parameter5Bit3!.Value = (tempVariable & 0x08u) != 0u;
-            Globals.Tags.Parameter5Bit4!.Value = (tempVariable & 0x10u) != 0u;
-            Globals.Tags.Parameter5Bit5!.Value = (tempVariable & 0x20u) != 0u;
-            Globals.Tags.Parameter5Bit6!.Value = (tempVariable & 0x40u) != 0u;
-            Globals.Tags.Parameter5Bit7!.Value = (tempVariable & 0x80u) != 0u;
-            Globals.Tags.Parameter5!.Value = tempVariable;
+            uint typedValue = System.Convert.ToUInt16((object)Parameter5.Value);
+            Globals.Tags.Parameter5Bit0!.Value = (typedValue & 0x01u) != 0u;
+            Globals.Tags.Parameter5Bit1!.Value = (typedValue & 0x02u) != 0u;
+            Globals.Tags.Parameter5Bit2!.Value = (typedValue & 0x04u) != 0u;
+            Globals.Tags.Parameter5Bit3!.Value = (typedValue & 0x08u) != 0u;
+            Globals.Tags.Parameter5Bit4!.Value = (typedValue & 0x10u) != 0u;
+            Globals.Tags.Parameter5Bit5!.Value = (typedValue & 0x20u) != 0u;
+            Globals.Tags.Parameter5Bit6!.Value = (typedValue & 0x40u) != 0u;
+            Globals.Tags.Parameter5Bit7!.Value = (typedValue & 0x80u) != 0u;
+            Globals.Tags.Parameter5!.Value = typedValue;
             RefreshBitValues5();
         }
     }

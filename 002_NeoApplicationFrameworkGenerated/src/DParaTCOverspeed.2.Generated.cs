@@ -19,10 +19,10 @@ namespace Neo.ApplicationFramework.Generated
             // half.
             uint readValue = System.Convert.ToUInt32(this.Wort1.Value);
             uint Delay;
-            Delay = System.Convert.ToUInt32(readValue & 65535);
+            Delay = readValue & 65535;
             // Only the eight lowest bits of the flag field are mirrored into bit tags. Bits 8 to
             // 15 stay in Parameter but get no tag.
-            Globals.Tags.Parameter.Value = System.Convert.ToUInt32((readValue & 4294901760) >> 16);
+            Globals.Tags.Parameter.Value = (readValue & 4294901760) >> 16;
             Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 1) == 0);
             Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & 2) == 0);
             Globals.Tags.ParameterBit2.Value = !((Globals.Tags.Parameter.Value & 4) == 0);
@@ -47,8 +47,8 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint readValue = System.Convert.ToUInt32(this.Wort2.Value);
             uint Delay;
-            Delay = System.Convert.ToUInt32(readValue & 65535);
-            Globals.Tags.Parameter3.Value = System.Convert.ToUInt32((readValue & 4294901760) >> 16);
+            Delay = readValue & 65535;
+            Globals.Tags.Parameter3.Value = (readValue & 4294901760) >> 16;
             Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & 1) == 0);
             Globals.Tags.Parameter3Bit1.Value = !((Globals.Tags.Parameter3.Value & 2) == 0);
             Globals.Tags.Parameter3Bit2.Value = !((Globals.Tags.Parameter3.Value & 4) == 0);
@@ -71,8 +71,8 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint readValue = System.Convert.ToUInt32(this.Wort3.Value);
             uint Delay;
-            Delay = System.Convert.ToUInt32(readValue & 65535);
-            Globals.Tags.Parameter5.Value = System.Convert.ToUInt32((readValue & 4294901760) >> 16);
+            Delay = readValue & 65535;
+            Globals.Tags.Parameter5.Value = (readValue & 4294901760) >> 16;
             Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & 1) == 0);
             Globals.Tags.Parameter5Bit1.Value = !((Globals.Tags.Parameter5.Value & 2) == 0);
             Globals.Tags.Parameter5Bit2.Value = !((Globals.Tags.Parameter5.Value & 4) == 0);
@@ -152,7 +152,7 @@ namespace Neo.ApplicationFramework.Generated
             uint readValue = System.Convert.ToUInt32(this.AlStatus1.Value);
             // Bit 10 is the trigger flag. Bits 8 and 9 form a two-bit state from 0 to 3.
             Globals.Tags.AlarmTriggered1.Value = ((readValue & 1024) == 1024);
-            Globals.Tags.AlarmState1.Value = System.Convert.ToUInt32((readValue & 768) >> 8);
+            Globals.Tags.AlarmState1.Value = (readValue & 768) >> 8;
         }
         
         private void AlStatus2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -161,29 +161,29 @@ namespace Neo.ApplicationFramework.Generated
             // This word carries two alarms. The high half repeats the low-half layout shifted by
             // 16: trigger at bit 26, state at bits 24 and 25.
             Globals.Tags.AlarmTriggered2.Value = ((readValue & 67108864) == 67108864);
-            Globals.Tags.AlarmState2.Value = System.Convert.ToUInt32((readValue & 50331648) >> 24);
+            Globals.Tags.AlarmState2.Value = (readValue & 50331648) >> 24;
             Globals.Tags.AlarmTriggered3.Value = ((readValue & 1024) == 1024);
-            Globals.Tags.AlarmState3.Value = System.Convert.ToUInt32((readValue & 768) >> 8);
+            Globals.Tags.AlarmState3.Value = (readValue & 768) >> 8;
         }
         
         private void RefreshBitValues1()
         {
-            uint Temp = System.Convert.ToUInt32(this.Wort1.Value);
+            uint wort1 = System.Convert.ToUInt32(this.Wort1.Value);
             // This rebuilds the word the other way round from the delay handlers. Parameter's low
             // 16 bits go into the high half, and the delay half is taken from the current Wort1.
-            Globals.Tags.dpm0029.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter.Value & 65535)) << 16) + (Temp & 65535));
+            Globals.Tags.dpm0029.Value = (((uint)(Globals.Tags.Parameter.Value & 65535) << 16) + (wort1 & 65535));
         }
         
         private void RefreshBitValues3()
         {
-            uint Temp = System.Convert.ToUInt32(this.Wort2.Value);
-            Globals.Tags.dpm0030.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter3.Value & 65535)) << 16) + (Temp & 65535));
+            uint wort2 = System.Convert.ToUInt32(this.Wort2.Value);
+            Globals.Tags.dpm0030.Value = (((uint)(Globals.Tags.Parameter3.Value & 65535) << 16) + (wort2 & 65535));
         }
         
         private void RefreshBitValues5()
         {
-            uint Temp = System.Convert.ToUInt32(this.Wort3.Value);
-            Globals.Tags.dpm0031.Value = ((System.Convert.ToUInt32((uint)(Globals.Tags.Parameter5.Value & 65535)) << 16) + (Temp & 65535));
+            uint wort3 = System.Convert.ToUInt32(this.Wort3.Value);
+            Globals.Tags.dpm0031.Value = (((uint)(Globals.Tags.Parameter5.Value & 65535) << 16) + (wort3 & 65535));
         }
         
         private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)

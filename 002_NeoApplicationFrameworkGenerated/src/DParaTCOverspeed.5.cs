@@ -94,21 +94,21 @@ namespace Neo.ApplicationFramework.Generated
 			// Convert.ToUInt16 throws OverflowException for a negative value or one above 65535.
 			// That exception leaves every bit tag and the Parameter tag unchanged. An accepted
 			// value is widened to uint so it can be masked against the int literals below.
-			uint Temp_uInt=System.Convert.ToUInt16(Parameter.Value);
+			uint typedValue=System.Convert.ToUInt16(Parameter.Value);
 			// Each bit tag is true when its mask bit is set. Tag BitN uses mask 2^N, from 1 for
 			// Bit0 up to 128 for Bit7.
-			Globals.Tags.ParameterBit0.Value = !((Temp_uInt & 1)==0);
-			Globals.Tags.ParameterBit1.Value = !((Temp_uInt & 2)==0);
-			Globals.Tags.ParameterBit2.Value = !((Temp_uInt & 4)==0);
-			Globals.Tags.ParameterBit3.Value = !((Temp_uInt & 8)==0);
-			Globals.Tags.ParameterBit4.Value = !((Temp_uInt & 16)==0);
-			Globals.Tags.ParameterBit5.Value = !((Temp_uInt & 32)==0);
-			Globals.Tags.ParameterBit6.Value = !((Temp_uInt & 64)==0);
-			Globals.Tags.ParameterBit7.Value = !((Temp_uInt & 128)==0);
+			Globals.Tags.ParameterBit0.Value = !((typedValue & 1)==0);
+			Globals.Tags.ParameterBit1.Value = !((typedValue & 2)==0);
+			Globals.Tags.ParameterBit2.Value = !((typedValue & 4)==0);
+			Globals.Tags.ParameterBit3.Value = !((typedValue & 8)==0);
+			Globals.Tags.ParameterBit4.Value = !((typedValue & 16)==0);
+			Globals.Tags.ParameterBit5.Value = !((typedValue & 32)==0);
+			Globals.Tags.ParameterBit6.Value = !((typedValue & 64)==0);
+			Globals.Tags.ParameterBit7.Value = !((typedValue & 128)==0);
 			// The full converted value is written back, not just the low eight bits, so bits 8 to
 			// 15 pass through untouched even though only bits 0 to 7 have tick boxes. For example,
 			// 261 (0x0105) sets Bit0 and Bit2, clears the other six, and stores 261.
-			Globals.Tags.Parameter.Value=Temp_uInt;
+			Globals.Tags.Parameter.Value=typedValue;
 			RefreshBitValues1();
 		}
 
@@ -176,18 +176,18 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// The same overflow rule applies here: a value outside 0 to 65535 throws before any
 			// Parameter3 bit tag is updated.
-			uint Temp_uInt=System.Convert.ToUInt16(Parameter3.Value);
-			Globals.Tags.Parameter3Bit0.Value = !((Temp_uInt & 1)==0);
-			Globals.Tags.Parameter3Bit1.Value = !((Temp_uInt & 2)==0);
-			Globals.Tags.Parameter3Bit2.Value = !((Temp_uInt & 4)==0);
-			Globals.Tags.Parameter3Bit3.Value = !((Temp_uInt & 8)==0);
-			Globals.Tags.Parameter3Bit4.Value = !((Temp_uInt & 16)==0);
-			Globals.Tags.Parameter3Bit5.Value = !((Temp_uInt & 32)==0);
-			Globals.Tags.Parameter3Bit6.Value = !((Temp_uInt & 64)==0);
-			Globals.Tags.Parameter3Bit7.Value = !((Temp_uInt & 128)==0);
+			uint typedValue=System.Convert.ToUInt16(Parameter3.Value);
+			Globals.Tags.Parameter3Bit0.Value = !((typedValue & 1)==0);
+			Globals.Tags.Parameter3Bit1.Value = !((typedValue & 2)==0);
+			Globals.Tags.Parameter3Bit2.Value = !((typedValue & 4)==0);
+			Globals.Tags.Parameter3Bit3.Value = !((typedValue & 8)==0);
+			Globals.Tags.Parameter3Bit4.Value = !((typedValue & 16)==0);
+			Globals.Tags.Parameter3Bit5.Value = !((typedValue & 32)==0);
+			Globals.Tags.Parameter3Bit6.Value = !((typedValue & 64)==0);
+			Globals.Tags.Parameter3Bit7.Value = !((typedValue & 128)==0);
 			// Parameter3 is written back as a whole 16-bit value, so its upper eight bits are
 			// preserved.
-			Globals.Tags.Parameter3.Value=Temp_uInt;
+			Globals.Tags.Parameter3.Value=typedValue;
 			RefreshBitValues3();
 		}
 
@@ -255,18 +255,18 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// The same overflow rule applies here: a value outside 0 to 65535 throws before any
 			// Parameter5 bit tag is updated.
-			uint Temp_uInt=System.Convert.ToUInt16(Parameter5.Value);
-			Globals.Tags.Parameter5Bit0.Value = !((Temp_uInt & 1)==0);
-			Globals.Tags.Parameter5Bit1.Value = !((Temp_uInt & 2)==0);
-			Globals.Tags.Parameter5Bit2.Value = !((Temp_uInt & 4)==0);
-			Globals.Tags.Parameter5Bit3.Value = !((Temp_uInt & 8)==0);
-			Globals.Tags.Parameter5Bit4.Value = !((Temp_uInt & 16)==0);
-			Globals.Tags.Parameter5Bit5.Value = !((Temp_uInt & 32)==0);
-			Globals.Tags.Parameter5Bit6.Value = !((Temp_uInt & 64)==0);
-			Globals.Tags.Parameter5Bit7.Value = !((Temp_uInt & 128)==0);
+			uint typedValue=System.Convert.ToUInt16(Parameter5.Value);
+			Globals.Tags.Parameter5Bit0.Value = !((typedValue & 1)==0);
+			Globals.Tags.Parameter5Bit1.Value = !((typedValue & 2)==0);
+			Globals.Tags.Parameter5Bit2.Value = !((typedValue & 4)==0);
+			Globals.Tags.Parameter5Bit3.Value = !((typedValue & 8)==0);
+			Globals.Tags.Parameter5Bit4.Value = !((typedValue & 16)==0);
+			Globals.Tags.Parameter5Bit5.Value = !((typedValue & 32)==0);
+			Globals.Tags.Parameter5Bit6.Value = !((typedValue & 64)==0);
+			Globals.Tags.Parameter5Bit7.Value = !((typedValue & 128)==0);
 			// Parameter5 is written back as a whole 16-bit value, so its upper eight bits are
 			// preserved.
-			Globals.Tags.Parameter5.Value=Temp_uInt;
+			Globals.Tags.Parameter5.Value=typedValue;
 			RefreshBitValues5();
 		}
 	}

@@ -92,8 +92,8 @@ namespace Neo.ApplicationFramework.Generated
 		{
 		// Only the lower 16 bits are kept in Parameter. The upper half of the source word is
 		// restored later by RefreshBitValues.
-		UInt32 wi = Convert.ToUInt32(Function1.Value);
-		Globals.Tags.Parameter.Value = (VariantValue)(wi & 0x0000FFFF);
+		UInt32 function1Word = Convert.ToUInt32(Function1.Value);
+		Globals.Tags.Parameter.Value = (VariantValue)(function1Word & 0x0000FFFF);
 		// The "== 0) != true" form is a plain negation, so each flag is true when its bit is set.
 		// For example, 0x2405 sets bits 0, 2, 10 and 13.
 		Globals.Tags.ParameterBit0.Value = (VariantValue)(((Globals.Tags.Parameter.Value & 0x00000001) == 0) != true);
@@ -116,10 +116,10 @@ namespace Neo.ApplicationFramework.Generated
 		}
 		private void Function2_ValueChanged(object sender, ValueChangedEventArgs  e)
 		{
-		UInt32 xi = Convert.ToUInt32(Function2.Value);
+		UInt32 function2Word = Convert.ToUInt32(Function2.Value);
 		// This overwrites Parameter4 from Function2, so the six check box flags are reset to
 		// whatever that word currently holds.
-		Globals.Tags.Parameter4.Value = (VariantValue)(xi & 0x0000FFFF);
+		Globals.Tags.Parameter4.Value = (VariantValue)(function2Word & 0x0000FFFF);
 		Globals.Tags.Parameter4Bit0.Value = (VariantValue)(((Globals.Tags.Parameter4.Value & 0x00000001) == 0) != true);
 		Globals.Tags.Parameter4Bit1.Value = (VariantValue)(((Globals.Tags.Parameter4.Value & 0x00000002) == 0) != true);
 		Globals.Tags.Parameter4Bit2.Value = (VariantValue)(((Globals.Tags.Parameter4.Value & 0x00000004) == 0) != true);
@@ -139,18 +139,18 @@ namespace Neo.ApplicationFramework.Generated
 		}
 		private void AlStatus1_ValueChanged(object sender, ValueChangedEventArgs  e)
 		{
-		UInt32 wi = Convert.ToUInt32(AlStatus1.Value);
+		UInt32 alarmStatus = Convert.ToUInt32(AlStatus1.Value);
 		// Bit 10 (1024) alone decides the triggered flag.
-		Globals.Tags.AlarmTriggered1.Value = (VariantValue)((wi & 1024) == 1024);
+		Globals.Tags.AlarmTriggered1.Value = (VariantValue)((alarmStatus & 1024) == 1024);
 		// Bits 8 and 9 (mask 768 = 0x300) are shifted down by dividing by 256, so the state is
 		// always 0 to 3. For example, 0x0600 gives triggered true and state 2.
-		Globals.Tags.AlarmState1.Value = (VariantValue)((wi & 768)/256);
+		Globals.Tags.AlarmState1.Value = (VariantValue)((alarmStatus & 768)/256);
 		}
 		private void AlStatus2_ValueChanged(object sender, ValueChangedEventArgs  e)
 		{
-		UInt32 xi = Convert.ToUInt32(AlStatus2.Value);
-		Globals.Tags.AlarmTriggered2.Value = (VariantValue)((xi & 1024) == 1024);
-		Globals.Tags.AlarmState2.Value = (VariantValue)((xi & 768)/256);
+		UInt32 alarmStatus = Convert.ToUInt32(AlStatus2.Value);
+		Globals.Tags.AlarmTriggered2.Value = (VariantValue)((alarmStatus & 1024) == 1024);
+		Globals.Tags.AlarmState2.Value = (VariantValue)((alarmStatus & 768)/256);
 		}
 		#endregion
 		/// <summary>
@@ -161,10 +161,10 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		void RefreshBitValues()
 		{
-		UInt32 xi = Convert.ToUInt32(Function2.Value);
-		UInt32 wi = Convert.ToUInt32(Function1.Value);
-		Globals.Tags.data0078.Value = (VariantValue)((wi & 0xFFFF0000) + ((UInt32)(Globals.Tags.Parameter.Value) & 0x0000FFFF));
-		Globals.Tags.data0067.Value = (VariantValue)(((xi & 0xFFFF0000) + (Globals.Tags.Parameter4.Value & 0x0000FFFF)));
+		UInt32 function2Word = Convert.ToUInt32(Function2.Value);
+		UInt32 function1Word = Convert.ToUInt32(Function1.Value);
+		Globals.Tags.data0078.Value = (VariantValue)((function1Word & 0xFFFF0000) + ((UInt32)(Globals.Tags.Parameter.Value) & 0x0000FFFF));
+		Globals.Tags.data0067.Value = (VariantValue)(((function2Word & 0xFFFF0000) + (Globals.Tags.Parameter4.Value & 0x0000FFFF)));
 		}
 	}
 
