@@ -21,7 +21,7 @@ namespace Neo.ApplicationFramework.Generated
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_3;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_4;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_5;
-		// repeat of the fields beside their properties in Peldevio/ApplicationFramework/Generated/AlarmServer.cs
+		// repeat of the fields beside their properties in AlarmServer.ItemProperties.cs
 #if REPEAT
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_6;
 		private Neo.ApplicationFramework.Tools.Alarm.AlarmItem m_GPM_7;

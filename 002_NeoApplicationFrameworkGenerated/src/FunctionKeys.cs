@@ -989,7 +989,7 @@ namespace Neo.ApplicationFramework.Generated {
 
         private FunctionKey m_ParaEarthfault_F5;
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         private FunctionKey m_ParaEarthfault_F6;
 
@@ -1033,7 +1033,7 @@ namespace Neo.ApplicationFramework.Generated {
         #endregion
         #region ParaDispl
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         private FunctionKeyContext m_ParaDispl;
 
@@ -1089,7 +1089,7 @@ namespace Neo.ApplicationFramework.Generated {
         #endregion
         #region ParaFieldFail
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         private FunctionKeyContext m_ParaFieldFail;
 
@@ -1145,7 +1145,7 @@ namespace Neo.ApplicationFramework.Generated {
         #endregion
         #region ParaStatorProt
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         private FunctionKeyContext m_ParaStatorProt;
 
@@ -1201,7 +1201,7 @@ namespace Neo.ApplicationFramework.Generated {
         #endregion
         #region ParaDiff
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         /// <summary>
         /// The stem Diff matches this set and DiffDetails. With the m_ prefix, m_ParaDiff and
@@ -1261,7 +1261,7 @@ namespace Neo.ApplicationFramework.Generated {
         #endregion
         #region ParaReversePower
 
-        // repeat of the fields beside their properties in FunctionKeys.4.cs
+        // repeat of the fields beside their properties in FunctionKeys.ParaEarthfaultToParaReversePowerKeys.cs
 #if REPEAT
         private FunctionKeyContext m_ParaReversePower;
 

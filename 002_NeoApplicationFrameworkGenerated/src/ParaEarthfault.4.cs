@@ -18,7 +18,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// <remarks>
 	/// This screen is automatically generated. Do not modify the contents of this file.
 	/// </remarks>
-#if REPEAT // repeat of the class attribute in Peldevio/ApplicationFramework/Generated/ParaEarthfault.cs
+#if REPEAT // repeat of the class attribute in ParaEarthfault.Controls.cs
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]	
 #endif
 	public partial class ParaEarthfault : Neo.ApplicationFramework.Controls.Controls.Form

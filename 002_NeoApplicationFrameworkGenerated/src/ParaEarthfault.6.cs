@@ -4,7 +4,7 @@ namespace Neo.ApplicationFramework.Generated
 
     
     // Generated Class
-#if REPEAT // repeat of the class attribute in Peldevio/ApplicationFramework/Generated/ParaEarthfault.cs
+#if REPEAT // repeat of the class attribute in ParaEarthfault.Controls.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global ::System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class ParaEarthfault : global::Neo.ApplicationFramework.Controls.Controls.Form

@@ -2,7 +2,7 @@ namespace Neo.ApplicationFramework.Generated
 {
 	public partial class AlarmServer : Neo.ApplicationFramework.Tools.Alarm.AlarmServer
 	{
-		// repeat of the field-backed properties in AlarmServer.cs (GPM_1..5) and Peldevio/ApplicationFramework/Generated/AlarmServer.cs (the rest)
+		// repeat of the field-backed properties in AlarmServer.cs (GPM_1..5) and AlarmServer.ItemProperties.cs (the rest)
 #if REPEAT
 		/// <summary>
 		/// First group: 73 items, GPM_1 to GPM_73. These auto-properties hold null until something
