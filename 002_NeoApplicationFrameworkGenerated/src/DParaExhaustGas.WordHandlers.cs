@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaExhaustGas.2.Designer.cs
+#if REPEAT // repeat of the class attribute in DParaExhaustGas.InitializeComponentPart3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaExhaustGas : Neo.ApplicationFramework.Controls.Controls.Form

@@ -46,7 +46,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
 	///<br>Application: </br><br>GarmeVik</br><br>Screen  : DParaBearingTemp</br>
 	///</summary>
-#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.InitializeComponentPart3.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 #endif
 	public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form

@@ -2,7 +2,7 @@ namespace Neo.ApplicationFramework.Generated
 {
 
 
-#if REPEAT // repeat of the class attribute in DParaIntFail3.2.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail3.InitializeComponent.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail3 : global::Neo.ApplicationFramework.Controls.Controls.Form

@@ -18,7 +18,7 @@ namespace Neo.ApplicationFramework.Generated
     /// Each packed word carries an option word in its high 16 bits and a delay in tenths in its low
     /// 16 bits. Edited delays are written back through the dpm tags, not through the Wort adapters.
     /// </summary>
-#if REPEAT // repeat of the class attribute in DParaIntFail2.2.Designer.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail2.InitializeComponentPart4.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail2 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -13,7 +13,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// This screen edits three words, Parameter, Parameter3 and Parameter5, through eight bit flags
 	/// each. A checkbox click changes one bit, and a typed number replaces all eight flags.
 	/// </summary>
-#if REPEAT // repeat of the class attribute in DParaIntFail3.2.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail3.InitializeComponent.cs
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
 	public partial class DParaIntFail3 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -16,7 +16,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Common.Dynamics;
     using Neo.ApplicationFramework.DataProvider;
 
-#if REPEAT // repeat of the class attribute in DParaExhaustGas.2.Designer.cs
+#if REPEAT // repeat of the class attribute in DParaExhaustGas.InitializeComponentPart3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaExhaustGas : Neo.ApplicationFramework.Controls.Controls.Form

@@ -10,7 +10,7 @@ namespace Neo.ApplicationFramework.Generated
     using System.ComponentModel;
     using System.Drawing;
     using System.Runtime.CompilerServices;
-#if REPEAT // repeat of the class attribute in DParaIntFail2.2.Designer.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail2.InitializeComponentPart4.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail2 : Form

@@ -10,7 +10,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Script;
     using Neo.ApplicationFramework.Interfaces.Events;
 
-#if REPEAT // repeat of the class attribute in DParaCWtemp.3.cs
+#if REPEAT // repeat of the class attribute in DParaCWtemp.InitializeComponentPart5.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form

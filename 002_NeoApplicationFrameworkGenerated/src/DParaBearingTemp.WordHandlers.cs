@@ -22,7 +22,7 @@ namespace Neo.ApplicationFramework.Generated
     ///<summary>
     ///Class to represent the DParaBearingTemp screen type.
     ///</summary>
-#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.InitializeComponentPart3.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
     public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form

@@ -22,7 +22,7 @@ namespace Neo.ApplicationFramework.Generated
     #endregion
 
 
-#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Generated.cs
+#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Bindings.cs
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaFuelLeakage : Neo.ApplicationFramework.Controls.Controls.Form

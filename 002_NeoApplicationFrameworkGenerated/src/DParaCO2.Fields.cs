@@ -2,7 +2,7 @@ using System;
 namespace Neo.ApplicationFramework.Generated
 {
     #region DParaCO2
-#if REPEAT // repeat of the class attribute in DParaCO2.4.cs
+#if REPEAT // repeat of the class attribute in DParaCO2.AliasesAndTexts.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaCO2 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -13,7 +13,7 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Script to ensure backwards compatibility between scripting and generated code
     /// </summary>
-#if REPEAT // repeat of the class attribute in DParaIntFail1.2.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail1.InitializeComponentPart3.cs
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail1 : Neo.ApplicationFramework.Controls.Controls.Form
