@@ -5,7 +5,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Interfaces;
     
     
-#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaLubTemp.InitializeComponent.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form

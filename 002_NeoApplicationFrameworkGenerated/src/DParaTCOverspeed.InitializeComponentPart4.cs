@@ -9,7 +9,7 @@ using Neo.ApplicationFramework.Interfaces;
 using Neo.ApplicationFramework.Tools;
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaTCOverspeed.2.cs
+#if REPEAT // repeat of the class attribute in DParaTCOverspeed.InitializeComponentPart2.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 #endif
 	public partial class DParaTCOverspeed : Neo.ApplicationFramework.Controls.Controls.Form

@@ -9,7 +9,7 @@ using Neo.ApplicationFramework.Interfaces;
 
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaLubTemp.InitializeComponent.cs
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form

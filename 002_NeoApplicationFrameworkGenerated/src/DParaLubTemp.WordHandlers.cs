@@ -17,7 +17,7 @@ namespace Neo.ApplicationFramework.Generated
 {
     #pragma warning disable 1591
     
-#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaLubTemp.InitializeComponent.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form
