@@ -19,7 +19,7 @@ namespace Neo.ApplicationFramework.Generated
 	public partial class ParaReversePower : global::Neo.ApplicationFramework.Controls.Controls.Form
 
 	{
-#if REPEAT // repeat of the control fields and adapter properties built in ParaReversePower.Designer.cs and Peldevio/ApplicationFramework/Generated/ParaReversePower.cs
+#if REPEAT // repeat of the control fields and adapter properties built in ParaReversePower.Designer.cs and ParaReversePower.Adapters.cs
 		/// <summary>
 		/// This is the first bank of sixteen flag check boxes, and the second bank starts at
 		/// m_CheckBox101. Each field is exposed by a property that builds a new adapter on every

@@ -32,7 +32,7 @@ namespace Neo.ApplicationFramework.Generated
 	/// <summary>
     /// The class represents a generated form.
     /// </summary>
-#if REPEAT // repeat of the class attribute in Peldevio/ApplicationFramework/Generated/ParaStartStop.Generated.cs
+#if REPEAT // repeat of the class attribute in ParaStartStop.Generated.cs
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class ParaStartStop : Neo.ApplicationFramework.Controls.Controls.Form
