@@ -30,7 +30,7 @@ using Neo.ApplicationFramework.Tools.RecipeManagement;
 // Parameter4, is mirrored by sixteen boolean bit tags. A checkbox click folds one bit tag back
 // into its word, and a typed number is split out into all sixteen bit tags. A checkbox's number is
 // one above the bit it drives (CheckBox1 is bit 0), and the Parameter4 boxes start at 101.
-#if REPEAT // repeat of the class attribute in ParaUnderFrequenz.cs
+#if REPEAT // repeat of the class attribute in ParaUnderFreq.Controls.cs
 [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
 
@@ -41,7 +41,7 @@ using Neo.ApplicationFramework.Tools.RecipeManagement;
 
 
 
-#if REPEAT // repeat of the Parameter/Parameter4 adapter properties built in ParaUnderFrequenz.cs
+#if REPEAT // repeat of the Parameter/Parameter4 adapter properties built in ParaUnderFreq.Controls.cs
         /// <summary>
         /// On-screen numeric entry for the first word, looked up by control name, so this string
         /// has to match the control's name on the form. The as-cast yields null when the lookup

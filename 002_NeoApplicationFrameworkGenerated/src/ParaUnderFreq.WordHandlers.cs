@@ -21,7 +21,7 @@ using Neo.ApplicationFramework.Tools.OpcAeClient;
 
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in ParaUnderFrequenz.cs
+#if REPEAT // repeat of the class attribute in ParaUnderFreq.Controls.cs
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
 	public partial class ParaUnderFreq : Neo.ApplicationFramework.Controls.Controls.Form
@@ -296,7 +296,7 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.data0055.Value = (D & 0xffff0000u) + ((uint)Globals.Tags.Parameter.Value & 0xffff);
 		}
 		
-#if REPEAT // repeat of adapter properties built in ParaUnderFreq.Designer.cs and ParaUnderFrequenz.cs (AdapterService)
+#if REPEAT // repeat of adapter properties built in ParaUnderFreq.Designer.cs and ParaUnderFreq.Controls.cs (AdapterService)
 		protected Neo.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter Parameter
 		{
 			get

@@ -4,7 +4,7 @@ namespace Neo.ApplicationFramework.Generated
     /// <summary>
     /// Usercontrol screen with Runtime behavior.
     /// </summary>
-#if REPEAT // repeat of the class attribute in ParaUnderV.8.cs
+#if REPEAT // repeat of the class attribute in ParaUnderV.WordHandlers.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class ParaUnderV : global::Neo.ApplicationFramework.Controls.Controls.Form

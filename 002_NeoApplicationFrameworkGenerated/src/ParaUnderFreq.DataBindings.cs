@@ -23,7 +23,7 @@ namespace Neo.ApplicationFramework.Generated
     using DataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode;
     
     
-#if REPEAT // repeat of the class attribute in ParaUnderFrequenz.cs
+#if REPEAT // repeat of the class attribute in ParaUnderFreq.Controls.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class ParaUnderFreq : Form
