@@ -9,7 +9,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Tools.Messaging;
     
     
-#if REPEAT // repeat of the class attribute in DParaBearingTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaBearingTemp.InitializeComponentPart3.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaBearingTemp : Neo.ApplicationFramework.Controls.Controls.Form

@@ -5,7 +5,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Interfaces;
     
     
-#if REPEAT // repeat of the class attribute in DParaCWtemp.3.cs
+#if REPEAT // repeat of the class attribute in DParaCWtemp.InitializeComponentPart5.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaCWtemp : Neo.ApplicationFramework.Controls.Controls.Form

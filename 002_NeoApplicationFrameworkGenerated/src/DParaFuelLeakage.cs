@@ -23,7 +23,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Runtime.UMC;
     using Neo.ApplicationFramework.Tools.DataManager;
 
-#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Generated.cs
+#if REPEAT // repeat of the class attribute in DParaFuelLeakage.Bindings.cs
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaFuelLeakage : Neo.ApplicationFramework.Controls.Controls.Form

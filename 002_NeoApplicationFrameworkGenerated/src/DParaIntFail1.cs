@@ -13,7 +13,7 @@ namespace Neo.ApplicationFramework.Generated
 
     
     
-#if REPEAT // repeat of the class attribute in DParaIntFail1.2.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail1.InitializeComponentPart3.cs
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail1 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -11,7 +11,7 @@ using Neo.ApplicationFramework.Interfaces.Events;
 
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaIntFail2.2.Designer.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail2.InitializeComponentPart4.cs
 	[EditorBrowsable(EditorBrowsableState.Never)]
 #endif
 	public partial class DParaIntFail2 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -9,7 +9,7 @@
 
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaIntFail3.2.cs
+#if REPEAT // repeat of the class attribute in DParaIntFail3.InitializeComponent.cs
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaIntFail3 : Neo.ApplicationFramework.Controls.Controls.Form

@@ -1,6 +1,6 @@
 namespace Neo.ApplicationFramework.Generated
 {
-#if REPEAT // repeat of the class attribute in DParaLubPress.5.cs
+#if REPEAT // repeat of the class attribute in DParaLubPress.Controls.cs
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 #endif
     public partial class DParaLubPress : Neo.ApplicationFramework.Controls.Controls.Form

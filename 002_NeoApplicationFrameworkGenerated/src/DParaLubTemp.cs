@@ -6,7 +6,7 @@ using Neo.ApplicationFramework.Controls;
 namespace Neo.ApplicationFramework.Generated
 {
     #region Base Class. Do not change.
-#if REPEAT // repeat of the class attribute in DParaLubTemp.2.cs
+#if REPEAT // repeat of the class attribute in DParaLubTemp.InitializeComponent.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaLubTemp : Neo.ApplicationFramework.Controls.Controls.Form

@@ -16,7 +16,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Symbol;
     using Neo.ApplicationFramework.Controls.Runtime;
 
-#if REPEAT // repeat of the class attribute in DParaTCOverspeed.2.cs
+#if REPEAT // repeat of the class attribute in DParaTCOverspeed.InitializeComponentPart2.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class DParaTCOverspeed : Neo.ApplicationFramework.Controls.Controls.Form

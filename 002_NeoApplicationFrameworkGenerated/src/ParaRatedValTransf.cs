@@ -15,13 +15,13 @@ namespace Neo.ApplicationFramework.Generated
     /// </para>
     /// </summary>
     // +++ Start of non-modifiable area +++
-#if REPEAT // repeat of the class attribute in ParaRatedValTransf_CommonCF_generated.cs
+#if REPEAT // repeat of the class attribute in ParaRatedValTransf.Controls.cs
     [EditorBrowsable(EditorBrowsableState.Never)]
 #endif
     public partial class ParaRatedValTransf : Neo.ApplicationFramework.Controls.Controls.Form
     {
         #region Component Designer generated code
-#if REPEAT // repeat of the components field built in ParaRatedValTransf_CommonCF_generated.cs
+#if REPEAT // repeat of the components field built in ParaRatedValTransf.Controls.cs
         /// <summary>
         /// Required by designer
         /// </summary>
@@ -975,7 +975,7 @@ namespace Neo.ApplicationFramework.Generated
         #endregion
         // +++ End of non-modifiable area +++
 
-#if REPEAT // repeat of the control fields built in ParaRatedValTransf_CommonCF_generated.cs
+#if REPEAT // repeat of the control fields built in ParaRatedValTransf.Controls.cs
         public Neo.ApplicationFramework.Controls.Controls.Line m_Line1;
         public Neo.ApplicationFramework.Controls.Controls.Label m_Text1;
         public Neo.ApplicationFramework.Controls.Controls.Label m_Text2;

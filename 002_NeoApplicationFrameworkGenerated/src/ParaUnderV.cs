@@ -37,7 +37,7 @@ namespace Neo.ApplicationFramework.Generated
     using Neo.ApplicationFramework.Controls.Script;
     using Neo.ApplicationFramework.Tools.Alarms;
 
-#if REPEAT // repeat of the class attribute in ParaUnderV.8.cs
+#if REPEAT // repeat of the class attribute in ParaUnderV.WordHandlers.cs
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 #endif
     public partial class ParaUnderV : Neo.ApplicationFramework.Controls.Controls.Form
