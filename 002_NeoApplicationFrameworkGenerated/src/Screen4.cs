@@ -80,7 +80,7 @@ namespace Neo.ApplicationFramework.Generated
             symbolInterval4.Value = multiSymbolItem4;
             symbolInterval5.End = 4D;
             symbolInterval5.Start = 4D;
-            multiSymbolItem5.SymbolName = @"eartfault";
+            multiSymbolItem5.SymbolName = @"earthfault";
             multiSymbolItem5.Transparent = false;
             symbolInterval5.Value = multiSymbolItem5;
             symbolIntervalMapper1.Intervals.Add(symbolInterval1);
