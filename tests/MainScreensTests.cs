@@ -9,7 +9,7 @@ using Form = Neo.ApplicationFramework.Controls.Controls.Form;
 
 namespace Tests
 {
-    /// <summary>Issue 4: the main and navigation screens, through their own handlers, bindings and the device.</summary>
+    /// <summary>The main and navigation screens, through their own handlers, bindings and the device.</summary>
     [Collection("panel")]
     public class MainScreensTests
     {
