@@ -610,33 +610,33 @@ namespace Neo.ApplicationFramework.Generated
             base.ConnectDataBindings();
             // Wort0 and Wort1 are bound two-way to their own tags. An edit is written to that tag
             // and is also merged into ParaDW, whose binding writes back to data0000.
-            var dyn_Binding_APLXFwC5Ek6iOKVub09QAA = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MParameter2"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            var wort0Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MParameter2"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             
-            this.m_Wort0.DataBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAA);
+            this.m_Wort0.DataBindings.Add(wort0Binding);
             
-            m_DynamicBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAA);
-            var dyn_Binding_APLXFwC5Ek6iOKVub09QAB = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MParameter3"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            m_DynamicBindings.Add(wort0Binding);
+            var wort1Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MParameter3"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             
-            this.m_Wort1.DataBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAB);
+            this.m_Wort1.DataBindings.Add(wort1Binding);
             
-            m_DynamicBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAB);
+            m_DynamicBindings.Add(wort1Binding);
             // With DataSourceUpdateMode.Never, data_Valid1 only drives the button's value and is
             // never written back from the button.
-            var dyn_Binding_APLXFwC5Ek6iOKVub09QAC = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data_Valid1"), "Value", true, DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            var button3Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data_Valid1"), "Value", true, DataSourceUpdateMode.Never, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             
-            this.m_Button3.DataBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAC);
+            this.m_Button3.DataBindings.Add(button3Binding);
             
-            m_DynamicBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAC);
-            var dyn_Binding_APLXFwC5Ek6iOKVub09QAD = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MerkerTest"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            m_DynamicBindings.Add(button3Binding);
+            var checkBox1Binding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Checked", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.MerkerTest"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             
-            this.m_CheckBox1.DataBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAD);
+            this.m_CheckBox1.DataBindings.Add(checkBox1Binding);
             
-            m_DynamicBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAD);
-            var dyn_Binding_APLXFwC5Ek6iOKVub09QAE = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0000"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            m_DynamicBindings.Add(checkBox1Binding);
+            var paraDWBinding = new Neo.ApplicationFramework.Common.Data.DynamicBinding("Value", Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.data0000"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Neo.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             
-            this.m_ParaDW.DataBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAE);
+            this.m_ParaDW.DataBindings.Add(paraDWBinding);
             
-            m_DynamicBindings.Add(dyn_Binding_APLXFwC5Ek6iOKVub09QAE);
+            m_DynamicBindings.Add(paraDWBinding);
             
         }
         #endregion
