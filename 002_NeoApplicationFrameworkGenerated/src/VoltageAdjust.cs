@@ -449,31 +449,31 @@ namespace Neo.ApplicationFramework.Generated {
         /// high half feeds V12adjust and the low half feeds V23adjust.
         /// </summary>
         private void DW42_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW42.Value);
-            uint num2 = (num1 & 4294901760) >> 16;
-            uint num3 = num1 & 65535;
+            uint word = System.Convert.ToUInt32(this.DW42.Value);
+            uint highTenths = (word & 4294901760) >> 16;
+            uint lowTenths = word & 65535;
             // A half of 32768 or more is a negative two's-complement value, so it is measured as
             // its distance below 65536. For example, 65521 shows as -0.1 * 15 = -1.5 %, while 25
             // shows as 2.5 %.
-            if ((num2 >= 32768)) {
+            if ((highTenths >= 32768)) {
             	 
-            	this.V12adjust.Value = -0.1 * (65536 - num2);
+            	this.V12adjust.Value = -0.1 * (65536 - highTenths);
             	 
             }
             else {
             	
-            	this.V12adjust.Value = 0.1 * num2;
+            	this.V12adjust.Value = 0.1 * highTenths;
             	
             }
             
-            if ((num3 >= 32768)) {
+            if ((lowTenths >= 32768)) {
             	 
-            	this.V23adjust.Value = -0.1 * (65536 - num3);
+            	this.V23adjust.Value = -0.1 * (65536 - lowTenths);
             	 
             }
             else {
             	
-            	this.V23adjust.Value = 0.1 * num3;
+            	this.V23adjust.Value = 0.1 * lowTenths;
             	
             }
         }
@@ -482,16 +482,16 @@ namespace Neo.ApplicationFramework.Generated {
         /// Only the low half of DW43 is decoded. Nothing on this screen shows its high half.
         /// </summary>
         private void DW43_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW43.Value);
-            uint num2 = num1 & 65535;
-            if ((num2 >= 32768)) {
+            uint word = System.Convert.ToUInt32(this.DW43.Value);
+            uint lowTenths = word & 65535;
+            if ((lowTenths >= 32768)) {
             	 
-            	this.V31adjust.Value = -0.1 * (65536 - num2);
+            	this.V31adjust.Value = -0.1 * (65536 - lowTenths);
             	 
             }
             else {
             	
-            	this.V31adjust.Value = 0.1 * num2;
+            	this.V31adjust.Value = 0.1 * lowTenths;
             	
             }
         }
@@ -501,16 +501,16 @@ namespace Neo.ApplicationFramework.Generated {
         /// here.
         /// </summary>
         private void DW67_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW67.Value);
-            uint num2 = (num1 & 4294901760) >> 16;
-            if ((num2 >= 32768)) {
+            uint word = System.Convert.ToUInt32(this.DW67.Value);
+            uint highTenths = (word & 4294901760) >> 16;
+            if ((highTenths >= 32768)) {
             	 
-            	this.Vmains12adjust.Value = -0.1 * (65536 - num2);
+            	this.Vmains12adjust.Value = -0.1 * (65536 - highTenths);
             	 
             }
             else {
             	
-            	this.Vmains12adjust.Value = 0.1 * num2;
+            	this.Vmains12adjust.Value = 0.1 * highTenths;
             	
             }
         }
@@ -521,92 +521,92 @@ namespace Neo.ApplicationFramework.Generated {
         private void V12adjust_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             // The shared register is read before the new half is built, so the other channel in it
             // is written back with its current value.
-            uint num1 = System.Convert.ToUInt32(this.DW42.Value);
-            double num2 = System.Convert.ToDouble(this.V12adjust.Value);
-            uint num3 = 0;
-            if ((num2 < 0)) {
+            uint word = System.Convert.ToUInt32(this.DW42.Value);
+            double percent = System.Convert.ToDouble(this.V12adjust.Value);
+            uint tenths = 0;
+            if ((percent < 0)) {
             	 
             	 // A negative percent is stored as a 16-bit two's complement: -1.5 becomes 65536 -
             	 // 15 = 65521. The (int) cast truncates toward zero, so -1.56 is also stored as
             	 // -15 and reads back as -1.5.
-            	 num3 = (uint)(65536 + (int)(10 * num2));
+            	 tenths = (uint)(65536 + (int)(10 * percent));
             	 
             }
             else {
             	
             	// This cast also truncates, so 2.37 is stored as 23 and reads back as 2.3.
-            	num3 = (uint)(10 * num2);
+            	tenths = (uint)(10 * percent);
             	
             }
             // Only the high half of DW42 is replaced. The low half is copied from the current
             // register so the V23 calibration stays as it is. The mask keeps 16 bits, so only
             // values from -3276.8 to 3276.7 read back unchanged.
-            Globals.Tags.data0042.Value = ((num3 & 65535) << 16) | (num1 & 65535);
+            Globals.Tags.data0042.Value = ((tenths & 65535) << 16) | (word & 65535);
         }
         
         /// <summary>
         /// Encodes an edited V23 percent into the low half of DW42.
         /// </summary>
         private void V23adjust_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW42.Value);
-            double num2 = System.Convert.ToDouble(this.V23adjust.Value);
-            uint num3 = 0;
-            if ((num2 < 0)) {
+            uint word = System.Convert.ToUInt32(this.DW42.Value);
+            double percent = System.Convert.ToDouble(this.V23adjust.Value);
+            uint tenths = 0;
+            if ((percent < 0)) {
             	 
-            	 num3 = (uint)(65536 + (int)(10 * num2));
+            	 tenths = (uint)(65536 + (int)(10 * percent));
             	 
             }
             else {
             	
-            	num3 = (uint)(10 * num2);
+            	tenths = (uint)(10 * percent);
             	
             }
             // This mirrors the V12 write: the low half is replaced and the V12 high half is kept.
             // Addition gives the same result as OR here because the two masked parts never
             // overlap.
-            Globals.Tags.data0042.Value = (num3 & 65535) + (num1 & 4294901760);
+            Globals.Tags.data0042.Value = (tenths & 65535) + (word & 4294901760);
         }
         
         /// <summary>
         /// Encodes an edited V31 percent into the low half of DW43.
         /// </summary>
         private void V31adjust_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW43.Value);
-            double num2 = System.Convert.ToDouble(this.V31adjust.Value);
-            uint num3 = 0;
-            if ((num2 < 0)) {
+            uint word = System.Convert.ToUInt32(this.DW43.Value);
+            double percent = System.Convert.ToDouble(this.V31adjust.Value);
+            uint tenths = 0;
+            if ((percent < 0)) {
             	 
-            	 num3 = (uint)(65536 + (int)(10 * num2));
+            	 tenths = (uint)(65536 + (int)(10 * percent));
             	 
             }
             else {
             	
-            	num3 = (uint)(10 * num2);
+            	tenths = (uint)(10 * percent);
             	
             }
             // Only the low half of DW43 holds V31. The high half is passed through untouched.
-            Globals.Tags.data0043.Value = (num3 & 65535) + (num1 & 4294901760);
+            Globals.Tags.data0043.Value = (tenths & 65535) + (word & 4294901760);
         }
         
         /// <summary>
         /// Encodes an edited Vmains12 percent into the high half of DW67.
         /// </summary>
         private void Vmains12adjust_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint num1 = System.Convert.ToUInt32(this.DW67.Value);
-            double num2 = System.Convert.ToDouble(this.Vmains12adjust.Value);
-            uint num3 = 0;
-            if ((num2 < 0)) {
+            uint word = System.Convert.ToUInt32(this.DW67.Value);
+            double percent = System.Convert.ToDouble(this.Vmains12adjust.Value);
+            uint tenths = 0;
+            if ((percent < 0)) {
             	 
-            	 num3 = (uint)(65536 + (int)(10 * num2));
+            	 tenths = (uint)(65536 + (int)(10 * percent));
             	 
             }
             else {
             	
-            	num3 = (uint)(10 * num2);
+            	tenths = (uint)(10 * percent);
             	
             }
             // Vmains12 lives in the high half of DW67. The low half is passed through untouched.
-            Globals.Tags.data0067.Value = ((num3 & 65535) << 16) | (num1 & 65535);
+            Globals.Tags.data0067.Value = ((tenths & 65535) << 16) | (word & 65535);
         }
     }
 }
