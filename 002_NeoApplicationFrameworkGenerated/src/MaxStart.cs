@@ -796,9 +796,9 @@ namespace Neo.ApplicationFramework.Generated
         private void DW070_ValueChanged(object sender, ValueChangedEventArgs e)
         {
             // Convert.ToUInt32 throws for a negative or too-large value instead of wrapping.
-            UInt32 int0 = Convert.ToUInt32(this.DW070.Value);
-            this.Starts.Value = (int0 & 4278190080) >> 24;
-            this.Minutes.Value = (int0 & 65280) >> 8;
+            UInt32 word = Convert.ToUInt32(this.DW070.Value);
+            this.Starts.Value = (word & 4278190080) >> 24;
+            this.Minutes.Value = (word & 65280) >> 8;
         }
 
         /// <summary>
@@ -806,8 +806,8 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DW217_ValueChanged(object sender, ValueChangedEventArgs e)
         {
-            UInt32 int0 = Convert.ToUInt32(this.DW217.Value);
-            this.NoOfStarts.Value = (int0 & 255);
+            UInt32 word = Convert.ToUInt32(this.DW217.Value);
+            this.NoOfStarts.Value = (word & 255);
         }
         private void DW761_ValueChanged(object sender, ValueChangedEventArgs e)
         {
@@ -822,11 +822,11 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void Minutes_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
-            UInt32 int0 = Convert.ToUInt32(this.Minutes.Value);
+            UInt32 minutes = Convert.ToUInt32(this.Minutes.Value);
             // Mask 0xFFFF00FF clears the minutes byte, so the addition acts as a bitwise OR. Input
             // is cut to 8 bits: 300 is stored as 44. Example: word 0x05001E00 with 45 minutes
             // becomes 0x05002D00.
-            Globals.Tags.data0070.Value = (Globals.Tags.data0070.Value & 4294902015) + ((int0 & 255) << 8);
+            Globals.Tags.data0070.Value = (Globals.Tags.data0070.Value & 4294902015) + ((minutes & 255) << 8);
         }
 
         /// <summary>
@@ -834,11 +834,11 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void Starts_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
-            UInt32 int0 = Convert.ToUInt32(this.Starts.Value);
+            UInt32 starts = Convert.ToUInt32(this.Starts.Value);
             // Mask 0x00FFFFFF keeps the low 24 bits and the shift puts the count in bits 24-31.
             // Example: word 0x05001E00 with 8 starts becomes 0x08001E00. Values above 255 keep
             // only their low 8 bits.
-            Globals.Tags.data0070.Value = (Globals.Tags.data0070.Value & 16777215) + ((int0 & 255) << 24);
+            Globals.Tags.data0070.Value = (Globals.Tags.data0070.Value & 16777215) + ((starts & 255) << 24);
         }
     }
 }
