@@ -56,27 +56,27 @@ public partial class Details : Neo.ApplicationFramework.Controls.Controls.Form
     {
         var data212 = System.Convert.ToUInt32(DW212.Value);
 
-        uint ACTIVEDW212Hi = (data212 & 0xFFFF0000) >> 16;
-        uint ACTIVEDW212Lo = data212 & 0x0000FFFF;
+        uint mainVoltRaw = (data212 & 0xFFFF0000) >> 16;
+        uint activePowerRaw = data212 & 0x0000FFFF;
 
         // A half of 32768 or more has its sign bit set. For example, 0xFFFE gives -(65536 - 65534)
         // = -2.
-        if (ACTIVEDW212Hi >= 32768)
+        if (mainVoltRaw >= 32768)
         {
-            MainVolt.Value = -1d * (65536 - ACTIVEDW212Hi);
+            MainVolt.Value = -1d * (65536 - mainVoltRaw);
         }
         else
         {
-            MainVolt.Value = 1d * ACTIVEDW212Hi;
+            MainVolt.Value = 1d * mainVoltRaw;
         }
 
-        if (ACTIVEDW212Lo >= 32768)
+        if (activePowerRaw >= 32768)
         {
-            Globals.Tags.activePower.Value = -1d * (65536 - ACTIVEDW212Lo);
+            Globals.Tags.activePower.Value = -1d * (65536 - activePowerRaw);
         }
         else
         {
-            Globals.Tags.activePower.Value = 1d * ACTIVEDW212Lo;
+            Globals.Tags.activePower.Value = 1d * activePowerRaw;
         }
     }
 
@@ -84,25 +84,25 @@ public partial class Details : Neo.ApplicationFramework.Controls.Controls.Form
     {
         var data213 = System.Convert.ToUInt32(DW213.Value);
 
-        uint ACTIVEDW213Hi = (data213 & 0xFFFF0000) >> 16;
-        uint ACTIVEDW213Lo = data213 & 0x0000FFFF;
+        uint reactivePowerRaw = (data213 & 0xFFFF0000) >> 16;
+        uint apparentPowerRaw = data213 & 0x0000FFFF;
 
-        if (ACTIVEDW213Hi >= 32768)
+        if (reactivePowerRaw >= 32768)
         {
-            Globals.Tags.reactivePower.Value = -1d * (65536 - ACTIVEDW213Hi);
+            Globals.Tags.reactivePower.Value = -1d * (65536 - reactivePowerRaw);
         }
         else
         {
-            Globals.Tags.reactivePower.Value = 1d * ACTIVEDW213Hi;
+            Globals.Tags.reactivePower.Value = 1d * reactivePowerRaw;
         }
 
-        if (ACTIVEDW213Lo >= 32768)
+        if (apparentPowerRaw >= 32768)
         {
-            Globals.Tags.apparentPower.Value = -1d * (65536 - ACTIVEDW213Lo);
+            Globals.Tags.apparentPower.Value = -1d * (65536 - apparentPowerRaw);
         }
         else
         {
-            Globals.Tags.apparentPower.Value = 1d * ACTIVEDW213Lo;
+            Globals.Tags.apparentPower.Value = 1d * apparentPowerRaw;
         }
     }
 
@@ -160,7 +160,7 @@ public partial class Details : Neo.ApplicationFramework.Controls.Controls.Form
     private void LoadLimit_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
         // The current DW98 value is read so that its high half can be written back unchanged.
-        var n = System.Convert.ToUInt32(DW98.Value);
+        var data98 = System.Convert.ToUInt32(DW98.Value);
         var dvalue = System.Convert.ToDouble(LoadLimit.Value);
 
         uint raw = 0;
@@ -176,7 +176,7 @@ public partial class Details : Neo.ApplicationFramework.Controls.Controls.Form
         }
         // Only the low 16 bits carry the load limit; the high half of DW98 is kept as read. For
         // example, -2.5 gives raw 65511 (0xFFE7) in the low half.
-        Globals.Tags.data0098.Value = (raw & 0x0000ffff) + (n & 0xffff0000);
+        Globals.Tags.data0098.Value = (raw & 0x0000ffff) + (data98 & 0xffff0000);
     }
 }
 }

@@ -304,18 +304,18 @@ namespace Neo.ApplicationFramework.Generated
         
         private void DWpar1_ValueChanged(object sender, ValueChangedEventArgs e)
         {
-            uint rh;
+            uint word;
             uint parhigh;
             uint parlow;
             // Convert.ToUInt32 throws OverflowException for a negative value or one above
             // uint.MaxValue. The handler does not catch it.
-            rh = System.Convert.ToUInt32(this.DWpar1.Value);
+            word = System.Convert.ToUInt32(this.DWpar1.Value);
             // The double word holds two 16-bit fields: bits 16 to 31 go to MParameter2 and bits 0
             // to 15 go to MParameter3. For example, 0xFFFE0064 gives parhigh 0xFFFE and parlow
             // 0x0064.
-            parhigh = ((rh & 0xFFFF0000) 
+            parhigh = ((word & 0xFFFF0000) 
                         >> 16);
-            parlow = (rh & 0xFFFF);
+            parlow = (word & 0xFFFF);
             // A half at or above 0x8000 is read as a negative two's-complement 16-bit number. For
             // example, 0xFFFE is 65534, and -(65536 - 65534) gives -2. MParameter2 therefore
             // ranges from -32768 to 32767.

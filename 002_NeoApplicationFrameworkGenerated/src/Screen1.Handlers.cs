@@ -27,13 +27,13 @@ namespace Neo.ApplicationFramework.Generated
 		private void DW212_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{			
 			uint data = Convert.ToUInt32(DW212.Value);
-			uint raw_asll = data & 0x0000FFFF;
+			uint activePowerRaw = data & 0x0000FFFF;
 			// The low 16 bits are read as two's complement. 65535 gives -1, and 32768 gives
 			// -32768.
-			if(raw_asll>32767)
-				Globals.Tags.activePower.Value = (double)(-1*(65536-raw_asll));
+			if(activePowerRaw>32767)
+				Globals.Tags.activePower.Value = (double)(-1*(65536-activePowerRaw));
 			else
-				Globals.Tags.activePower.Value = (double)(1*raw_asll);
+				Globals.Tags.activePower.Value = (double)(1*activePowerRaw);
 		}
 
 		private void DW215_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)

@@ -58,14 +58,14 @@ private void DW761_ValueChanged(Object sender, ValueChangedEventArgs e) {
         private void DDW223_ValueChanged(Object sender,ValueChangedEventArgs e) {
             var AOValueInDword = System.Convert.ToUInt32(DDW223.Value);
             // Only the low 16 bits are used; the upper half of DDW223 is ignored.
-            var w = AOValueInDword & 0xFFFF;
+            var speedRaw = AOValueInDword & 0xFFFF;
 
             // Reads the 16 bits as two's complement, so 0xFFFF becomes -1, 0x8000 becomes -32768
             // and 0x7FFF stays 32767.
-            if (w >= 0x8000) {
-                Speed.Value = -(Int64)(0xFFFF + 1 - w);
+            if (speedRaw >= 0x8000) {
+                Speed.Value = -(Int64)(0xFFFF + 1 - speedRaw);
             } else {
-                Speed.Value = w;
+                Speed.Value = speedRaw;
             }
         }
 
