@@ -15,11 +15,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit8.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(256)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 256;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-257)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -257;
             }
 
             this.RefreshBitValues();
@@ -29,11 +29,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit9.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(512)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 512;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-513)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -513;
             }
 
             this.RefreshBitValues();
@@ -43,11 +43,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit10.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(1024)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1024;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-1025)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -1025;
             }
 
             this.RefreshBitValues();
@@ -57,11 +57,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit11.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(2048)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2048;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-2049)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -2049;
             }
 
             this.RefreshBitValues();
@@ -71,11 +71,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit12.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(4096)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4096;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-4097)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -4097;
             }
 
             this.RefreshBitValues();
@@ -85,11 +85,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit13.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(8192)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8192;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-8193)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -8193;
             }
 
             this.RefreshBitValues();
@@ -99,11 +99,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit14.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(16384)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16384;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-16385)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -16385;
             }
 
             this.RefreshBitValues();
@@ -113,11 +113,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             if ((bool)Globals.Tags.ParameterBit15.Value)
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value | (VariantValue)(32768)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32768;
             }
             else
             {
-                Globals.Tags.Parameter.Value = ((VariantValue)(Globals.Tags.Parameter.Value & (VariantValue)(-32769)));
+                Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & -32769;
             }
 
             this.RefreshBitValues();
@@ -125,39 +125,39 @@ namespace Neo.ApplicationFramework.Generated
 
         private void Parameter_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            Globals.Tags.ParameterBit8.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(256)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit9.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(512)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit10.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(1024)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit11.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(2048)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit12.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(4096)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit13.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(8192)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit14.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(16384)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit15.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(32768)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit8.Value = !((Globals.Tags.Parameter.Value & 256) == 0);
+            Globals.Tags.ParameterBit9.Value = !((Globals.Tags.Parameter.Value & 512) == 0);
+            Globals.Tags.ParameterBit10.Value = !((Globals.Tags.Parameter.Value & 1024) == 0);
+            Globals.Tags.ParameterBit11.Value = !((Globals.Tags.Parameter.Value & 2048) == 0);
+            Globals.Tags.ParameterBit12.Value = !((Globals.Tags.Parameter.Value & 4096) == 0);
+            Globals.Tags.ParameterBit13.Value = !((Globals.Tags.Parameter.Value & 8192) == 0);
+            Globals.Tags.ParameterBit14.Value = !((Globals.Tags.Parameter.Value & 16384) == 0);
+            Globals.Tags.ParameterBit15.Value = !((Globals.Tags.Parameter.Value & 32768) == 0);
         }
 
         private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            Globals.Tags.ParameterBit8.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(256)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit9.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(512)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit10.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(1024)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit11.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(2048)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit12.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(4096)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit13.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(8192)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit14.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(16384)) == (VariantValue)0)));
-            Globals.Tags.ParameterBit15.Value = ((VariantValue)(!((Globals.Tags.Parameter.Value & (VariantValue)(32768)) == (VariantValue)0)));
+            Globals.Tags.ParameterBit8.Value = !((Globals.Tags.Parameter.Value & 256) == 0);
+            Globals.Tags.ParameterBit9.Value = !((Globals.Tags.Parameter.Value & 512) == 0);
+            Globals.Tags.ParameterBit10.Value = !((Globals.Tags.Parameter.Value & 1024) == 0);
+            Globals.Tags.ParameterBit11.Value = !((Globals.Tags.Parameter.Value & 2048) == 0);
+            Globals.Tags.ParameterBit12.Value = !((Globals.Tags.Parameter.Value & 4096) == 0);
+            Globals.Tags.ParameterBit13.Value = !((Globals.Tags.Parameter.Value & 8192) == 0);
+            Globals.Tags.ParameterBit14.Value = !((Globals.Tags.Parameter.Value & 16384) == 0);
+            Globals.Tags.ParameterBit15.Value = !((Globals.Tags.Parameter.Value & 32768) == 0);
             this.RefreshBitValues();
         }
 
         private void RefreshBitValues()
         {
             uint data0076 = System.Convert.ToUInt32(Function1.Value);
-            Globals.Tags.data0076.Value = (VariantValue)(data0076 & unchecked((uint)(-65536))) + (Globals.Tags.Parameter.Value & (VariantValue)(65535));
+            Globals.Tags.data0076.Value = (data0076 & 0xFFFF0000) + (Globals.Tags.Parameter.Value & 65535);
         }
 
         private void Function1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint data0076 = System.Convert.ToUInt32(Function1.Value);
-            Globals.Tags.Parameter.Value = ((VariantValue)(data0076 & 65535));
+            Globals.Tags.Parameter.Value = data0076 & 65535;
         }
 
         private void CheckBox3_Click(object sender, System.EventArgs e)
@@ -170,11 +170,11 @@ namespace Neo.ApplicationFramework.Generated
 
         private void DW243_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            Globals.Tags.NoPanelActive.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(15)));
-            Globals.Tags.Panel1active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(0)));
-            Globals.Tags.Panel2active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(1)));
-            Globals.Tags.Panel3active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(2)));
-            Globals.Tags.Panel4active.Value = ((VariantValue)((Globals.Tags.data0399.Value & (VariantValue)(15)) == (VariantValue)(3)));
+            Globals.Tags.NoPanelActive.Value = (Globals.Tags.data0399.Value & 15) == 15;
+            Globals.Tags.Panel1active.Value = (Globals.Tags.data0399.Value & 15) == 0;
+            Globals.Tags.Panel2active.Value = (Globals.Tags.data0399.Value & 15) == 1;
+            Globals.Tags.Panel3active.Value = (Globals.Tags.data0399.Value & 15) == 2;
+            Globals.Tags.Panel4active.Value = (Globals.Tags.data0399.Value & 15) == 3;
         }
     }
 }
