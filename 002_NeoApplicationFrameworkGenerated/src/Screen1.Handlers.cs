@@ -54,13 +54,13 @@ namespace Neo.ApplicationFramework.Generated
 			Globals.Tags.DGstatus.Value = (Globals.Tags.data0371.Value & 0xFF00) >> 8;
 
 			// BIT 16~31
-			uint data = (uint)((Globals.Tags.data0371.Value & 0xFFFF0000) >> 16);
+			uint data = (Globals.Tags.data0371.Value & 0xFFFF0000) >> 16;
 			// Only the magnitude survives, so the sign of the upper half is dropped. 0xC000
 			// (49152) gives (65536-49152)/32767 ≈ 0.50, the same as 0x4000 (16384).
 			if(data>32767)
-				Globals.Tags.PowerFactor.Value = (double)((65536 - data)/32767.0);
+				Globals.Tags.PowerFactor.Value = (65536 - data)/32767.0;
 			else
-				Globals.Tags.PowerFactor.Value = (double)((data)/32767.0);
+				Globals.Tags.PowerFactor.Value = data/32767.0;
 		// This runs from three handlers because its inputs come from data0371, data0380 and
 		// data0080. Each caller calls it only after updating its own tags.
 		GenBusState();

@@ -63,7 +63,7 @@ private void DW761_ValueChanged(Object sender, ValueChangedEventArgs e) {
             // Reads the 16 bits as two's complement, so 0xFFFF becomes -1, 0x8000 becomes -32768
             // and 0x7FFF stays 32767.
             if (speedRaw >= 0x8000) {
-                Speed.Value = -(Int64)(0xFFFF + 1 - speedRaw);
+                Speed.Value = -(0xFFFF + 1 - speedRaw);
             } else {
                 Speed.Value = speedRaw;
             }

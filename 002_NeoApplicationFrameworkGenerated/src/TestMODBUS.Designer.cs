@@ -590,9 +590,9 @@ namespace Neo.ApplicationFramework.Generated {
         private void Command_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint low_word = System.Convert.ToUInt32(this.Command.Value);
             uint high_word = System.Convert.ToUInt32(this.Extension.Value);
-            Globals.Tags.data0347.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(((low_word & 65535) 
+            Globals.Tags.data0347.Value = ((low_word & 65535) 
                         | ((high_word & 65535) 
-                        << 16))));
+                        << 16));
         }
         
         private void DW080_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
