@@ -17,8 +17,8 @@ namespace Neo.ApplicationFramework.Generated
     {
 
         /// <summary>
-        /// Define el método necesario para la compatibilidad del diseñador: no use el editor de código para modificar 
-        /// el contenido de este método.
+        /// Required method for Designer support - do not modify the contents of this method with
+        /// the code editor.
         /// </summary>
         void InitializeComponentPart5()
         {

@@ -3,7 +3,7 @@ using Neo.ApplicationFramework.Generated;
 namespace Neo.ApplicationFramework.Generated { 
     
     /// <summary> 
-    /// 畫面 StartDiagnostic 
+    /// Screen StartDiagnostic 
     /// </summary> 
     public partial class StartDiagnostic : Neo.ApplicationFramework.Controls.Controls.Form {
         private void DW761_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
