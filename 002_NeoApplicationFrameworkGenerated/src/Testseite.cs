@@ -198,14 +198,14 @@ namespace Neo.ApplicationFramework.Generated
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper intervalMapperC2C119FF9F39400FA82C4E78ECEAC96D = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button3SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper1 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper2 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper3 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper intervalMapperC0BA06644F804BCEBAA75BBC97351A91 = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button1SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper4 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper intervalMapperD9B03C1EBC5941E1B8B1DCFFFA4E335A = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button2SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
             Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF intervalMapper5 = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
             this.m_CheckBox1 = new Neo.ApplicationFramework.Controls.Controls.CheckBox();
             this.m_ParaDW = new Neo.ApplicationFramework.Controls.Controls.AnalogNumeric();
@@ -285,7 +285,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button3.Name = "m_Button3";
             this.m_Button3.ScreenOwnerName = "Testseite";
             this.m_Button3.StyleName = "Classic";
-            this.m_Button3.SymbolIntervalMapper = intervalMapperC2C119FF9F39400FA82C4E78ECEAC96D;
+            this.m_Button3.SymbolIntervalMapper = button3SymbolMapper;
             this.m_Button3.TextHeight = 34;
             intervalMapper.DefaultValue = "<-";
             this.m_Button3.TextIntervalMapper = intervalMapper;
@@ -395,7 +395,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button1.ScreenOwnerName = "Testseite";
             this.m_Button1.StyleName = "Chrome";
             this.m_Button1.SymbolHeight = 62;
-            this.m_Button1.SymbolIntervalMapper = intervalMapperC0BA06644F804BCEBAA75BBC97351A91;
+            this.m_Button1.SymbolIntervalMapper = button1SymbolMapper;
             this.m_Button1.SymbolName = "go-home-4";
             this.m_Button1.SymbolWidth = 62;
             this.m_Button1.TextHeight = 12;
@@ -438,7 +438,7 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button2.Name = "m_Button2";
             this.m_Button2.ScreenOwnerName = "Testseite";
             this.m_Button2.StyleName = "Vintage";
-            this.m_Button2.SymbolIntervalMapper = intervalMapperD9B03C1EBC5941E1B8B1DCFFFA4E335A;
+            this.m_Button2.SymbolIntervalMapper = button2SymbolMapper;
             this.m_Button2.TextHeight = 12;
             intervalMapper5.DefaultValue = "Button";
             this.m_Button2.TextIntervalMapper = intervalMapper5;
