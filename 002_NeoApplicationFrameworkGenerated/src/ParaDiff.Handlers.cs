@@ -334,23 +334,23 @@ namespace Neo.ApplicationFramework.Generated
             uint kuA1 = System.Convert.ToUInt32(this.KuA1.Value);
             // KuA1 packs two signed 16-bit values in whole units, ku in the upper half and a1 in
             // the lower half.
-            uint kuli1 = (kuA1 & 0xFFFF0000) >> 16;
-            uint a11 = kuA1 & 0xFFFF;
-            if (kuli1 >= 0x8000)
+            uint kuWordValue = (kuA1 & 0xFFFF0000) >> 16;
+            uint a1WordValue = kuA1 & 0xFFFF;
+            if (kuWordValue >= 0x8000)
             {
-                this.ku.Value = -1.0 * (65536 - kuli1);
+                this.ku.Value = -1.0 * (65536 - kuWordValue);
             }
             else
             {
-                this.ku.Value = 1.0 * (kuli1);
+                this.ku.Value = 1.0 * (kuWordValue);
             }
-            if (a11 >= 0x8000)
+            if (a1WordValue >= 0x8000)
             {
-                this.a1.Value = -1.0 * (65536 - a11);
+                this.a1.Value = -1.0 * (65536 - a1WordValue);
             }
             else
             {
-                this.a1.Value = 1.0 * (a11);
+                this.a1.Value = 1.0 * (a1WordValue);
             }
             // Called only after both halves are on screen.
             CurveCalculation();
@@ -360,23 +360,23 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint v1A2 = System.Convert.ToUInt32(this.V1A2.Value);
             // V1A2 packs v1 in the upper half and a2 in the lower half, both signed whole units.
-            uint vorhaltzeitblockade1 = (v1A2 & 0xFFFF0000) >> 16;
-            uint al21 = v1A2 & 0xFFFF;
-            if (vorhaltzeitblockade1 >= 0x8000)
+            uint v1WordValue = (v1A2 & 0xFFFF0000) >> 16;
+            uint a2WordValue = v1A2 & 0xFFFF;
+            if (v1WordValue >= 0x8000)
             {
-                this.v1.Value = -1.0 * (65536 - vorhaltzeitblockade1);
+                this.v1.Value = -1.0 * (65536 - v1WordValue);
             }
             else
             {
-                this.v1.Value = 1.0 * (vorhaltzeitblockade1);
+                this.v1.Value = 1.0 * (v1WordValue);
             }
-            if (al21 >= 0x8000)
+            if (a2WordValue >= 0x8000)
             {
-                this.a2.Value = -1.0 * (65536 - al21);
+                this.a2.Value = -1.0 * (65536 - a2WordValue);
             }
             else
             {
-                this.a2.Value = 1.0 * (al21);
+                this.a2.Value = 1.0 * (a2WordValue);
             }
             CurveCalculation();
         }
@@ -386,23 +386,23 @@ namespace Neo.ApplicationFramework.Generated
             uint v2Bl = System.Convert.ToUInt32(this.V2Bl.Value);
             // V2Bl packs v2 in the upper half and the start block time in the lower half. The
             // lower half is in steps of 0.1, unlike v2.
-            uint vorhaltzeitblockade2 = (v2Bl & 0xFFFF0000) >> 16;
-            uint bl1 = v2Bl & 0xFFFF;
-            if (vorhaltzeitblockade2 >= 0x8000)
+            uint v2WordValue = (v2Bl & 0xFFFF0000) >> 16;
+            uint startBlockTimeWordValue = v2Bl & 0xFFFF;
+            if (v2WordValue >= 0x8000)
             {
-                this.v2.Value = -1.0 * (65536 - vorhaltzeitblockade2);
+                this.v2.Value = -1.0 * (65536 - v2WordValue);
             }
             else
             {
-                this.v2.Value = 1.0 * (vorhaltzeitblockade2);
+                this.v2.Value = 1.0 * (v2WordValue);
             }
-            if (bl1 >= 0x8000)
+            if (startBlockTimeWordValue >= 0x8000)
             {
-                this.StartBlockTime.Value = -0.1 * (65536 - bl1);
+                this.StartBlockTime.Value = -0.1 * (65536 - startBlockTimeWordValue);
             }
             else
             {
-                this.StartBlockTime.Value = 0.1 * (bl1);
+                this.StartBlockTime.Value = 0.1 * (startBlockTimeWordValue);
             }
             CurveCalculation();
         }
