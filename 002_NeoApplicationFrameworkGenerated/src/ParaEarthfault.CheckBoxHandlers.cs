@@ -281,31 +281,31 @@ namespace Neo.ApplicationFramework.Generated
 		private void Parameter_InputValueChanged(object sender, ValueChangedEventArgs e)
 		{
 			// Convert.ToUInt16 throws OverflowException for a value below 0 or above 65535. Only a
-			// 16-bit word is split into bits, and Parameter2 always lies in 0 to 65535.
-			UInt32 Parameter2 = Convert.ToUInt16(Parameter.Value);
+			// 16-bit word is split into bits, and parameterWord always lies in 0 to 65535.
+			UInt32 parameterWord = Convert.ToUInt16(Parameter.Value);
 
 			// Bit n is tested with mask 1 << n, and each bit tag is written on every change, true
 			// or false. For example, 0x0005 sets ParameterBit0 and ParameterBit2 true and the
 			// other fourteen false.
-			Globals.Tags.ParameterBit0.Value = (Parameter2 & 0x0001) == 0 ? false : true;
-			Globals.Tags.ParameterBit1.Value = (Parameter2 & 0x0002) == 0 ? false : true;
-			Globals.Tags.ParameterBit2.Value = (Parameter2 & 0x0004) == 0 ? false : true;
-			Globals.Tags.ParameterBit3.Value = (Parameter2 & 0x0008) == 0 ? false : true;
-			Globals.Tags.ParameterBit4.Value = (Parameter2 & 0x0010) == 0 ? false : true;
-			Globals.Tags.ParameterBit5.Value = (Parameter2 & 0x0020) == 0 ? false : true;
-			Globals.Tags.ParameterBit6.Value = (Parameter2 & 0x0040) == 0 ? false : true;
-			Globals.Tags.ParameterBit7.Value = (Parameter2 & 0x0080) == 0 ? false : true;
-			Globals.Tags.ParameterBit8.Value = (Parameter2 & 0x0100) == 0 ? false : true;
-			Globals.Tags.ParameterBit9.Value = (Parameter2 & 0x0200) == 0 ? false : true;
-			Globals.Tags.ParameterBit10.Value = (Parameter2 & 0x0400) == 0 ? false : true;
-			Globals.Tags.ParameterBit11.Value = (Parameter2 & 0x0800) == 0 ? false : true;
-			Globals.Tags.ParameterBit12.Value = (Parameter2 & 0x1000) == 0 ? false : true;
-			Globals.Tags.ParameterBit13.Value = (Parameter2 & 0x2000) == 0 ? false : true;
-			Globals.Tags.ParameterBit14.Value = (Parameter2 & 0x4000) == 0 ? false : true;
-			Globals.Tags.ParameterBit15.Value = (Parameter2 & 0x8000) == 0 ? false : true;
+			Globals.Tags.ParameterBit0.Value = (parameterWord & 0x0001) == 0 ? false : true;
+			Globals.Tags.ParameterBit1.Value = (parameterWord & 0x0002) == 0 ? false : true;
+			Globals.Tags.ParameterBit2.Value = (parameterWord & 0x0004) == 0 ? false : true;
+			Globals.Tags.ParameterBit3.Value = (parameterWord & 0x0008) == 0 ? false : true;
+			Globals.Tags.ParameterBit4.Value = (parameterWord & 0x0010) == 0 ? false : true;
+			Globals.Tags.ParameterBit5.Value = (parameterWord & 0x0020) == 0 ? false : true;
+			Globals.Tags.ParameterBit6.Value = (parameterWord & 0x0040) == 0 ? false : true;
+			Globals.Tags.ParameterBit7.Value = (parameterWord & 0x0080) == 0 ? false : true;
+			Globals.Tags.ParameterBit8.Value = (parameterWord & 0x0100) == 0 ? false : true;
+			Globals.Tags.ParameterBit9.Value = (parameterWord & 0x0200) == 0 ? false : true;
+			Globals.Tags.ParameterBit10.Value = (parameterWord & 0x0400) == 0 ? false : true;
+			Globals.Tags.ParameterBit11.Value = (parameterWord & 0x0800) == 0 ? false : true;
+			Globals.Tags.ParameterBit12.Value = (parameterWord & 0x1000) == 0 ? false : true;
+			Globals.Tags.ParameterBit13.Value = (parameterWord & 0x2000) == 0 ? false : true;
+			Globals.Tags.ParameterBit14.Value = (parameterWord & 0x4000) == 0 ? false : true;
+			Globals.Tags.ParameterBit15.Value = (parameterWord & 0x8000) == 0 ? false : true;
 			// The word tag is written after all sixteen bit tags, using the same range-checked
 			// value. The tag then matches the number field and the bits.
-			Globals.Tags.Parameter.Value = Parameter2;
+			Globals.Tags.Parameter.Value = parameterWord;
 
 			// Called last, so it sees both the bit tags and the word tag already updated.
 			RefreshBitValues();
@@ -315,25 +315,25 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// This is the same split as for Parameter, applied to Parameter4 and its Parameter4Bit
 			// tags. Out-of-range input throws in the same way.
-			UInt32 Parameter2 = Convert.ToUInt16(Parameter4.Value);
+			UInt32 parameterWord = Convert.ToUInt16(Parameter4.Value);
 
-			Globals.Tags.Parameter4Bit0.Value = (Parameter2 & 0x0001) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit1.Value = (Parameter2 & 0x0002) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit2.Value = (Parameter2 & 0x0004) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit3.Value = (Parameter2 & 0x0008) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit4.Value = (Parameter2 & 0x0010) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit5.Value = (Parameter2 & 0x0020) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit6.Value = (Parameter2 & 0x0040) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit7.Value = (Parameter2 & 0x0080) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit8.Value = (Parameter2 & 0x0100) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit9.Value = (Parameter2 & 0x0200) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit10.Value = (Parameter2 & 0x0400) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit11.Value = (Parameter2 & 0x0800) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit12.Value = (Parameter2 & 0x1000) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit13.Value = (Parameter2 & 0x2000) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit14.Value = (Parameter2 & 0x4000) == 0 ? false : true;
-			Globals.Tags.Parameter4Bit15.Value = (Parameter2 & 0x8000) == 0 ? false : true;
-			Globals.Tags.Parameter4.Value = Parameter2;
+			Globals.Tags.Parameter4Bit0.Value = (parameterWord & 0x0001) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit1.Value = (parameterWord & 0x0002) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit2.Value = (parameterWord & 0x0004) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit3.Value = (parameterWord & 0x0008) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit4.Value = (parameterWord & 0x0010) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit5.Value = (parameterWord & 0x0020) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit6.Value = (parameterWord & 0x0040) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit7.Value = (parameterWord & 0x0080) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit8.Value = (parameterWord & 0x0100) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit9.Value = (parameterWord & 0x0200) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit10.Value = (parameterWord & 0x0400) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit11.Value = (parameterWord & 0x0800) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit12.Value = (parameterWord & 0x1000) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit13.Value = (parameterWord & 0x2000) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit14.Value = (parameterWord & 0x4000) == 0 ? false : true;
+			Globals.Tags.Parameter4Bit15.Value = (parameterWord & 0x8000) == 0 ? false : true;
+			Globals.Tags.Parameter4.Value = parameterWord;
 
 			RefreshBitValues();
 		}

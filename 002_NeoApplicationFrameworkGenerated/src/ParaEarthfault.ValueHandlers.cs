@@ -102,24 +102,24 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DWpar1_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint value = global::System.Convert.ToUInt32(this.DWpar1.Value);
-            uint MHwaarde = ((uint)(((value & 4294901760)) 
+            uint highWord = ((uint)(((value & 4294901760)) 
                         / 65536));
-            uint MLwaarde = ((uint)((value & 65535)));
+            uint lowWord = ((uint)((value & 65535)));
             // The high word holds signed hundredths, and 32768..65535 are negative. So 65535 gives
             // −0.01, 32768 gives −327.68, and 100 gives 1.00.
-            if ((MHwaarde >= 32768)) {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter2.Value = ((-0.01 * ((double)((65536 - MHwaarde)))));
+            if ((highWord >= 32768)) {
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter2.Value = ((-0.01 * ((double)((65536 - highWord)))));
             }
             else {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter2.Value = ((0.01 * ((double)(MHwaarde))));
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter2.Value = ((0.01 * ((double)(highWord))));
             }
             // The low word is signed the same way but holds tenths. So 65526 gives −1.0 and 25
             // gives 2.5.
-            if ((MLwaarde >= 32768)) {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter3.Value = ((-0.1 * ((double)((65536 - MLwaarde)))));
+            if ((lowWord >= 32768)) {
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter3.Value = ((-0.1 * ((double)((65536 - lowWord)))));
             }
             else {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter3.Value = ((0.1 * ((double)(MLwaarde))));
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter3.Value = ((0.1 * ((double)(lowWord))));
             }
         }
         
@@ -128,22 +128,22 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DWpar2_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint value = global::System.Convert.ToUInt32(this.DWpar2.Value);
-            uint MHwaarde = ((uint)(((value & 4294901760)) 
+            uint highWord = ((uint)(((value & 4294901760)) 
                         / 65536));
-            uint MLwaarde = ((uint)((value & 65535)));
+            uint lowWord = ((uint)((value & 65535)));
             // This uses the same layout as DWpar1. Hundredths from the high word go to
             // MParameter5, and tenths from the low word go to MParameter6.
-            if ((MHwaarde >= 32768)) {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter5.Value = ((-0.01 * ((double)((65536 - MHwaarde)))));
+            if ((highWord >= 32768)) {
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter5.Value = ((-0.01 * ((double)((65536 - highWord)))));
             }
             else {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter5.Value = ((0.01 * ((double)(MHwaarde))));
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter5.Value = ((0.01 * ((double)(highWord))));
             }
-            if ((MLwaarde >= 32768)) {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter6.Value = ((-0.1 * ((double)((65536 - MLwaarde)))));
+            if ((lowWord >= 32768)) {
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter6.Value = ((-0.1 * ((double)((65536 - lowWord)))));
             }
             else {
-                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter6.Value = ((0.1 * ((double)(MLwaarde))));
+                global::Neo.ApplicationFramework.Generated.Globals.Tags.MParameter6.Value = ((0.1 * ((double)(lowWord))));
             }
         }
         
@@ -249,14 +249,14 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DWground1_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint value = global::System.Convert.ToUInt32(this.DWground1.Value);
-            uint MLwaarde = ((uint)((value & 65535)));
+            uint lowWord = ((uint)((value & 65535)));
             // The ground current is the low word as signed hundredths, so 65436 gives −1.00 and
             // 150 gives 1.50. The high word is ignored.
-            if ((MLwaarde >= 32768)) {
-                this.GroundCurrent1.Value = ((object)((-0.01 * ((double)((65536 - MLwaarde))))));
+            if ((lowWord >= 32768)) {
+                this.GroundCurrent1.Value = ((object)((-0.01 * ((double)((65536 - lowWord))))));
             }
             else {
-                this.GroundCurrent1.Value = ((object)((0.01 * ((double)(MLwaarde)))));
+                this.GroundCurrent1.Value = ((object)((0.01 * ((double)(lowWord)))));
             }
         }
         
@@ -265,13 +265,13 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void DWground2_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint value = global::System.Convert.ToUInt32(this.DWground2.Value);
-            uint MLwaarde = ((uint)((value & 65535)));
+            uint lowWord = ((uint)((value & 65535)));
             // This uses the same signed-hundredths decoding of the low word as GroundCurrent1.
-            if ((MLwaarde >= 32768)) {
-                this.GroundCurrent2.Value = ((object)((-0.01 * ((double)((65536 - MLwaarde))))));
+            if ((lowWord >= 32768)) {
+                this.GroundCurrent2.Value = ((object)((-0.01 * ((double)((65536 - lowWord))))));
             }
             else {
-                this.GroundCurrent2.Value = ((object)((0.01 * ((double)(MLwaarde)))));
+                this.GroundCurrent2.Value = ((object)((0.01 * ((double)(lowWord)))));
             }
         }
         
@@ -288,7 +288,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the Delay1_InputValueChanged method
         /// </summary>
         private void Delay1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint valueMH = global::System.Convert.ToUInt32(this.DWpar1.Value);
+            uint currentValue = global::System.Convert.ToUInt32(this.DWpar1.Value);
             double Delay1Value = global::System.Convert.ToDouble(this.Delay1.Value);
             uint RegValue = 0;
             if ((Delay1Value < 0)) {
@@ -305,7 +305,7 @@ namespace Neo.ApplicationFramework.Generated {
             // the delay keeps the limit. Only the low 16 bits of RegValue survive the mask.
             global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = ((((RegValue 
                             & 65535) 
-                        + (valueMH 
+                        + (currentValue 
                             & 4294901760))));
         }
         
@@ -313,7 +313,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the Limit1_InputValueChanged method
         /// </summary>
         private void Limit1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint valueMH = global::System.Convert.ToUInt32(this.DWpar1.Value);
+            uint currentValue = global::System.Convert.ToUInt32(this.DWpar1.Value);
             double Limit1Value = global::System.Convert.ToDouble(this.Limit1.Value);
             uint RegValue = 0;
             if ((Limit1Value < 0)) {
@@ -331,7 +331,7 @@ namespace Neo.ApplicationFramework.Generated {
             global::Neo.ApplicationFramework.Generated.Globals.Tags.data0023.Value = (((((RegValue 
                             & 65535) 
                         * 65536) 
-                        + (valueMH 
+                        + (currentValue 
                             & 65535))));
         }
         
@@ -339,7 +339,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the Delay2_InputValueChanged method
         /// </summary>
         private void Delay2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint valueMH = global::System.Convert.ToUInt32(this.DWpar2.Value);
+            uint currentValue = global::System.Convert.ToUInt32(this.DWpar2.Value);
             double Delay2Value = global::System.Convert.ToDouble(this.Delay2.Value);
             uint RegValue = 0;
             if ((Delay2Value < 0)) {
@@ -352,7 +352,7 @@ namespace Neo.ApplicationFramework.Generated {
             }
             global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = ((((RegValue 
                             & 65535) 
-                        + (valueMH 
+                        + (currentValue 
                             & 4294901760))));
         }
         
@@ -360,7 +360,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the Limit2_InputValueChanged method
         /// </summary>
         private void Limit2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint valueMH = global::System.Convert.ToUInt32(this.DWpar2.Value);
+            uint currentValue = global::System.Convert.ToUInt32(this.DWpar2.Value);
             double Limit2Value = global::System.Convert.ToDouble(this.Limit2.Value);
             uint RegValue = 0;
             if ((Limit2Value < 0)) {
@@ -374,7 +374,7 @@ namespace Neo.ApplicationFramework.Generated {
             global::Neo.ApplicationFramework.Generated.Globals.Tags.data0024.Value = (((((RegValue 
                             & 65535) 
                         * 65536) 
-                        + (valueMH 
+                        + (currentValue 
                             & 65535))));
         }
         
@@ -382,11 +382,11 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the RemainingDelay1_ValueChanged method
         /// </summary>
         private void RemainingDelay1_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint MLwaarde = global::System.Convert.ToUInt32(this.RemainingDelay1.Value);
+            uint value = global::System.Convert.ToUInt32(this.RemainingDelay1.Value);
             // The countdown is the low word as unsigned tenths with no sign handling, so 65535
             // gives 6553.5 and never a negative value.
             global::Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown1.Value = ((0.1 
-                        * ((uint)(MLwaarde 
+                        * ((uint)(value 
                             & 65535))));
         }
         
@@ -394,11 +394,11 @@ namespace Neo.ApplicationFramework.Generated {
         /// Represents the RemainingDelay2_ValueChanged method
         /// </summary>
         private void RemainingDelay2_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint MHwaarde = global::System.Convert.ToUInt32(this.RemainingDelay2.Value);
+            uint value = global::System.Convert.ToUInt32(this.RemainingDelay2.Value);
             // This countdown comes from the high word instead. For example, 3276800 has a high
             // word of 50, which gives 5.0.
             global::Neo.ApplicationFramework.Generated.Globals.Tags.DelayCountdown2.Value = ((0.1 
-                        * ((uint)(((MHwaarde 
+                        * ((uint)(((value 
                             & 4294901760) 
                             / 65536)))));
         }
