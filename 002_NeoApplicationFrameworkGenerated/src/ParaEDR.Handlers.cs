@@ -45,17 +45,17 @@ namespace Neo.ApplicationFramework.Generated
         private void DW8030_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint new_value =  Convert.ToUInt32(DW8030.Value);             // 0000.0000 first into UInt32
-            uint hn_value = new_value & 0x0000FFFF;                       // 0000.0000 as UInt32
+            uint lw_value = new_value & 0x0000FFFF;                       // 0000.0000 as UInt32
             // The check box and EDRMOD both take the flag from the register, so they follow the
             // controller value rather than the last click.
             this.EDRmode.Checked = (new_value & 0x00010000) == 0x00010000;
             Globals.Tags.EDRMOD.Value = (new_value & 0x00010000) == 0x00010000;
             // Two's-complement decode, used for every signed field below: 0xFFFF (65535) gives -1,
             // 0x8000 gives -32768, and 0x7FFF gives 32767.
-            if (hn_value >= 32768)
-            {this.RatedSpeed.Value = -1.0 * (65536 - hn_value);}
+            if (lw_value >= 32768)
+            {this.RatedSpeed.Value = -1.0 * (65536 - lw_value);}
             else
-            {this.RatedSpeed.Value = 1.0 * hn_value;}
+            {this.RatedSpeed.Value = 1.0 * lw_value;}
         }
         
         private void DW8031_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
