@@ -255,29 +255,29 @@ Globals.Tags.Alarmnummer2.Value = 27;
             // An entry outside the 16-bit range therefore stops here, before any bit flag or the
             // word tag is touched. A floating-point value is rounded to the nearest integer rather
             // than cut off.
-            uint V = Convert.ToUInt16(Parameter.Value);
-            // Each flag becomes true exactly when its bit is set in V. For example, V = 5 sets
-            // Bit0 and Bit2 and clears the other fourteen. All sixteen flags are rewritten, so no
-            // flag from an earlier value survives.
-            Globals.Tags.ParameterBit0.Value = !((V & 1) == 0);
-            Globals.Tags.ParameterBit1.Value = !((V & 2) == 0);
-            Globals.Tags.ParameterBit2.Value = !((V & 4) == 0);
-            Globals.Tags.ParameterBit3.Value = !((V & 8) == 0);
-            Globals.Tags.ParameterBit4.Value = !((V & 16) == 0);
-            Globals.Tags.ParameterBit5.Value = !((V & 32) == 0);
-            Globals.Tags.ParameterBit6.Value = !((V & 64) == 0);
-            Globals.Tags.ParameterBit7.Value = !((V & 128) == 0);
-            Globals.Tags.ParameterBit8.Value = !((V & 256) == 0);
-            Globals.Tags.ParameterBit9.Value = !((V & 512) == 0);
-            Globals.Tags.ParameterBit10.Value = !((V & 1024) == 0);
-            Globals.Tags.ParameterBit11.Value = !((V & 2048) == 0);
-            Globals.Tags.ParameterBit12.Value = !((V & 4096) == 0);
-            Globals.Tags.ParameterBit13.Value = !((V & 8192) == 0);
-            Globals.Tags.ParameterBit14.Value = !((V & 16384) == 0);
-            Globals.Tags.ParameterBit15.Value = !((V & 32768) == 0);
-            // The word tag is written only after all sixteen flags. It gets the range-checked V
-            // rather than the raw input, so the word and its flags hold the same value.
-            Globals.Tags.Parameter.Value = V;
+            uint parameterWord = Convert.ToUInt16(Parameter.Value);
+            // Each flag becomes true exactly when its bit is set in parameterWord. For example,
+            // parameterWord = 5 sets Bit0 and Bit2 and clears the other fourteen. All sixteen flags
+            // are rewritten, so no flag from an earlier value survives.
+            Globals.Tags.ParameterBit0.Value = !((parameterWord & 1) == 0);
+            Globals.Tags.ParameterBit1.Value = !((parameterWord & 2) == 0);
+            Globals.Tags.ParameterBit2.Value = !((parameterWord & 4) == 0);
+            Globals.Tags.ParameterBit3.Value = !((parameterWord & 8) == 0);
+            Globals.Tags.ParameterBit4.Value = !((parameterWord & 16) == 0);
+            Globals.Tags.ParameterBit5.Value = !((parameterWord & 32) == 0);
+            Globals.Tags.ParameterBit6.Value = !((parameterWord & 64) == 0);
+            Globals.Tags.ParameterBit7.Value = !((parameterWord & 128) == 0);
+            Globals.Tags.ParameterBit8.Value = !((parameterWord & 256) == 0);
+            Globals.Tags.ParameterBit9.Value = !((parameterWord & 512) == 0);
+            Globals.Tags.ParameterBit10.Value = !((parameterWord & 1024) == 0);
+            Globals.Tags.ParameterBit11.Value = !((parameterWord & 2048) == 0);
+            Globals.Tags.ParameterBit12.Value = !((parameterWord & 4096) == 0);
+            Globals.Tags.ParameterBit13.Value = !((parameterWord & 8192) == 0);
+            Globals.Tags.ParameterBit14.Value = !((parameterWord & 16384) == 0);
+            Globals.Tags.ParameterBit15.Value = !((parameterWord & 32768) == 0);
+            // The word tag is written only after all sixteen flags. It gets the range-checked
+            // parameterWord rather than the raw input, so the word and its flags hold the same value.
+            Globals.Tags.Parameter.Value = parameterWord;
             RefreshBitValues();
         }
 
@@ -285,25 +285,25 @@ Globals.Tags.Alarmnummer2.Value = 27;
         {
             // This is the same conversion as for Parameter. An out-of-range entry throws before
             // any Parameter4 flag changes.
-            uint V = Convert.ToUInt16(Parameter4.Value);
-            Globals.Tags.Parameter4Bit0.Value = !((V & 1) == 0);
-            Globals.Tags.Parameter4Bit1.Value = !((V & 2) == 0);
-            Globals.Tags.Parameter4Bit2.Value = !((V & 4) == 0);
-            Globals.Tags.Parameter4Bit3.Value = !((V & 8) == 0);
-            Globals.Tags.Parameter4Bit4.Value = !((V & 16) == 0);
-            Globals.Tags.Parameter4Bit5.Value = !((V & 32) == 0);
-            Globals.Tags.Parameter4Bit6.Value = !((V & 64) == 0);
-            Globals.Tags.Parameter4Bit7.Value = !((V & 128) == 0);
-            Globals.Tags.Parameter4Bit8.Value = !((V & 256) == 0);
-            Globals.Tags.Parameter4Bit9.Value = !((V & 512) == 0);
-            Globals.Tags.Parameter4Bit10.Value = !((V & 1024) == 0);
-            Globals.Tags.Parameter4Bit11.Value = !((V & 2048) == 0);
-            Globals.Tags.Parameter4Bit12.Value = !((V & 4096) == 0);
-            Globals.Tags.Parameter4Bit13.Value = !((V & 8192) == 0);
-            Globals.Tags.Parameter4Bit14.Value = !((V & 16384) == 0);
-            Globals.Tags.Parameter4Bit15.Value = !((V & 32768) == 0);
+            uint parameterWord = Convert.ToUInt16(Parameter4.Value);
+            Globals.Tags.Parameter4Bit0.Value = !((parameterWord & 1) == 0);
+            Globals.Tags.Parameter4Bit1.Value = !((parameterWord & 2) == 0);
+            Globals.Tags.Parameter4Bit2.Value = !((parameterWord & 4) == 0);
+            Globals.Tags.Parameter4Bit3.Value = !((parameterWord & 8) == 0);
+            Globals.Tags.Parameter4Bit4.Value = !((parameterWord & 16) == 0);
+            Globals.Tags.Parameter4Bit5.Value = !((parameterWord & 32) == 0);
+            Globals.Tags.Parameter4Bit6.Value = !((parameterWord & 64) == 0);
+            Globals.Tags.Parameter4Bit7.Value = !((parameterWord & 128) == 0);
+            Globals.Tags.Parameter4Bit8.Value = !((parameterWord & 256) == 0);
+            Globals.Tags.Parameter4Bit9.Value = !((parameterWord & 512) == 0);
+            Globals.Tags.Parameter4Bit10.Value = !((parameterWord & 1024) == 0);
+            Globals.Tags.Parameter4Bit11.Value = !((parameterWord & 2048) == 0);
+            Globals.Tags.Parameter4Bit12.Value = !((parameterWord & 4096) == 0);
+            Globals.Tags.Parameter4Bit13.Value = !((parameterWord & 8192) == 0);
+            Globals.Tags.Parameter4Bit14.Value = !((parameterWord & 16384) == 0);
+            Globals.Tags.Parameter4Bit15.Value = !((parameterWord & 32768) == 0);
             // Parameter4 is written last, after its flags, as with Parameter.
-            Globals.Tags.Parameter4.Value = V;
+            Globals.Tags.Parameter4.Value = parameterWord;
             RefreshBitValues();
         }
 

@@ -265,23 +265,23 @@ namespace Neo.ApplicationFramework.Generated
         Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint dwValue = Convert.ToUInt32(DWpar1.Value);
-            double temp = Convert.ToDouble(Delay1.Value);
-            uint d = 0;
+            double delayValue = Convert.ToDouble(Delay1.Value);
+            uint delayWord = 0;
             
-            if(temp < 0)
+            if(delayValue < 0)
             {
                 // The cast to int truncates toward zero, so -1.5 s gives -15, which becomes 65521
                 // (0xFFF1). -0.15 s gives -1, not -2.
-                d = (uint)(65536 + (int)(10 * temp));
+                delayWord = (uint)(65536 + (int)(10 * delayValue));
             }
             else
             {
-                d = (uint)(10 * temp);
+                delayWord = (uint)(10 * delayValue);
             }
 
             // The mask drops anything above 16 bits, so delays beyond the 16-bit range wrap
             // instead of failing.
-            Globals.Tags.data0025.Value = (d & 0xFFFF) + (dwValue & 0xFFFF0000);
+            Globals.Tags.data0025.Value = (delayWord & 0xFFFF) + (dwValue & 0xFFFF0000);
         }
 
 
@@ -291,20 +291,20 @@ namespace Neo.ApplicationFramework.Generated
             uint dwValue = Convert.ToUInt32(DWpar1.Value);
             // Convert.ToInt16 throws OverflowException outside -32768..32767. It rounds a
             // fractional value to the nearest integer, with ties going to even.
-            int largeData = Convert.ToInt16(Limit1.Value);
-            uint u = 0;
+            int limitValue = Convert.ToInt16(Limit1.Value);
+            uint limitWord = 0;
 
-            if(largeData < 0){
-                u = (uint)(65536 + (int)(1 * largeData));
+            if(limitValue < 0){
+                limitWord = (uint)(65536 + (int)(1 * limitValue));
             }
             else
             {
-                u = (uint)(1 * largeData);
+                limitWord = (uint)(1 * limitValue);
             }
 
             // Example: limit -10 packs to 0xFFF6 in the high word, and the low word keeps the
             // delay from DWpar1.
-            Globals.Tags.data0025.Value = ((u & 0xFFFF) << 16) + (dwValue & 0xFFFF);
+            Globals.Tags.data0025.Value = ((limitWord & 0xFFFF) << 16) + (dwValue & 0xFFFF);
         }
 
 
@@ -315,19 +315,19 @@ namespace Neo.ApplicationFramework.Generated
         Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint dwValue = Convert.ToUInt32(DWpar2.Value);
-            double temp = Convert.ToDouble(Delay2.Value);
-            uint d = 0;
+            double delayValue = Convert.ToDouble(Delay2.Value);
+            uint delayWord = 0;
             
-            if(temp < 0)
+            if(delayValue < 0)
             {
-                d = (uint)(65536 + (int)(10 * temp));
+                delayWord = (uint)(65536 + (int)(10 * delayValue));
             }
             else
             {
-                d = (uint)(10 * temp);
+                delayWord = (uint)(10 * delayValue);
             }
 
-            Globals.Tags.data0026.Value = (d & 0xFFFF) + (dwValue & 0xFFFF0000);
+            Globals.Tags.data0026.Value = (delayWord & 0xFFFF) + (dwValue & 0xFFFF0000);
             
         }
 
@@ -339,18 +339,18 @@ namespace Neo.ApplicationFramework.Generated
         Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint dwValue = Convert.ToUInt32(DWpar2.Value);
-            int largeData = Convert.ToInt16(Limit2.Value);
-            uint u = 0;
+            int limitValue = Convert.ToInt16(Limit2.Value);
+            uint limitWord = 0;
 
-            if(largeData < 0){
-                u = (uint)(65536 + (int)(1 * largeData));
+            if(limitValue < 0){
+                limitWord = (uint)(65536 + (int)(1 * limitValue));
             }
             else
             {
-                u = (uint)(1 * largeData);
+                limitWord = (uint)(1 * limitValue);
             }
 
-            Globals.Tags.data0026.Value = ((u & 0xFFFF) << 16) + (dwValue & 0xFFFF); 
+            Globals.Tags.data0026.Value = ((limitWord & 0xFFFF) << 16) + (dwValue & 0xFFFF); 
         }
 
         
