@@ -287,77 +287,78 @@ namespace Neo.ApplicationFramework.Generated
 
 		/// <summary>
 		/// Splits an entered whole number into the sixteen ParameterBit tags, then writes the
-		/// converted number h back to the Parameter tag, so the word and the bits come from the
-		/// same value. For an entry of 261 (256 + 4 + 1), bits 0, 2 and 8 become true and the other
-		/// thirteen false. All sixteen bits are written on every entry, so a bit left set by an
-		/// earlier value is cleared here.
+		/// converted number parameterWord back to the Parameter tag, so the word and the bits come
+		/// from the same value. For an entry of 261 (256 + 4 + 1), bits 0, 2 and 8 become true and
+		/// the other thirteen false. All sixteen bits are written on every entry, so a bit left set
+		/// by an earlier value is cleared here.
 		/// </summary>
 		private void Parameter_InputValueChanged(object sender, ValueChangedEventArgs e)
                {
-                    uint h;
+                    uint parameterWord;
                     // Convert.ToUInt16 throws OverflowException for a value below 0 or above
                     // 65535. Because it runs first, an out-of-range entry stops the handler before
                     // any bit tag or the word tag is written. Holding the result in a uint keeps
                     // it within 0 to 65535, so the masks 1 to 32768 below reach every bit it can
                     // have.
-                    h = Convert.ToUInt16(Parameter.Value);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit0)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 1) !=  0) ;
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit1)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 2) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit2)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 4) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit3)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 8) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 16) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit5)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 32) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit6)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 64) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit7)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 128) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit8)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 256) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit9)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 512) !=  0);		
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit10)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 1024) !=  0) ;
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit11)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 2048) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit12)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 4096) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit13)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 8192) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit14)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 16384) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit15)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 32768) !=  0);                                              
+                    parameterWord = Convert.ToUInt16(Parameter.Value);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit0)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 1) !=  0) ;
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit1)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 2) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit2)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 4) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit3)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 8) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 16) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit5)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 32) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit6)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 64) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit7)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 128) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit8)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 256) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit9)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 512) !=  0);		
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit10)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 1024) !=  0) ;
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit11)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 2048) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit12)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 4096) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit13)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 8192) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit14)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 16384) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.ParameterBit15)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 32768) !=  0);                                              
                     
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)h;
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)parameterWord;
                      
                     // RefreshBitValues runs only after all sixteen bit tags and the word tag hold
-                    // values derived from the same h.
+                    // values derived from the same parameterWord.
                     RefreshBitValues();
                }
 
                /// <summary>
                /// Same split for Parameter4 into Parameter4Bit0 to Parameter4Bit15, followed by the
-               /// write-back of h to the Parameter4 tag. An entry of 1023 sets bits 0 to 9 and
-               /// clears bits 10 to 15. An entry of 40960 (32768 + 8192) sets only bits 13 and 15.
+               /// write-back of parameterWord to the Parameter4 tag. An entry of 1023 sets bits 0 to 9
+               /// and clears bits 10 to 15. An entry of 40960 (32768 + 8192) sets only bits 13 and
+               /// 15.
                /// </summary>
                private void Parameter4_InputValueChanged(object sender, ValueChangedEventArgs e)
                {
-                    uint h;
+                    uint parameterWord;
                     // Same conversion rule as for Parameter: a value outside 0 to 65535 throws
                     // here, and every Parameter4 tag keeps its old value.
-                    h = Convert.ToUInt16(Parameter4.Value);
+                    parameterWord = Convert.ToUInt16(Parameter4.Value);
 
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 1) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 2) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 4) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 8) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 16) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 32) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 64) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 128) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 256) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 512) !=  0);		
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit10)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 1024) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit11)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 2048) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit12)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 4096) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit13)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 8192) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit14)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 16384) !=  0);
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit15)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((h & 32768) !=  0);                                                 
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit0)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 1) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit1)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 2) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit2)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 4) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit3)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 8) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 16) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit5)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 32) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit6)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 64) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit7)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 128) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit8)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 256) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit9)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 512) !=  0);		
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit10)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 1024) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit11)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 2048) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit12)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 4096) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit13)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 8192) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit14)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 16384) !=  0);
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4Bit15)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)((parameterWord & 32768) !=  0);                                                 
 
-                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)h;
+                    ((Neo.ApplicationFramework.Tools.OpcClient.DataItemBase)(Neo.ApplicationFramework.Generated.Globals.Tags.Parameter4)).Value = (Neo.ApplicationFramework.Interfaces.VariantValue)parameterWord;
      
                     // As for Parameter, the refresh comes after the bits and the word are both
-                    // written from h.
+                    // written from parameterWord.
                     RefreshBitValues();
                }
 

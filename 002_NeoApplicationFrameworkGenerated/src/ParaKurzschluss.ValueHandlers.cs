@@ -179,18 +179,18 @@ namespace Neo.ApplicationFramework.Generated
 		private void DWpar1_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				UInt32 Value;
-				UInt32 cf,zeit;
+				UInt32 limitWord,zeit;
 				Value=Convert.ToUInt32(DWpar1.Value);
-				cf=(UInt32)((Value & 0xffff0000)>>16);
+				limitWord=(UInt32)((Value & 0xffff0000)>>16);
 				zeit = (UInt32)(Value & 0x0000ffff);
 
-				if( cf >= 0x8000)
+				if( limitWord >= 0x8000)
 				{
-				  Globals.Tags.MParameter2.Value =  (-1.0*(0x10000 - cf));
+				  Globals.Tags.MParameter2.Value =  (-1.0*(0x10000 - limitWord));
 				}
 				else
 				{
-				  Globals.Tags.MParameter2.Value =  (cf*1.0);
+				  Globals.Tags.MParameter2.Value =  (limitWord*1.0);
 				}
 				if( zeit >= 0x8000)
 				{
@@ -214,18 +214,18 @@ namespace Neo.ApplicationFramework.Generated
 		private void DWpar2_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				UInt32 Value;
-				UInt32 cf,zeit;
+				UInt32 limitWord,zeit;
 				Value=Convert.ToUInt32(DWpar2.Value);
-				cf=(UInt32)((Value & 0xffff0000)>>16);
+				limitWord=(UInt32)((Value & 0xffff0000)>>16);
 				zeit = (UInt32)(Value & 0x0000ffff);
 
-				if( cf >= 0x8000)
+				if( limitWord >= 0x8000)
 				{
-				  Globals.Tags.MParameter5.Value =  (-1.0*(0x10000 - cf));
+				  Globals.Tags.MParameter5.Value =  (-1.0*(0x10000 - limitWord));
 				}
 				else
 				{
-				  Globals.Tags.MParameter5.Value =  (cf*1.0);
+				  Globals.Tags.MParameter5.Value =  (limitWord*1.0);
 				}
 				if( zeit >= 0x8000)
 				{
@@ -301,22 +301,22 @@ namespace Neo.ApplicationFramework.Generated
 		private void Delay1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				//variable declaration
-				double d;
+				double enteredValue;
 				UInt32 Value;
 
 				Value=Convert.ToUInt32(DWpar1.Value);
-				d=Convert.ToDouble(Delay1.Value);
+				enteredValue=Convert.ToDouble(Delay1.Value);
 
-				UInt32 bbb;
-				if( d < 0)
+				UInt32 halfWord;
+				if( enteredValue < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)Math.Round(100.0*d));
+					halfWord=(UInt32)(0x10000 + (Int32)Math.Round(100.0*enteredValue));
 				}
 				else
 				{
-					bbb=(UInt32)Math.Round(100.0*d);
+					halfWord=(UInt32)Math.Round(100.0*enteredValue);
 				}
-				Globals.Tags.data0000.Value = ((bbb & 0x0000ffff)  + (Value & 0xffff0000));
+				Globals.Tags.data0000.Value = ((halfWord & 0x0000ffff)  + (Value & 0xffff0000));
 		}
 
 		/// <summary>
@@ -331,20 +331,20 @@ namespace Neo.ApplicationFramework.Generated
 		private void Limit1_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				//variable declaration
-				double d;
+				double enteredValue;
 				UInt32 Value;
 				Value=Convert.ToUInt32(DWpar1.Value);
-				d=Convert.ToDouble(Limit1.Value);
-				UInt32 bbb;
-				if( d < 0)
+				enteredValue=Convert.ToDouble(Limit1.Value);
+				UInt32 halfWord;
+				if( enteredValue < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)(1.0*d));
+					halfWord=(UInt32)(0x10000 + (Int32)(1.0*enteredValue));
 				}
 				else
 				{
-					bbb=(UInt32)(1.0*d);
+					halfWord=(UInt32)(1.0*enteredValue);
 				}
-				Globals.Tags.data0000.Value = (((bbb & 0x0000ffff)<<16)  + (Value & 0x0000ffff));
+				Globals.Tags.data0000.Value = (((halfWord & 0x0000ffff)<<16)  + (Value & 0x0000ffff));
 
 		}
 
@@ -360,21 +360,21 @@ namespace Neo.ApplicationFramework.Generated
 		private void Delay2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				//variable declaration
-				double d;
+				double enteredValue;
 				UInt32 Value;
 
 				Value=Convert.ToUInt32(DWpar2.Value);
-				d=Convert.ToDouble(Delay2.Value);
-				UInt32 bbb;
-				if( d < 0)
+				enteredValue=Convert.ToDouble(Delay2.Value);
+				UInt32 halfWord;
+				if( enteredValue < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)Math.Round(100.0*d));
+					halfWord=(UInt32)(0x10000 + (Int32)Math.Round(100.0*enteredValue));
 				}
 				else
 				{
-					bbb=(UInt32)Math.Round(100.0*d);
+					halfWord=(UInt32)Math.Round(100.0*enteredValue);
 				}
-				Globals.Tags.data0001.Value = ((bbb & 0x0000ffff)  + (Value & 0xffff0000));
+				Globals.Tags.data0001.Value = ((halfWord & 0x0000ffff)  + (Value & 0xffff0000));
 		}
 
 		/// <summary>
@@ -389,20 +389,20 @@ namespace Neo.ApplicationFramework.Generated
 		private void Limit2_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				//variable declaration
-				double d;
+				double enteredValue;
 				UInt32 Value;
 				Value=Convert.ToUInt32(DWpar2.Value);
-				d=Convert.ToDouble(Limit2.Value);
-				UInt32 bbb;
-				if( d < 0)
+				enteredValue=Convert.ToDouble(Limit2.Value);
+				UInt32 halfWord;
+				if( enteredValue < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)(1.0*d));
+					halfWord=(UInt32)(0x10000 + (Int32)(1.0*enteredValue));
 				}
 				else
 				{
-					bbb=(UInt32)(1.0*d);
+					halfWord=(UInt32)(1.0*enteredValue);
 				}
-				Globals.Tags.data0001.Value = (((bbb & 0x0000ffff)<<16)  + (Value & 0x0000ffff));
+				Globals.Tags.data0001.Value = (((halfWord & 0x0000ffff)<<16)  + (Value & 0x0000ffff));
 		}
 
 		/// <summary>
@@ -499,20 +499,20 @@ namespace Neo.ApplicationFramework.Generated
 		private void LR51_InputValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 				//variable declaration
-				double d;
+				double enteredValue;
 				UInt32 Value;
-				UInt32 bbb;
+				UInt32 halfWord;
 				Value=Convert.ToUInt32(DW49.Value);
-				d=Convert.ToDouble(LR51.Value);
-				if( d < 0)
+				enteredValue=Convert.ToDouble(LR51.Value);
+				if( enteredValue < 0)
 				{
-					bbb=(UInt32)(0x10000 + (Int32)(10.0*d));
+					halfWord=(UInt32)(0x10000 + (Int32)(10.0*enteredValue));
 				}
 				else
 				{
-					bbb=(UInt32)(10.0*d);
+					halfWord=(UInt32)(10.0*enteredValue);
 				}
-				Globals.Tags.data0049.Value = ((bbb & 0x0000ffff)  + (Value & 0xffff0000));
+				Globals.Tags.data0049.Value = ((halfWord & 0x0000ffff)  + (Value & 0xffff0000));
 		}
 	}
 }
