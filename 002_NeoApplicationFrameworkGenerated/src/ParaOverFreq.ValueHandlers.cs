@@ -284,13 +284,13 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			uint hexValue = Convert.ToUInt32(DWpar1.Value);
 			double floatVal = Convert.ToDouble(Limit1.Value);
-			uint lowVal = 0;
+			uint highVal = 0;
 			if(floatVal<0)
-				lowVal = (uint)(0x10000+(int)(1*floatVal));
+				highVal = (uint)(0x10000+(int)(1*floatVal));
 			else
-				lowVal = (uint)(1*floatVal);
+				highVal = (uint)(1*floatVal);
 
-			Globals.Tags.data0013.Value = ((lowVal & 0x0000FFFF)<<0x10) + (hexValue & 0x0000FFFF);
+			Globals.Tags.data0013.Value = ((highVal & 0x0000FFFF)<<0x10) + (hexValue & 0x0000FFFF);
 		}
 
 		/// <summary>
@@ -316,13 +316,13 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			uint hexValue = Convert.ToUInt32(DWpar2.Value);
 			double floatVal = Convert.ToDouble(Limit2.Value);
-			uint lowVal = 0;
+			uint highVal = 0;
 			if(floatVal<0)
-				lowVal = (uint)(0x10000+(int)(1*floatVal));
+				highVal = (uint)(0x10000+(int)(1*floatVal));
 			else
-				lowVal = (uint)(1*floatVal);
+				highVal = (uint)(1*floatVal);
 
-			Globals.Tags.data0014.Value = ((lowVal & 0x0000FFFF)<<0x10) + (hexValue & 0x0000FFFF);
+			Globals.Tags.data0014.Value = ((highVal & 0x0000FFFF)<<0x10) + (hexValue & 0x0000FFFF);
 		}
 
 		private void Messwert_ValueChanged(object sender, ValueChangedEventArgs e)
