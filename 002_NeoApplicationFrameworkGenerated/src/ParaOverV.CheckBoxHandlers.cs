@@ -348,29 +348,29 @@ namespace Neo.ApplicationFramework.Generated
             // throw comes before any tag is written, so such an entry leaves every bit tag and the
             // word tag as they were. A fractional numeric entry is rounded to the nearest whole
             // number, not truncated.
-            uint temp = Convert.ToUInt16(Parameter.Value);
+            uint parameterWord = Convert.ToUInt16(Parameter.Value);
             // Every bit tag is recomputed from the masked word, not toggled, so all sixteen boxes
             // follow the entered value. For example, 165 (0x00A5) sets bits 0, 2, 5 and 7 and
             // clears the other twelve.
-            Globals.Tags.ParameterBit0.Value = (temp & 0x0001) != 0;
-            Globals.Tags.ParameterBit1.Value = (temp & 0x0002) != 0;
-            Globals.Tags.ParameterBit2.Value = (temp & 0x0004) != 0;
-            Globals.Tags.ParameterBit3.Value = (temp & 0x0008) != 0;
-            Globals.Tags.ParameterBit4.Value = (temp & 0x0010) != 0;
-            Globals.Tags.ParameterBit5.Value = (temp & 0x0020) != 0;
-            Globals.Tags.ParameterBit6.Value = (temp & 0x0040) != 0;
-            Globals.Tags.ParameterBit7.Value = (temp & 0x0080) != 0;
-            Globals.Tags.ParameterBit8.Value = (temp & 0x0100) != 0;
-            Globals.Tags.ParameterBit9.Value = (temp & 0x0200) != 0;
-            Globals.Tags.ParameterBit10.Value = (temp & 0x0400) != 0;
-            Globals.Tags.ParameterBit11.Value = (temp & 0x0800) != 0;
-            Globals.Tags.ParameterBit12.Value = (temp & 0x1000) != 0;
-            Globals.Tags.ParameterBit13.Value = (temp & 0x2000) != 0;
-            Globals.Tags.ParameterBit14.Value = (temp & 0x4000) != 0;
-            Globals.Tags.ParameterBit15.Value = (temp & 0x8000) != 0;
+            Globals.Tags.ParameterBit0.Value = (parameterWord & 0x0001) != 0;
+            Globals.Tags.ParameterBit1.Value = (parameterWord & 0x0002) != 0;
+            Globals.Tags.ParameterBit2.Value = (parameterWord & 0x0004) != 0;
+            Globals.Tags.ParameterBit3.Value = (parameterWord & 0x0008) != 0;
+            Globals.Tags.ParameterBit4.Value = (parameterWord & 0x0010) != 0;
+            Globals.Tags.ParameterBit5.Value = (parameterWord & 0x0020) != 0;
+            Globals.Tags.ParameterBit6.Value = (parameterWord & 0x0040) != 0;
+            Globals.Tags.ParameterBit7.Value = (parameterWord & 0x0080) != 0;
+            Globals.Tags.ParameterBit8.Value = (parameterWord & 0x0100) != 0;
+            Globals.Tags.ParameterBit9.Value = (parameterWord & 0x0200) != 0;
+            Globals.Tags.ParameterBit10.Value = (parameterWord & 0x0400) != 0;
+            Globals.Tags.ParameterBit11.Value = (parameterWord & 0x0800) != 0;
+            Globals.Tags.ParameterBit12.Value = (parameterWord & 0x1000) != 0;
+            Globals.Tags.ParameterBit13.Value = (parameterWord & 0x2000) != 0;
+            Globals.Tags.ParameterBit14.Value = (parameterWord & 0x4000) != 0;
+            Globals.Tags.ParameterBit15.Value = (parameterWord & 0x8000) != 0;
             // The word tag is written last, and it gets the converted 16-bit value rather than the
             // raw entry. This keeps it within 0..65535 and in step with the bits just written.
-            Globals.Tags.Parameter.Value = temp;
+            Globals.Tags.Parameter.Value = parameterWord;
             RefreshBitValues();
         }
 
@@ -384,25 +384,25 @@ namespace Neo.ApplicationFramework.Generated
             // This works the same way as Parameter_InputValueChanged, but for Parameter4 and its
             // Parameter4BitN tags. It has the same 0..65535 range and the same rule that nothing
             // is written when the entry is out of range.
-            uint temp = Convert.ToUInt16(Parameter4.Value);
-            Globals.Tags.Parameter4Bit0.Value = (temp & 0x0001) != 0;
-            Globals.Tags.Parameter4Bit1.Value = (temp & 0x0002) != 0;
-            Globals.Tags.Parameter4Bit2.Value = (temp & 0x0004) != 0;
-            Globals.Tags.Parameter4Bit3.Value = (temp & 0x0008) != 0;
-            Globals.Tags.Parameter4Bit4.Value = (temp & 0x0010) != 0;
-            Globals.Tags.Parameter4Bit5.Value = (temp & 0x0020) != 0;
-            Globals.Tags.Parameter4Bit6.Value = (temp & 0x0040) != 0;
-            Globals.Tags.Parameter4Bit7.Value = (temp & 0x0080) != 0;
-            Globals.Tags.Parameter4Bit8.Value = (temp & 0x0100) != 0;
-            Globals.Tags.Parameter4Bit9.Value = (temp & 0x0200) != 0;
-            Globals.Tags.Parameter4Bit10.Value = (temp & 0x0400) != 0;
-            Globals.Tags.Parameter4Bit11.Value = (temp & 0x0800) != 0;
-            Globals.Tags.Parameter4Bit12.Value = (temp & 0x1000) != 0;
-            Globals.Tags.Parameter4Bit13.Value = (temp & 0x2000) != 0;
-            Globals.Tags.Parameter4Bit14.Value = (temp & 0x4000) != 0;
-            Globals.Tags.Parameter4Bit15.Value = (temp & 0x8000) != 0;
+            uint parameterWord = Convert.ToUInt16(Parameter4.Value);
+            Globals.Tags.Parameter4Bit0.Value = (parameterWord & 0x0001) != 0;
+            Globals.Tags.Parameter4Bit1.Value = (parameterWord & 0x0002) != 0;
+            Globals.Tags.Parameter4Bit2.Value = (parameterWord & 0x0004) != 0;
+            Globals.Tags.Parameter4Bit3.Value = (parameterWord & 0x0008) != 0;
+            Globals.Tags.Parameter4Bit4.Value = (parameterWord & 0x0010) != 0;
+            Globals.Tags.Parameter4Bit5.Value = (parameterWord & 0x0020) != 0;
+            Globals.Tags.Parameter4Bit6.Value = (parameterWord & 0x0040) != 0;
+            Globals.Tags.Parameter4Bit7.Value = (parameterWord & 0x0080) != 0;
+            Globals.Tags.Parameter4Bit8.Value = (parameterWord & 0x0100) != 0;
+            Globals.Tags.Parameter4Bit9.Value = (parameterWord & 0x0200) != 0;
+            Globals.Tags.Parameter4Bit10.Value = (parameterWord & 0x0400) != 0;
+            Globals.Tags.Parameter4Bit11.Value = (parameterWord & 0x0800) != 0;
+            Globals.Tags.Parameter4Bit12.Value = (parameterWord & 0x1000) != 0;
+            Globals.Tags.Parameter4Bit13.Value = (parameterWord & 0x2000) != 0;
+            Globals.Tags.Parameter4Bit14.Value = (parameterWord & 0x4000) != 0;
+            Globals.Tags.Parameter4Bit15.Value = (parameterWord & 0x8000) != 0;
             // The word is written after its bits, as in the Parameter handler.
-            Globals.Tags.Parameter4.Value = temp;
+            Globals.Tags.Parameter4.Value = parameterWord;
             RefreshBitValues();
         }
 
