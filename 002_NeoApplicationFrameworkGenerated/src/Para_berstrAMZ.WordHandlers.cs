@@ -127,23 +127,23 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DWpar1_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e) {
             uint var_ParaWert = System.Convert.ToUInt32(this.DWpar1.Value);
-            uint var_ParaWert_unten = (var_ParaWert & (4294901760)) >> (16);
-            uint var_ParaWert_oben = (var_ParaWert & (65535));
-            if ((var_ParaWert_unten >= (32768)))
+            uint var_ParaWert_high = (var_ParaWert & (4294901760)) >> (16);
+            uint var_ParaWert_low = (var_ParaWert & (65535));
+            if ((var_ParaWert_high >= (32768)))
             {
-                Globals.Tags.MParameter3.Value = ((VariantValue)((-0.01 * (65536 - var_ParaWert_unten))));
+                Globals.Tags.MParameter3.Value = ((VariantValue)((-0.01 * (65536 - var_ParaWert_high))));
             }
             else
             {
-                Globals.Tags.MParameter3.Value = ((VariantValue)((0.01 * var_ParaWert_unten)));
+                Globals.Tags.MParameter3.Value = ((VariantValue)((0.01 * var_ParaWert_high)));
             }
-            if ((var_ParaWert_oben >= (32768)))
+            if ((var_ParaWert_low >= (32768)))
             {
-                Globals.Tags.MParameter6.Value = ((VariantValue)((-0.01 * (65536 - var_ParaWert_oben))));
+                Globals.Tags.MParameter6.Value = ((VariantValue)((-0.01 * (65536 - var_ParaWert_low))));
             }
             else
             {
-                Globals.Tags.MParameter6.Value = ((VariantValue)((0.01 * var_ParaWert_oben)));
+                Globals.Tags.MParameter6.Value = ((VariantValue)((0.01 * var_ParaWert_low)));
             }
         }
         
@@ -157,9 +157,9 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void Function1_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e) {
             uint var_ParaWert = System.Convert.ToUInt32(this.Function1.Value);
-            uint var_ParaWert_unten = (var_ParaWert & (4294901760)) >> (16);
-            uint var_ParaWert_oben = (var_ParaWert & (65535));
-            Globals.Tags.Parameter.Value = ((VariantValue)((var_ParaWert_unten)));
+            uint var_ParaWert_high = (var_ParaWert & (4294901760)) >> (16);
+            uint var_ParaWert_low = (var_ParaWert & (65535));
+            Globals.Tags.Parameter.Value = ((VariantValue)((var_ParaWert_high)));
             Globals.Tags.ParameterBit0.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(1))) == ((VariantValue)(0))))));
             Globals.Tags.ParameterBit1.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(2))) == ((VariantValue)(0))))));
             Globals.Tags.ParameterBit2.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(4))) == ((VariantValue)(0))))));
@@ -176,7 +176,7 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.ParameterBit13.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(8192))) == ((VariantValue)(0))))));
             Globals.Tags.ParameterBit14.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(16384))) == ((VariantValue)(0))))));
             Globals.Tags.ParameterBit15.Value = ((VariantValue)(!(((Globals.Tags.Parameter.Value & ((VariantValue)(32768))) == ((VariantValue)(0))))));
-            Globals.Tags.Parameter4.Value = ((VariantValue)((var_ParaWert_oben)));
+            Globals.Tags.Parameter4.Value = ((VariantValue)((var_ParaWert_low)));
             Globals.Tags.Parameter4Bit0.Value = ((VariantValue)(!(((Globals.Tags.Parameter4.Value & ((VariantValue)(1))) == ((VariantValue)(0))))));
             Globals.Tags.Parameter4Bit1.Value = ((VariantValue)(!(((Globals.Tags.Parameter4.Value & ((VariantValue)(2))) == ((VariantValue)(0))))));
             Globals.Tags.Parameter4Bit2.Value = ((VariantValue)(!(((Globals.Tags.Parameter4.Value & ((VariantValue)(4))) == ((VariantValue)(0))))));
