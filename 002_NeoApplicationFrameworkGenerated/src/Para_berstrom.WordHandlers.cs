@@ -500,12 +500,12 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void RefreshBitValues()
         {
-            uint number4 = System.Convert.ToUInt32(Function2.Value);
-            uint number = System.Convert.ToUInt32(Function1.Value);
+            uint function2Number = System.Convert.ToUInt32(Function2.Value);
+            uint function1Number = System.Convert.ToUInt32(Function1.Value);
             // Example: Function2 is 0x1234ABCD and bit 10 is now set in Parameter4 (0x1634),
             // giving 0x1634ABCD. The mask drops any bits of Parameter4 above bit 15.
-            Globals.Tags.data0052.Value = ((number4 & 65535) + (((uint)(Globals.Tags.Parameter4.Value) & 65535) << 16));
-            Globals.Tags.data0051.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(number & 4294901760)) + (Globals.Tags.Parameter.Value & 65535);
+            Globals.Tags.data0052.Value = ((function2Number & 65535) + (((uint)(Globals.Tags.Parameter4.Value) & 65535) << 16));
+            Globals.Tags.data0051.Value = ((Neo.ApplicationFramework.Interfaces.VariantValue)(function1Number & 4294901760)) + (Globals.Tags.Parameter.Value & 65535);
         }
     }
 }
