@@ -1236,11 +1236,10 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW228_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                // The cast to object selects Convert's object overload, whatever type Value holds.
                 // A null gives 0. A negative value or one above uint.MaxValue throws
                 // OverflowException inside this handler. A fractional double is rounded to the
                 // nearest integer, with ties going to even.
-                uint packedValue = System.Convert.ToUInt32((object)DW228.Value);
+                uint packedValue = System.Convert.ToUInt32(DW228.Value);
                 // The high half feeds phase 1 and the low half phase 2, matching the "S12 " prefix
                 // on this raw field. The shift is on a uint, so it is logical and never
                 // sign-extends. Example: 0x0064FF9C gives IS1 = 100 and IS2 = -100.
@@ -1250,7 +1249,7 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW229_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                uint packedValue = System.Convert.ToUInt32((object)DW229.Value);
+                uint packedValue = System.Convert.ToUInt32(DW229.Value);
                 // Only the high half is read here, for phase 3 of the primary column, matching the
                 // "S3 " prefix.
                 IS3.Value = ToSignedWord((packedValue & 0xFFFF0000u) >> 16);
@@ -1258,7 +1257,7 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW769_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                uint packedValue = System.Convert.ToUInt32((object)DW769.Value);
+                uint packedValue = System.Convert.ToUInt32(DW769.Value);
                 // Here phase 1 of the D column comes from the low half of the word, not the high
                 // half as in the S and E words. The prefix on this raw field is "D1 ".
                 ID1.Value = ToSignedWord(packedValue & 0xFFFFu);
@@ -1266,7 +1265,7 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW770_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                uint packedValue = System.Convert.ToUInt32((object)DW770.Value);
+                uint packedValue = System.Convert.ToUInt32(DW770.Value);
                 // The high half is phase 2 and the low half is phase 3, matching the "D23 "
                 // prefix.
                 ID2.Value = ToSignedWord((packedValue & 0xFFFF0000u) >> 16);
@@ -1275,7 +1274,7 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW771_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                uint packedValue = System.Convert.ToUInt32((object)DW771.Value);
+                uint packedValue = System.Convert.ToUInt32(DW771.Value);
                 // The high half is phase 1 and the low half is phase 2 of the E column, matching
                 // the "E12 " prefix.
                 IE1.Value = ToSignedWord((packedValue & 0xFFFF0000u) >> 16);
@@ -1284,7 +1283,7 @@ namespace Neo.ApplicationFramework.Generated
 
             private void DW772_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
             {
-                uint packedValue = System.Convert.ToUInt32((object)DW772.Value);
+                uint packedValue = System.Convert.ToUInt32(DW772.Value);
                 // Only the high half is read, for phase 3 of the E column, matching the "E3 "
                 // prefix.
                 IE3.Value = ToSignedWord((packedValue & 0xFFFF0000u) >> 16);
