@@ -254,7 +254,7 @@ namespace Neo.ApplicationFramework.Generated
             // Reads the number typed into the Parameter control, not the tag. Convert.ToUInt16
             // throws OverflowException for anything outside 0 to 65535, such as a negative entry.
             // When that happens, no flag and no tag here is changed.
-            uint bitmaskvalue = Convert.ToUInt16((object)Parameter.Value);
+            uint bitmaskvalue = Convert.ToUInt16(Parameter.Value);
             // Each flag is true when its bit is set. For example, an input of 5 sets bits 0 and 2
             // and clears the other fourteen.
             Globals.Tags.ParameterBit0.Value = !((bitmaskvalue & 1u) == 0u);
@@ -283,7 +283,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Same split as for Parameter, using the Parameter4 control and its own flags. A value
             // outside 0 to 65535 throws OverflowException before any Parameter4 flag is written.
-            uint bitmaskvalue = Convert.ToUInt16((object)Parameter4.Value);
+            uint bitmaskvalue = Convert.ToUInt16(Parameter4.Value);
             Globals.Tags.Parameter4Bit0.Value = !((bitmaskvalue & 1u) == 0u);
             Globals.Tags.Parameter4Bit1.Value = !((bitmaskvalue & 2u) == 0u);
             Globals.Tags.Parameter4Bit2.Value = !((bitmaskvalue & 4u) == 0u);
