@@ -169,10 +169,10 @@ namespace Neo.ApplicationFramework.Generated
             // Delay example: 0xFFEC = 65516 gives -0.1 * 20 = -2.0 s, and 0x0096 = 150 gives 15.0
             // s.
             if (lowWord >= 32768) {
-                Globals.Tags.MParameter3.Value = (double)(-0.1 * (65536 - lowWord));
+                Globals.Tags.MParameter3.Value = (-0.1 * (65536 - lowWord));
             }
                 else {
-                    Globals.Tags.MParameter3.Value = (double)(0.1 *lowWord);
+                    Globals.Tags.MParameter3.Value = (0.1 *lowWord);
                 }
             
         }
@@ -195,9 +195,9 @@ namespace Neo.ApplicationFramework.Generated
             }
 
             if (lowWord >= 32768) {
-                Globals.Tags.MParameter6.Value = (double)(-0.1 * (65536 - lowWord));
+                Globals.Tags.MParameter6.Value = (-0.1 * (65536 - lowWord));
             } else {
-                Globals.Tags.MParameter6.Value = (double)(0.1 * lowWord);
+                Globals.Tags.MParameter6.Value = (0.1 * lowWord);
             }
         }
 
