@@ -280,7 +280,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void TRVconfiguration_ValueChanged(object sender, global::Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             // Only the low byte reaches TRV2type, and the upper 24 bits are dropped.
-            global::Neo.ApplicationFramework.Generated.Globals.Tags.TRV2type.Value = ((((uint)(global::System.Convert.ToUInt32(this.TRVconfiguration.Value))) 
+            global::Neo.ApplicationFramework.Generated.Globals.Tags.TRV2type.Value = (((global::System.Convert.ToUInt32(this.TRVconfiguration.Value)) 
                             & 255));
         }
         
