@@ -121,51 +121,51 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Keys follow ParaDiff.<control name>.<property>, so renaming a control means keeping
 			// its key in step.
-			var mlrm = new MultiLanguageResourceManager(typeof(ParaDiff));
-			m_SecHarm.Prefix = mlrm.GetText("ParaDiff.SecHarm.Prefix", "2h");
-			m_Function1.Prefix = mlrm.GetText("ParaDiff.Function1.Prefix", "1fkt ");
+			var resources = new MultiLanguageResourceManager(typeof(ParaDiff));
+			m_SecHarm.Prefix = resources.GetText("ParaDiff.SecHarm.Prefix", "2h");
+			m_Function1.Prefix = resources.GetText("ParaDiff.Function1.Prefix", "1fkt ");
 			// The leading spaces are part of the text and set the gap between the number and its
 			// unit.
-			m_AnalogNumeric2.Suffix = mlrm.GetText("ParaDiff.AnalogNumeric2.Suffix", "  %");
-			m_Messwert.Prefix = mlrm.GetText("ParaDiff.Messwert.Prefix", "I ");
-			m_RemainingDelay1.Prefix = mlrm.GetText("ParaDiff.RemainingDelay1.Prefix", "1D ");
-			m_AlStatus1.Prefix = mlrm.GetText("ParaDiff.AlStatus1.Prefix", "1AlStat");
-			m_Delay1.Suffix = mlrm.GetText("ParaDiff.Delay1.Suffix", " s");
-			m_CheckBox7.Text = mlrm.GetText("ParaDiff.CheckBox7.Text", "BL");
-			m_CheckBox6.Text = mlrm.GetText("ParaDiff.CheckBox6.Text", "SPR");
-			m_CheckBox5.Text = mlrm.GetText("ParaDiff.CheckBox5.Text", "LQ");
-			m_CheckBox4.Text = mlrm.GetText("ParaDiff.CheckBox4.Text", "STP");
-			m_CheckBox3.Text = mlrm.GetText("ParaDiff.CheckBox3.Text", "DEX");
-			m_CheckBox2.Text = mlrm.GetText("ParaDiff.CheckBox2.Text", "TR");
-			m_CheckBox1.Text = mlrm.GetText("ParaDiff.CheckBox1.Text", "OP");
-			m_Parameter.Prefix = mlrm.GetText("ParaDiff.Parameter.Prefix", "$");
-			m_KuA1.Prefix = mlrm.GetText("ParaDiff.KuA1.Prefix", "kuA1");
-			m_V1A2.Prefix = mlrm.GetText("ParaDiff.V1A2.Prefix", "v1A2");
-			m_V2Bl.Prefix = mlrm.GetText("ParaDiff.V2Bl.Prefix", "v2Bl");
-			m_ku.Suffix = mlrm.GetText("ParaDiff.ku.Suffix", " %");
-			m_Text1.Text = mlrm.GetText("ParaDiff.Text1.Text", "ku");
-			m_Text2.Text = mlrm.GetText("ParaDiff.Text2.Text", "a1");
-			m_a1.Suffix = mlrm.GetText("ParaDiff.a1.Suffix", " %");
-			m_Text3.Text = mlrm.GetText("ParaDiff.Text3.Text", "v1");
-			m_v1.Suffix = mlrm.GetText("ParaDiff.v1.Suffix", " %");
-			m_Text4.Text = mlrm.GetText("ParaDiff.Text4.Text", "a2");
-			m_a2.Suffix = mlrm.GetText("ParaDiff.a2.Suffix", " %");
-			m_Text5.Text = mlrm.GetText("ParaDiff.Text5.Text", "v2");
-			m_v2.Suffix = mlrm.GetText("ParaDiff.v2.Suffix", " %");
-			m_Text6.Text = mlrm.GetText("ParaDiff.Text6.Text", "I(n=2)");
-			m_In2Limit.Suffix = mlrm.GetText("ParaDiff.In2Limit.Suffix", " %");
+			m_AnalogNumeric2.Suffix = resources.GetText("ParaDiff.AnalogNumeric2.Suffix", "  %");
+			m_Messwert.Prefix = resources.GetText("ParaDiff.Messwert.Prefix", "I ");
+			m_RemainingDelay1.Prefix = resources.GetText("ParaDiff.RemainingDelay1.Prefix", "1D ");
+			m_AlStatus1.Prefix = resources.GetText("ParaDiff.AlStatus1.Prefix", "1AlStat");
+			m_Delay1.Suffix = resources.GetText("ParaDiff.Delay1.Suffix", " s");
+			m_CheckBox7.Text = resources.GetText("ParaDiff.CheckBox7.Text", "BL");
+			m_CheckBox6.Text = resources.GetText("ParaDiff.CheckBox6.Text", "SPR");
+			m_CheckBox5.Text = resources.GetText("ParaDiff.CheckBox5.Text", "LQ");
+			m_CheckBox4.Text = resources.GetText("ParaDiff.CheckBox4.Text", "STP");
+			m_CheckBox3.Text = resources.GetText("ParaDiff.CheckBox3.Text", "DEX");
+			m_CheckBox2.Text = resources.GetText("ParaDiff.CheckBox2.Text", "TR");
+			m_CheckBox1.Text = resources.GetText("ParaDiff.CheckBox1.Text", "OP");
+			m_Parameter.Prefix = resources.GetText("ParaDiff.Parameter.Prefix", "$");
+			m_KuA1.Prefix = resources.GetText("ParaDiff.KuA1.Prefix", "kuA1");
+			m_V1A2.Prefix = resources.GetText("ParaDiff.V1A2.Prefix", "v1A2");
+			m_V2Bl.Prefix = resources.GetText("ParaDiff.V2Bl.Prefix", "v2Bl");
+			m_ku.Suffix = resources.GetText("ParaDiff.ku.Suffix", " %");
+			m_Text1.Text = resources.GetText("ParaDiff.Text1.Text", "ku");
+			m_Text2.Text = resources.GetText("ParaDiff.Text2.Text", "a1");
+			m_a1.Suffix = resources.GetText("ParaDiff.a1.Suffix", " %");
+			m_Text3.Text = resources.GetText("ParaDiff.Text3.Text", "v1");
+			m_v1.Suffix = resources.GetText("ParaDiff.v1.Suffix", " %");
+			m_Text4.Text = resources.GetText("ParaDiff.Text4.Text", "a2");
+			m_a2.Suffix = resources.GetText("ParaDiff.a2.Suffix", " %");
+			m_Text5.Text = resources.GetText("ParaDiff.Text5.Text", "v2");
+			m_v2.Suffix = resources.GetText("ParaDiff.v2.Suffix", " %");
+			m_Text6.Text = resources.GetText("ParaDiff.Text6.Text", "I(n=2)");
+			m_In2Limit.Suffix = resources.GetText("ParaDiff.In2Limit.Suffix", " %");
 			// The embedded line break splits the label over two lines.
-			m_Text7.Text = mlrm.GetText("ParaDiff.Text7.Text", "Tripping-\r\ncharacteristic");
-			m_StartBlockTime.Suffix = mlrm.GetText("ParaDiff.StartBlockTime.Suffix", " s");
-			m_Text8.Text = mlrm.GetText("ParaDiff.Text8.Text", "Start-Block (LR): ");
-			m_Text9.Text = mlrm.GetText("ParaDiff.Text9.Text", "Inrush-\r\nhandling");
-			m_Button4.Text = mlrm.GetText("ParaDiff.Button4.Text", "Menu");
-			m_SkalaDiffBild.Suffix = mlrm.GetText("ParaDiff.SkalaDiffBild.Suffix", " %");
-			m_CheckBox8.Text = mlrm.GetText("ParaDiff.CheckBox8.Text", "BBB");
-			m_AnalogNumeric1.Suffix = mlrm.GetText("ParaDiff.AnalogNumeric1.Suffix", " %");
-			m_Text10.Text = mlrm.GetText("ParaDiff.Text10.Text", "TRIP");
-			m_Button6.Text = mlrm.GetText("ParaDiff.Button6.Text", "Details");
-			m_Button2.Text = mlrm.GetText("ParaDiff.Button2.Text", "!");
+			m_Text7.Text = resources.GetText("ParaDiff.Text7.Text", "Tripping-\r\ncharacteristic");
+			m_StartBlockTime.Suffix = resources.GetText("ParaDiff.StartBlockTime.Suffix", " s");
+			m_Text8.Text = resources.GetText("ParaDiff.Text8.Text", "Start-Block (LR): ");
+			m_Text9.Text = resources.GetText("ParaDiff.Text9.Text", "Inrush-\r\nhandling");
+			m_Button4.Text = resources.GetText("ParaDiff.Button4.Text", "Menu");
+			m_SkalaDiffBild.Suffix = resources.GetText("ParaDiff.SkalaDiffBild.Suffix", " %");
+			m_CheckBox8.Text = resources.GetText("ParaDiff.CheckBox8.Text", "BBB");
+			m_AnalogNumeric1.Suffix = resources.GetText("ParaDiff.AnalogNumeric1.Suffix", " %");
+			m_Text10.Text = resources.GetText("ParaDiff.Text10.Text", "TRIP");
+			m_Button6.Text = resources.GetText("ParaDiff.Button6.Text", "Details");
+			m_Button2.Text = resources.GetText("ParaDiff.Button2.Text", "!");
 			// Runs after the per-control texts are assigned.
 			this.ApplyResourcesOnForm();
 		}		
