@@ -124,26 +124,26 @@ namespace Neo.ApplicationFramework.Generated
 
 		private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-		  long RC;
-		  uint TMPR;
-		  TMPR = Convert.ToUInt16(Parameter.Value);
-		  RC = TMPR & 1;
-		  Globals.Tags.ParameterBit0.Value = !(RC == 0);
-		  RC = TMPR & 2;
-		  Globals.Tags.ParameterBit1.Value = !(RC == 0);
-		  RC = TMPR & 4;
-		  Globals.Tags.ParameterBit2.Value = !(RC == 0);
-		  RC = TMPR & 8;
-		  Globals.Tags.ParameterBit3.Value = !(RC == 0);
-		  RC = TMPR & 16;
-		  Globals.Tags.ParameterBit4.Value = !(RC == 0);
-		  RC = TMPR & 32;
-		  Globals.Tags.ParameterBit5.Value = !(RC == 0);
-		  RC = TMPR & 64;
-		  Globals.Tags.ParameterBit6.Value = !(RC == 0);
-		  RC = TMPR & 128;
-		  Globals.Tags.ParameterBit7.Value = !(RC == 0);
-		  Globals.Tags.Parameter.Value = TMPR;
+		  long maskedBit;
+		  uint typedValue;
+		  typedValue = Convert.ToUInt16(Parameter.Value);
+		  maskedBit = typedValue & 1;
+		  Globals.Tags.ParameterBit0.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 2;
+		  Globals.Tags.ParameterBit1.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 4;
+		  Globals.Tags.ParameterBit2.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 8;
+		  Globals.Tags.ParameterBit3.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 16;
+		  Globals.Tags.ParameterBit4.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 32;
+		  Globals.Tags.ParameterBit5.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 64;
+		  Globals.Tags.ParameterBit6.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 128;
+		  Globals.Tags.ParameterBit7.Value = !(maskedBit == 0);
+		  Globals.Tags.Parameter.Value = typedValue;
 		  RefreshBitValues1();
 		}
 		#endregion DECLARE d_Parameter
@@ -254,26 +254,26 @@ namespace Neo.ApplicationFramework.Generated
 
 		private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-		  long RC;
-		  uint TMPR;
-		  TMPR = Convert.ToUInt16(Parameter3.Value);
-		  RC = TMPR & 1;
-		  Globals.Tags.Parameter3Bit0.Value = !(RC == 0);
-		  RC = TMPR & 2;
-		  Globals.Tags.Parameter3Bit1.Value = !(RC == 0);
-		  RC = TMPR & 4;
-		  Globals.Tags.Parameter3Bit2.Value = !(RC == 0);
-		  RC = TMPR & 8;
-		  Globals.Tags.Parameter3Bit3.Value = !(RC == 0);
-		  RC = TMPR & 16;
-		  Globals.Tags.Parameter3Bit4.Value = !(RC == 0);
-		  RC = TMPR & 32;
-		  Globals.Tags.Parameter3Bit5.Value = !(RC == 0);
-		  RC = TMPR & 64;
-		  Globals.Tags.Parameter3Bit6.Value = !(RC == 0);
-		  RC = TMPR & 128;
-		  Globals.Tags.Parameter3Bit7.Value = !(RC == 0);
-		  Globals.Tags.Parameter3.Value = TMPR;
+		  long maskedBit;
+		  uint typedValue;
+		  typedValue = Convert.ToUInt16(Parameter3.Value);
+		  maskedBit = typedValue & 1;
+		  Globals.Tags.Parameter3Bit0.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 2;
+		  Globals.Tags.Parameter3Bit1.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 4;
+		  Globals.Tags.Parameter3Bit2.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 8;
+		  Globals.Tags.Parameter3Bit3.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 16;
+		  Globals.Tags.Parameter3Bit4.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 32;
+		  Globals.Tags.Parameter3Bit5.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 64;
+		  Globals.Tags.Parameter3Bit6.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 128;
+		  Globals.Tags.Parameter3Bit7.Value = !(maskedBit == 0);
+		  Globals.Tags.Parameter3.Value = typedValue;
 		  RefreshBitValues3();
 		}
 		#endregion DECLARE d_Parameter3
@@ -384,26 +384,26 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-		  long RC;
-		  uint TMPR;
-		  TMPR = Convert.ToUInt16(Parameter5.Value);
-		  RC = TMPR & 1;
-		  Globals.Tags.Parameter5Bit0.Value = !(RC == 0);
-		  RC = TMPR & 2;
-		  Globals.Tags.Parameter5Bit1.Value = !(RC == 0);
-		  RC = TMPR & 4;
-		  Globals.Tags.Parameter5Bit2.Value = !(RC == 0);
-		  RC = TMPR & 8;
-		  Globals.Tags.Parameter5Bit3.Value = !(RC == 0);
-		  RC = TMPR & 16;
-		  Globals.Tags.Parameter5Bit4.Value = !(RC == 0);
-		  RC = TMPR & 32;
-		  Globals.Tags.Parameter5Bit5.Value = !(RC == 0);
-		  RC = TMPR & 64;
-		  Globals.Tags.Parameter5Bit6.Value = !(RC == 0);
-		  RC = TMPR & 128;
-		  Globals.Tags.Parameter5Bit7.Value = !(RC == 0);
-		  Globals.Tags.Parameter5.Value = TMPR;
+		  long maskedBit;
+		  uint typedValue;
+		  typedValue = Convert.ToUInt16(Parameter5.Value);
+		  maskedBit = typedValue & 1;
+		  Globals.Tags.Parameter5Bit0.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 2;
+		  Globals.Tags.Parameter5Bit1.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 4;
+		  Globals.Tags.Parameter5Bit2.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 8;
+		  Globals.Tags.Parameter5Bit3.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 16;
+		  Globals.Tags.Parameter5Bit4.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 32;
+		  Globals.Tags.Parameter5Bit5.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 64;
+		  Globals.Tags.Parameter5Bit6.Value = !(maskedBit == 0);
+		  maskedBit = typedValue & 128;
+		  Globals.Tags.Parameter5Bit7.Value = !(maskedBit == 0);
+		  Globals.Tags.Parameter5.Value = typedValue;
 		  RefreshBitValues5();
 		}
 		#endregion DECLARE d_Parameter5
