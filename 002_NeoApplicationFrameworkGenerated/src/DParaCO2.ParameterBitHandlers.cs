@@ -100,25 +100,25 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void Parameter_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint x;
+			uint typedValue;
 			// Convert.ToUInt16 throws OverflowException for a negative value or one above 65535.
-			// Only the low eight bits get checkboxes; bits 8 to 15 stay in x and are written back
+			// Only the low eight bits get checkboxes; bits 8 to 15 stay in typedValue and are written back
 			// unchanged. For example, 300 ticks bits 2, 3 and 5, and 256 stays in the value with
 			// no box shown.
-			x= System.Convert.ToUInt16(Parameter.Value);  
+			typedValue= System.Convert.ToUInt16(Parameter.Value);  
 			// The double negation turns the masked result into a bool: any nonzero masked value
 			// ticks the box.
-			Globals.Tags.ParameterBit0.Value=(!(((x&1)==0)));
-			Globals.Tags.ParameterBit1.Value=(!(((x&2)==0)));
-			Globals.Tags.ParameterBit2.Value=(!(((x&4)==0)));
-			Globals.Tags.ParameterBit3.Value=(!(((x&8)==0)));
-			Globals.Tags.ParameterBit4.Value=(!(((x&16)==0)));
-			Globals.Tags.ParameterBit5.Value=(!(((x&32)==0)));
-			Globals.Tags.ParameterBit6.Value=(!(((x&64)==0)));
-			Globals.Tags.ParameterBit7.Value=(!(((x&128)==0)));
+			Globals.Tags.ParameterBit0.Value=(!(((typedValue&1)==0)));
+			Globals.Tags.ParameterBit1.Value=(!(((typedValue&2)==0)));
+			Globals.Tags.ParameterBit2.Value=(!(((typedValue&4)==0)));
+			Globals.Tags.ParameterBit3.Value=(!(((typedValue&8)==0)));
+			Globals.Tags.ParameterBit4.Value=(!(((typedValue&16)==0)));
+			Globals.Tags.ParameterBit5.Value=(!(((typedValue&32)==0)));
+			Globals.Tags.ParameterBit6.Value=(!(((typedValue&64)==0)));
+			Globals.Tags.ParameterBit7.Value=(!(((typedValue&128)==0)));
 			// The whole word is written back last, so the tag ends up equal to the typed number,
 			// including any bits above 7.
-			Globals.Tags.Parameter.Value=x;
+			Globals.Tags.Parameter.Value=typedValue;
 			RefreshBitValues1();
 		}
 		
@@ -203,17 +203,17 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint x;
-			x= System.Convert.ToUInt16(Parameter3.Value);  
-			Globals.Tags.Parameter3Bit0.Value=(!(((x&1)==0)));
-			Globals.Tags.Parameter3Bit1.Value=(!(((x&2)==0)));
-			Globals.Tags.Parameter3Bit2.Value=(!(((x&4)==0)));
-			Globals.Tags.Parameter3Bit3.Value=(!(((x&8)==0)));
-			Globals.Tags.Parameter3Bit4.Value=(!(((x&16)==0)));
-			Globals.Tags.Parameter3Bit5.Value=(!(((x&32)==0)));
-			Globals.Tags.Parameter3Bit6.Value=(!(((x&64)==0)));
-			Globals.Tags.Parameter3Bit7.Value=(!(((x&128)==0)));
-			Globals.Tags.Parameter3.Value=x;
+			uint typedValue;
+			typedValue= System.Convert.ToUInt16(Parameter3.Value);  
+			Globals.Tags.Parameter3Bit0.Value=(!(((typedValue&1)==0)));
+			Globals.Tags.Parameter3Bit1.Value=(!(((typedValue&2)==0)));
+			Globals.Tags.Parameter3Bit2.Value=(!(((typedValue&4)==0)));
+			Globals.Tags.Parameter3Bit3.Value=(!(((typedValue&8)==0)));
+			Globals.Tags.Parameter3Bit4.Value=(!(((typedValue&16)==0)));
+			Globals.Tags.Parameter3Bit5.Value=(!(((typedValue&32)==0)));
+			Globals.Tags.Parameter3Bit6.Value=(!(((typedValue&64)==0)));
+			Globals.Tags.Parameter3Bit7.Value=(!(((typedValue&128)==0)));
+			Globals.Tags.Parameter3.Value=typedValue;
 			RefreshBitValues3();
 		}
 		
@@ -298,17 +298,17 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint x;
-			x= System.Convert.ToUInt16(Parameter5.Value);  
-			Globals.Tags.Parameter5Bit0.Value=(!(((x&1)==0)));
-			Globals.Tags.Parameter5Bit1.Value=(!(((x&2)==0)));
-			Globals.Tags.Parameter5Bit2.Value=(!(((x&4)==0)));
-			Globals.Tags.Parameter5Bit3.Value=(!(((x&8)==0)));
-			Globals.Tags.Parameter5Bit4.Value=(!(((x&16)==0)));
-			Globals.Tags.Parameter5Bit5.Value=(!(((x&32)==0)));
-			Globals.Tags.Parameter5Bit6.Value=(!(((x&64)==0)));
-			Globals.Tags.Parameter5Bit7.Value=(!(((x&128)==0)));
-			Globals.Tags.Parameter5.Value=x;
+			uint typedValue;
+			typedValue= System.Convert.ToUInt16(Parameter5.Value);  
+			Globals.Tags.Parameter5Bit0.Value=(!(((typedValue&1)==0)));
+			Globals.Tags.Parameter5Bit1.Value=(!(((typedValue&2)==0)));
+			Globals.Tags.Parameter5Bit2.Value=(!(((typedValue&4)==0)));
+			Globals.Tags.Parameter5Bit3.Value=(!(((typedValue&8)==0)));
+			Globals.Tags.Parameter5Bit4.Value=(!(((typedValue&16)==0)));
+			Globals.Tags.Parameter5Bit5.Value=(!(((typedValue&32)==0)));
+			Globals.Tags.Parameter5Bit6.Value=(!(((typedValue&64)==0)));
+			Globals.Tags.Parameter5Bit7.Value=(!(((typedValue&128)==0)));
+			Globals.Tags.Parameter5.Value=typedValue;
 			RefreshBitValues5();
 		}
 	}
