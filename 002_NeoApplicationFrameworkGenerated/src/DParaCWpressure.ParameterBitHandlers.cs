@@ -161,20 +161,20 @@ namespace Neo.ApplicationFramework.Generated
             // Convert.ToUInt16 throws OverflowException for a value below 0 or above 65535, and
             // then no tag is written. A fractional number is rounded to the nearest whole number,
             // with halves going to even.
-            uint I = System.Convert.ToUInt16(this.Parameter.Value);
+            uint typedValue = System.Convert.ToUInt16(this.Parameter.Value);
             // Each line tests one bit. For example, 300 = 0x12C gives bits 2, 3 and 5 set and bits
             // 0, 1, 4, 6 and 7 clear; its bit 8 is kept only in the word.
-            Globals.Tags.ParameterBit0.Value = (((I >> 0) & 0x1U) != 0);
-            Globals.Tags.ParameterBit1.Value = (((I >> 1) & 0x1U) != 0);
-            Globals.Tags.ParameterBit2.Value = (((I >> 2) & 0x1U) != 0);
-            Globals.Tags.ParameterBit3.Value = (((I >> 3) & 0x1U) != 0);
-            Globals.Tags.ParameterBit4.Value = (((I >> 4) & 0x1U) != 0);
-            Globals.Tags.ParameterBit5.Value = (((I >> 5) & 0x1U) != 0);
-            Globals.Tags.ParameterBit6.Value = (((I >> 6) & 0x1U) != 0);
-            Globals.Tags.ParameterBit7.Value = (((I >> 7) & 0x1U) != 0);
+            Globals.Tags.ParameterBit0.Value = (((typedValue >> 0) & 0x1U) != 0);
+            Globals.Tags.ParameterBit1.Value = (((typedValue >> 1) & 0x1U) != 0);
+            Globals.Tags.ParameterBit2.Value = (((typedValue >> 2) & 0x1U) != 0);
+            Globals.Tags.ParameterBit3.Value = (((typedValue >> 3) & 0x1U) != 0);
+            Globals.Tags.ParameterBit4.Value = (((typedValue >> 4) & 0x1U) != 0);
+            Globals.Tags.ParameterBit5.Value = (((typedValue >> 5) & 0x1U) != 0);
+            Globals.Tags.ParameterBit6.Value = (((typedValue >> 6) & 0x1U) != 0);
+            Globals.Tags.ParameterBit7.Value = (((typedValue >> 7) & 0x1U) != 0);
             // The word gets the converted value, so the tag holds the same 0 to 65535 integer the
             // bits were taken from.
-            Globals.Tags.Parameter.Value = I;
+            Globals.Tags.Parameter.Value = typedValue;
             // Runs last, once both the bit tags and the word hold the new value.
             RefreshBitValues1();
         }
@@ -309,16 +309,16 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint I = System.Convert.ToUInt16(this.Parameter3.Value);
-            Globals.Tags.Parameter3Bit0.Value = (((I >> 0) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit1.Value = (((I >> 1) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit2.Value = (((I >> 2) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit3.Value = (((I >> 3) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit4.Value = (((I >> 4) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit5.Value = (((I >> 5) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit6.Value = (((I >> 6) & 0x1U) != 0);
-            Globals.Tags.Parameter3Bit7.Value = (((I >> 7) & 0x1U) != 0);
-            Globals.Tags.Parameter3.Value = I;
+            uint typedValue = System.Convert.ToUInt16(this.Parameter3.Value);
+            Globals.Tags.Parameter3Bit0.Value = (((typedValue >> 0) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit1.Value = (((typedValue >> 1) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit2.Value = (((typedValue >> 2) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit3.Value = (((typedValue >> 3) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit4.Value = (((typedValue >> 4) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit5.Value = (((typedValue >> 5) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit6.Value = (((typedValue >> 6) & 0x1U) != 0);
+            Globals.Tags.Parameter3Bit7.Value = (((typedValue >> 7) & 0x1U) != 0);
+            Globals.Tags.Parameter3.Value = typedValue;
             RefreshBitValues3();
         }
 
@@ -451,16 +451,16 @@ RefreshBitValues5();
         /// </summary>
         private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-    uint I = System.Convert.ToUInt16(this.Parameter5.Value);
-    Globals.Tags.Parameter5Bit0.Value = ((((I >> 0) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit1.Value = ((((I >> 1) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit2.Value = ((((I >> 2) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit3.Value = ((((I >> 3) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit4.Value = ((((I >> 4) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit5.Value = ((((I >> 5) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit6.Value = ((((I >> 6) & 0x1U) != 0));
-    Globals.Tags.Parameter5Bit7.Value = ((((I >> 7) & 0x1U) != 0));
-    Globals.Tags.Parameter5.Value = I;
+    uint typedValue = System.Convert.ToUInt16(this.Parameter5.Value);
+    Globals.Tags.Parameter5Bit0.Value = ((((typedValue >> 0) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit1.Value = ((((typedValue >> 1) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit2.Value = ((((typedValue >> 2) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit3.Value = ((((typedValue >> 3) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit4.Value = ((((typedValue >> 4) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit5.Value = ((((typedValue >> 5) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit6.Value = ((((typedValue >> 6) & 0x1U) != 0));
+    Globals.Tags.Parameter5Bit7.Value = ((((typedValue >> 7) & 0x1U) != 0));
+    Globals.Tags.Parameter5.Value = typedValue;
     RefreshBitValues5();
         }
     }
