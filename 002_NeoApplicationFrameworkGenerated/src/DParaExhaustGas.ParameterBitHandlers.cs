@@ -99,21 +99,21 @@ namespace Neo.ApplicationFramework.Generated
 			// Convert.ToUInt16 throws OverflowException for negative values or values above 65535,
 			// and rounds fractional input to the nearest integer (ties to even). The value is read
 			// from the Parameter input control, not from the tag.
-			uint i = Convert.ToUInt16(Parameter.Value);
-			// Only bits 0 to 7 get a flag. Bits 8 to 15 stay in i and are written back unchanged
+			uint typedValue = Convert.ToUInt16(Parameter.Value);
+			// Only bits 0 to 7 get a flag. Bits 8 to 15 stay in typedValue and are written back unchanged
 			// without any flag showing them. For example, 300 (0x12C) sets flags 2, 3 and 5 (4 + 8
 			// + 32 = 44), while bit 8 is kept but has no flag.
-			Globals.Tags.ParameterBit0.Value = ((i & 1u << 0) != 0) ? true : false;
-			Globals.Tags.ParameterBit1.Value = ((i & 1u << 1) != 0) ? true : false;
-			Globals.Tags.ParameterBit2.Value = ((i & 1u << 2) != 0) ? true : false;
-			Globals.Tags.ParameterBit3.Value = ((i & 1u << 3) != 0) ? true : false;
-			Globals.Tags.ParameterBit4.Value = ((i & 1u << 4) != 0) ? true : false;
-			Globals.Tags.ParameterBit5.Value = ((i & 1u << 5) != 0) ? true : false;
-			Globals.Tags.ParameterBit6.Value = ((i & 1u << 6) != 0) ? true : false;
-			Globals.Tags.ParameterBit7.Value = ((i & 1u << 7) != 0) ? true : false;
+			Globals.Tags.ParameterBit0.Value = ((typedValue & 1u << 0) != 0) ? true : false;
+			Globals.Tags.ParameterBit1.Value = ((typedValue & 1u << 1) != 0) ? true : false;
+			Globals.Tags.ParameterBit2.Value = ((typedValue & 1u << 2) != 0) ? true : false;
+			Globals.Tags.ParameterBit3.Value = ((typedValue & 1u << 3) != 0) ? true : false;
+			Globals.Tags.ParameterBit4.Value = ((typedValue & 1u << 4) != 0) ? true : false;
+			Globals.Tags.ParameterBit5.Value = ((typedValue & 1u << 5) != 0) ? true : false;
+			Globals.Tags.ParameterBit6.Value = ((typedValue & 1u << 6) != 0) ? true : false;
+			Globals.Tags.ParameterBit7.Value = ((typedValue & 1u << 7) != 0) ? true : false;
 			// The tag takes the converted integer only after all eight flags have been set, so the
 			// word and its flags agree before RefreshBitValues1 runs.
-			Globals.Tags.Parameter.Value = i;
+			Globals.Tags.Parameter.Value = typedValue;
 			RefreshBitValues1(); 
 		}
 		/// <summary>
@@ -187,18 +187,18 @@ namespace Neo.ApplicationFramework.Generated
 		private void Parameter3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
 			// This uses the same conversion as the Parameter handler. Input outside 0 to 65535
 			// throws, and bits above 7 pass through without a flag.
-			uint i = Convert.ToUInt16(Parameter3.Value);
-			Globals.Tags.Parameter3Bit0.Value = ((i & 1u << 0) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit1.Value = ((i & 1u << 1) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit2.Value = ((i & 1u << 2) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit3.Value = ((i & 1u << 3) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit4.Value = ((i & 1u << 4) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit5.Value = ((i & 1u << 5) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit6.Value = ((i & 1u << 6) != 0) ? true : false;
-			Globals.Tags.Parameter3Bit7.Value = ((i & 1u << 7) != 0) ? true : false;
+			uint typedValue = Convert.ToUInt16(Parameter3.Value);
+			Globals.Tags.Parameter3Bit0.Value = ((typedValue & 1u << 0) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit1.Value = ((typedValue & 1u << 1) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit2.Value = ((typedValue & 1u << 2) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit3.Value = ((typedValue & 1u << 3) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit4.Value = ((typedValue & 1u << 4) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit5.Value = ((typedValue & 1u << 5) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit6.Value = ((typedValue & 1u << 6) != 0) ? true : false;
+			Globals.Tags.Parameter3Bit7.Value = ((typedValue & 1u << 7) != 0) ? true : false;
 			// The word is written after its flags, as in the Parameter handler, and before
 			// RefreshBitValues3 runs.
-			Globals.Tags.Parameter3.Value = i;
+			Globals.Tags.Parameter3.Value = typedValue;
 			RefreshBitValues3();
 		}
 		/// <summary>
@@ -272,17 +272,17 @@ namespace Neo.ApplicationFramework.Generated
 		private void Parameter5_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
 			// This uses the same conversion and range as the other two input handlers. For
 			// example, 129 sets flags 0 and 7 and clears the rest.
-			uint i = Convert.ToUInt16(Parameter5.Value);
-			Globals.Tags.Parameter5Bit0.Value = ((i & 1u << 0) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit1.Value = ((i & 1u << 1) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit2.Value = ((i & 1u << 2) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit3.Value = ((i & 1u << 3) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit4.Value = ((i & 1u << 4) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit5.Value = ((i & 1u << 5) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit6.Value = ((i & 1u << 6) != 0) ? true : false;
-			Globals.Tags.Parameter5Bit7.Value = ((i & 1u << 7) != 0) ? true : false;
+			uint typedValue = Convert.ToUInt16(Parameter5.Value);
+			Globals.Tags.Parameter5Bit0.Value = ((typedValue & 1u << 0) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit1.Value = ((typedValue & 1u << 1) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit2.Value = ((typedValue & 1u << 2) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit3.Value = ((typedValue & 1u << 3) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit4.Value = ((typedValue & 1u << 4) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit5.Value = ((typedValue & 1u << 5) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit6.Value = ((typedValue & 1u << 6) != 0) ? true : false;
+			Globals.Tags.Parameter5Bit7.Value = ((typedValue & 1u << 7) != 0) ? true : false;
 			// The word is written after its flags, and before RefreshBitValues5 runs.
-			Globals.Tags.Parameter5.Value = i;
+			Globals.Tags.Parameter5.Value = typedValue;
 			RefreshBitValues5();
 		}
 	}
