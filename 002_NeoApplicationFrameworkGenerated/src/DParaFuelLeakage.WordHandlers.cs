@@ -22,7 +22,7 @@ namespace Neo.ApplicationFramework.Generated
         {
         	// Convert.ToUInt32 throws if the tag holds a negative or out-of-range value.
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort1.Value);
-        	UInt32 dpm14 = Help_Wort & 0x0000FFFF;
+        	UInt32 delayTenths = Help_Wort & 0x0000FFFF;
           
         	// Only bits 0 to 7 of the option word get their own tags; bits 8 to 15 are kept in
         	// Parameter but not split out.
@@ -38,22 +38,22 @@ namespace Neo.ApplicationFramework.Generated
         	Globals.Tags.ParameterBit6.Value = !((Globals.Tags.Parameter.Value & 0x0040) == 0);
         	Globals.Tags.ParameterBit7.Value = !((Globals.Tags.Parameter.Value & 0x0080) == 0);
           
-        	if (dpm14 >= 0x8000)
+        	if (delayTenths >= 0x8000)
         	{
         		// Two's-complement decode of the low 16 bits, in tenths of a second: 0xFFF6 gives
         		// (65536 - 65526) * -0.1 = -1.0 s; 0x0064 gives 10.0 s. The range shown is -3276.8
         		// to 3276.7 s.
-        		Delay1.Value = 0.1 * (0xFFFF + 1 - dpm14) * (-1);
+        		Delay1.Value = 0.1 * (0xFFFF + 1 - delayTenths) * (-1);
         	}
         	else
         	{
-        		Delay1.Value = 0.1 * dpm14;
+        		Delay1.Value = 0.1 * delayTenths;
         	}
         }
         private void Wort2_ValueChanged(Object sender, ValueChangedEventArgs e) 
         {
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort2.Value);
-        	UInt32 dpm15 = Help_Wort & 0x0000FFFF;
+        	UInt32 delayTenths = Help_Wort & 0x0000FFFF;
           
         	Globals.Tags.Parameter3.Value = (Help_Wort & 0xFFFF0000) >> 16;
         	Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & 0x0001) == 0);
@@ -65,19 +65,19 @@ namespace Neo.ApplicationFramework.Generated
         	Globals.Tags.Parameter3Bit6.Value = !((Globals.Tags.Parameter3.Value & 0x0040) == 0);
         	Globals.Tags.Parameter3Bit7.Value = !((Globals.Tags.Parameter3.Value & 0x0080) == 0);
           
-        	if (dpm15 >= 0x8000)
+        	if (delayTenths >= 0x8000)
         	{
-        		Delay2.Value = 0.1 * (0xFFFF + 1 - dpm15) * (-1);
+        		Delay2.Value = 0.1 * (0xFFFF + 1 - delayTenths) * (-1);
         	}
         	else
         	{
-        		Delay2.Value = 0.1 * dpm15;
+        		Delay2.Value = 0.1 * delayTenths;
         	}
         }
         private void Wort3_ValueChanged(Object sender, ValueChangedEventArgs e) 
         {
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort3.Value);
-        	UInt32 dpm16 = Help_Wort & 0x0000FFFF;
+        	UInt32 delayTenths = Help_Wort & 0x0000FFFF;
           
         	Globals.Tags.Parameter5.Value = (Help_Wort & 0xFFFF0000) >> 16;
         	Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & 0x0001) == 0);
@@ -89,32 +89,32 @@ namespace Neo.ApplicationFramework.Generated
         	Globals.Tags.Parameter5Bit6.Value = !((Globals.Tags.Parameter5.Value & 0x0040) == 0);
         	Globals.Tags.Parameter5Bit7.Value = !((Globals.Tags.Parameter5.Value & 0x0080) == 0);
           
-        	if (dpm16 >= 0x8000)
+        	if (delayTenths >= 0x8000)
         	{
-        		Delay3.Value = 0.1 * (0xFFFF + 1 - dpm16) * (-1);
+        		Delay3.Value = 0.1 * (0xFFFF + 1 - delayTenths) * (-1);
         	}
         	else
         	{
-        		Delay3.Value = 0.1 * dpm16;
+        		Delay3.Value = 0.1 * delayTenths;
         	}
         }
         private void Delay1_InputValueChanged(Object sender, ValueChangedEventArgs e) 
         {
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort1.Value);
-        	Double dpm14 = System.Convert.ToDouble(Delay1.Value);
+        	Double delaySeconds = System.Convert.ToDouble(Delay1.Value);
         	UInt32 unsigndelay = 0;
-        	if (dpm14 < 0)
+        	if (delaySeconds < 0)
         	{
         		// Encodes a negative delay as 16-bit two's complement. -1.0 s becomes 65536 - 10 =
         		// 0xFFF6. The Int32 cast truncates toward zero, so -0.25 s is stored as -2, which
         		// reads back as -0.2 s.
-        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * dpm14));
+        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * delaySeconds));
         	}
         	else
         	{
         		// The cast truncates fractions below a tenth. Values past 3276.7 s come back
         		// through the decode as negative once masked to 16 bits.
-        		unsigndelay = (UInt32)(10 * dpm14);
+        		unsigndelay = (UInt32)(10 * delaySeconds);
         	}
         	// Only the low half is replaced; the option bits in the upper half are taken from the
         	// current Wort1, so they survive a delay edit.
@@ -123,30 +123,30 @@ namespace Neo.ApplicationFramework.Generated
         private void Delay2_InputValueChanged(Object sender, ValueChangedEventArgs e) 
         {
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort2.Value);
-        	Double dpm15 = System.Convert.ToDouble(Delay2.Value);
+        	Double delaySeconds = System.Convert.ToDouble(Delay2.Value);
         	UInt32 unsigndelay = 0;
-        	if (dpm15 < 0)
+        	if (delaySeconds < 0)
         	{
-        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * dpm15));
+        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * delaySeconds));
         	}
         	else
         	{
-        		unsigndelay = (UInt32)(10 * dpm15);
+        		unsigndelay = (UInt32)(10 * delaySeconds);
         	}
         	Globals.Tags.dpm0015.Value = (unsigndelay & 0x0000FFFF) + (Help_Wort & 0xFFFF0000);  
         }
         private void Delay3_InputValueChanged(Object sender, ValueChangedEventArgs e) 
         {
         	UInt32 Help_Wort = System.Convert.ToUInt32(Wort3.Value);
-        	Double dpm16 = System.Convert.ToDouble(Delay3.Value);
+        	Double delaySeconds = System.Convert.ToDouble(Delay3.Value);
         	UInt32 unsigndelay = 0;
-        	if (dpm16 < 0)
+        	if (delaySeconds < 0)
         	{
-        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * dpm16));
+        		unsigndelay = (UInt32)(0xFFFF + 1 + (Int32)(10 * delaySeconds));
         	}
         	else
         	{
-        		unsigndelay = (UInt32)(10 * dpm16);
+        		unsigndelay = (UInt32)(10 * delaySeconds);
         	}
         	Globals.Tags.dpm0016.Value = (unsigndelay & 0x0000FFFF) + (Help_Wort & 0xFFFF0000);
         }
@@ -173,20 +173,20 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void RefreshBitValues1()
         {
-      	  UInt32 dpm14 = System.Convert.ToUInt32(Wort1.Value);
-      	  Globals.Tags.dpm0014.Value = ((((UInt32)(Globals.Tags.Parameter.Value) & 0x0000FFFF) << 16) + (dpm14 & 0x0000FFFF));    	
+      	  UInt32 wordValue = System.Convert.ToUInt32(Wort1.Value);
+      	  Globals.Tags.dpm0014.Value = ((((UInt32)(Globals.Tags.Parameter.Value) & 0x0000FFFF) << 16) + (wordValue & 0x0000FFFF));    	
         }
         
         private void RefreshBitValues3()
         {
-      	  UInt32 dpm15 = System.Convert.ToUInt32(Wort2.Value);
-      	  Globals.Tags.dpm0015.Value = ((((UInt32)(Globals.Tags.Parameter3.Value) & 0x0000FFFF) << 16) + (dpm15 & 0x0000FFFF));    	
+      	  UInt32 wordValue = System.Convert.ToUInt32(Wort2.Value);
+      	  Globals.Tags.dpm0015.Value = ((((UInt32)(Globals.Tags.Parameter3.Value) & 0x0000FFFF) << 16) + (wordValue & 0x0000FFFF));    	
         }
         
         private void RefreshBitValues5()
         {
-      	  UInt32 dpm16 = System.Convert.ToUInt32(Wort3.Value);
-      	  Globals.Tags.dpm0016.Value = ((((UInt32)(Globals.Tags.Parameter5.Value) & 0x0000FFFF) << 16) + (dpm16 & 0x0000FFFF));    	
+      	  UInt32 wordValue = System.Convert.ToUInt32(Wort3.Value);
+      	  Globals.Tags.dpm0016.Value = ((((UInt32)(Globals.Tags.Parameter5.Value) & 0x0000FFFF) << 16) + (wordValue & 0x0000FFFF));    	
         }
         private void RemainingDelay1_ValueChanged(Object sender, ValueChangedEventArgs e) 
         {
