@@ -206,25 +206,25 @@ namespace Neo.ApplicationFramework.Generated
             // Convert.ToUInt16 takes only 0 to 65535 and throws OverflowException outside that
             // range, so a negative or larger entry leaves this handler before any flag or the
             // register is written. A null value converts to 0 and clears all eight flags.
-            uint temp = Convert.ToUInt16((object)Parameter.Value);
+            uint typedValue = Convert.ToUInt16((object)Parameter.Value);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit0.Value = !((temp & 1) == 0);
+            Globals.Tags.ParameterBit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit1.Value = !((temp & 2) == 0);
+            Globals.Tags.ParameterBit1.Value = !((typedValue & 2) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit2.Value = !((temp & 4) == 0);
+            Globals.Tags.ParameterBit2.Value = !((typedValue & 4) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit3.Value = !((temp & 8) == 0);
+            Globals.Tags.ParameterBit3.Value = !((typedValue & 8) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit4.Value = !((temp & 16) == 0);
+            Globals.Tags.ParameterBit4.Value = !((typedValue & 16) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit5.Value = !((temp & 32) == 0);
+            Globals.Tags.ParameterBit5.Value = !((typedValue & 32) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit6.Value = !((temp & 64) == 0);
+            Globals.Tags.ParameterBit6.Value = !((typedValue & 64) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.ParameterBit7.Value = !((temp & 128) == 0);
+            Globals.Tags.ParameterBit7.Value = !((typedValue & 128) == 0);
             // InputValueChanged, Action (Register) ${Parameter}
-            Globals.Tags.Parameter.Value = temp;
+            Globals.Tags.Parameter.Value = typedValue;
             // InputValueChanged, Action (User Defined)
             RefreshBitValues1();
         }
@@ -391,26 +391,26 @@ namespace Neo.ApplicationFramework.Generated
             // Same range rule as for Parameter: an entry outside 0 to 65535 throws here, before
             // Parameter3 or its flags change. Only bits 0 to 7 get flags. For example, 300 sets
             // the flags for bits 2, 3 and 5 (4 + 8 + 32), while bit 8 (256) has no checkbox but
-            // stays in temp and is written back.
-            uint temp = Convert.ToUInt16((object)Parameter3.Value);
+            // stays in typedValue and is written back.
+            uint typedValue = Convert.ToUInt16((object)Parameter3.Value);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit0.Value = !((temp & 1) == 0);
+            Globals.Tags.Parameter3Bit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit1.Value = !((temp & 2) == 0);
+            Globals.Tags.Parameter3Bit1.Value = !((typedValue & 2) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit2.Value = !((temp & 4) == 0);
+            Globals.Tags.Parameter3Bit2.Value = !((typedValue & 4) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit3.Value = !((temp & 8) == 0);
+            Globals.Tags.Parameter3Bit3.Value = !((typedValue & 8) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit4.Value = !((temp & 16) == 0);
+            Globals.Tags.Parameter3Bit4.Value = !((typedValue & 16) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit5.Value = !((temp & 32) == 0);
+            Globals.Tags.Parameter3Bit5.Value = !((typedValue & 32) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit6.Value = !((temp & 64) == 0);
+            Globals.Tags.Parameter3Bit6.Value = !((typedValue & 64) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter3Bit7.Value = !((temp & 128) == 0);
+            Globals.Tags.Parameter3Bit7.Value = !((typedValue & 128) == 0);
             // InputValueChanged, Action (Register) ${Parameter3}
-            Globals.Tags.Parameter3.Value = temp;
+            Globals.Tags.Parameter3.Value = typedValue;
             // InputValueChanged, Action (User Defined)
             RefreshBitValues3();
         }
@@ -577,26 +577,26 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Same range rule as for the other two registers: an entry outside 0 to 65535 throws
             // here, before Parameter5 or its flags change. Bits 8 to 15 get no flag but are kept
-            // in temp and written back to Parameter5.
-            uint temp = Convert.ToUInt16((object)Parameter5.Value);
+            // in typedValue and written back to Parameter5.
+            uint typedValue = Convert.ToUInt16((object)Parameter5.Value);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit0.Value = !((temp & 1) == 0);
+            Globals.Tags.Parameter5Bit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit1.Value = !((temp & 2) == 0);
+            Globals.Tags.Parameter5Bit1.Value = !((typedValue & 2) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit2.Value = !((temp & 4) == 0);
+            Globals.Tags.Parameter5Bit2.Value = !((typedValue & 4) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit3.Value = !((temp & 8) == 0);
+            Globals.Tags.Parameter5Bit3.Value = !((typedValue & 8) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit4.Value = !((temp & 16) == 0);
+            Globals.Tags.Parameter5Bit4.Value = !((typedValue & 16) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit5.Value = !((temp & 32) == 0);
+            Globals.Tags.Parameter5Bit5.Value = !((typedValue & 32) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit6.Value = !((temp & 64) == 0);
+            Globals.Tags.Parameter5Bit6.Value = !((typedValue & 64) == 0);
             // InputValueChanged, Action (Bit Test)
-            Globals.Tags.Parameter5Bit7.Value = !((temp & 128) == 0);
+            Globals.Tags.Parameter5Bit7.Value = !((typedValue & 128) == 0);
             // InputValueChanged, Action (Register) ${Parameter5}
-            Globals.Tags.Parameter5.Value = temp;
+            Globals.Tags.Parameter5.Value = typedValue;
             // InputValueChanged, Action (User Defined)
             RefreshBitValues5();
         }
