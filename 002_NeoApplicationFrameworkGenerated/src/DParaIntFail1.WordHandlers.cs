@@ -13,7 +13,7 @@ namespace Neo.ApplicationFramework.Generated {
         /// </summary>
         private void Wort1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert1 = System.Convert.ToUInt32( Wort1.Value);
-            uint b0_15 = wert1 & 65535;
+            uint delayTenths = wert1 & 65535;
             // Only bits 0-7 of the parameter become flags. Bits 8-15 stay in Parameter but get no
             // flag tag.
             Globals.Tags.Parameter.Value = (wert1 & 4294901760) >> 16;
@@ -27,17 +27,17 @@ namespace Neo.ApplicationFramework.Generated {
             Globals.Tags.ParameterBit7.Value = !((Globals.Tags.Parameter.Value & 0x80) == 0);
             // 0x8000 is the sign bit of the 16-bit two's-complement delay. For example, 0xFFF6
             // gives 65536 - 65526 = 10, which is -1.0.
-            if((b0_15 >= 0x8000)) {
-                Delay1.Value = (-0.1 * ((65536 - b0_15)));
+            if((delayTenths >= 0x8000)) {
+                Delay1.Value = (-0.1 * ((65536 - delayTenths)));
             }
             else {
-                Delay1.Value = (0.1 * b0_15);
+                Delay1.Value = (0.1 * delayTenths);
             }
         }
         
         private void Wort2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert2 = System.Convert.ToUInt32( Wort2.Value);
-            uint b0_15 = wert2 & 65535;
+            uint delayTenths = wert2 & 65535;
             Globals.Tags.Parameter3.Value = (wert2 & 4294901760) >> 16;
             Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & 0x1) == 0);
             Globals.Tags.Parameter3Bit1.Value = !((Globals.Tags.Parameter3.Value & 0x2) == 0);
@@ -47,17 +47,17 @@ namespace Neo.ApplicationFramework.Generated {
             Globals.Tags.Parameter3Bit5.Value = !((Globals.Tags.Parameter3.Value & 0x20) == 0);
             Globals.Tags.Parameter3Bit6.Value = !((Globals.Tags.Parameter3.Value & 0x40) == 0);
             Globals.Tags.Parameter3Bit7.Value = !((Globals.Tags.Parameter3.Value & 0x80) == 0);
-            if((b0_15 >= 0x8000)) {
-                Delay2.Value = (-0.1 * ((65536 - b0_15)));
+            if((delayTenths >= 0x8000)) {
+                Delay2.Value = (-0.1 * ((65536 - delayTenths)));
             }
             else {
-                Delay2.Value = (0.1 * b0_15);
+                Delay2.Value = (0.1 * delayTenths);
             }
         }
         
         private void Wort3_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert3 = System.Convert.ToUInt32( Wort3.Value);
-            uint b0_15 = wert3 & 65535;
+            uint delayTenths = wert3 & 65535;
             Globals.Tags.Parameter5.Value = (wert3 & 4294901760) >> 16;
             Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & 0x1) == 0);
             Globals.Tags.Parameter5Bit1.Value = !((Globals.Tags.Parameter5.Value & 0x2) == 0);
@@ -67,11 +67,11 @@ namespace Neo.ApplicationFramework.Generated {
             Globals.Tags.Parameter5Bit5.Value = !((Globals.Tags.Parameter5.Value & 0x20) == 0);
             Globals.Tags.Parameter5Bit6.Value = !((Globals.Tags.Parameter5.Value & 0x40) == 0);
             Globals.Tags.Parameter5Bit7.Value = !((Globals.Tags.Parameter5.Value & 0x80) == 0);
-            if((b0_15 >= 0x8000)) {
-                Delay3.Value = (-0.1 * ((65536 - b0_15)));
+            if((delayTenths >= 0x8000)) {
+                Delay3.Value = (-0.1 * ((65536 - delayTenths)));
             }
             else {
-                Delay3.Value = (0.1 * b0_15);
+                Delay3.Value = (0.1 * delayTenths);
             }
         }
         
@@ -82,44 +82,44 @@ namespace Neo.ApplicationFramework.Generated {
         private void Delay1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert1 = System.Convert.ToUInt32( Wort1.Value);
             double delay = System.Convert.ToDouble(Delay1.Value);
-            uint dp;
+            uint delayTenths;
             if((delay < 0)) {
                 // The cast truncates toward zero, so digits below a tenth are dropped and not
                 // rounded.
-                dp = ((uint)(65536 + ((int)((10 * delay)))));
+                delayTenths = ((uint)(65536 + ((int)((10 * delay)))));
             }
             else {
-                dp = ((uint)((10 * delay)));
+                delayTenths = ((uint)((10 * delay)));
             }
             // The mask stops the delay from spilling into the parameter half. Delays outside
             // -3276.8 to 3276.7 wrap, so 3276.8 is stored as 0x8000 and reads back as -3276.8.
-            Globals.Tags.dpm0041.Value = (((dp & 65535) + (wert1 & 4294901760)));
+            Globals.Tags.dpm0041.Value = (((delayTenths & 65535) + (wert1 & 4294901760)));
         }
         
         private void Delay2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert2 = System.Convert.ToUInt32( Wort2.Value);
             double delay = System.Convert.ToDouble(Delay2.Value);
-            uint dp;
+            uint delayTenths;
             if((delay < 0)) {
-                dp = ((uint)(65536 + ((int)((10 * delay)))));
+                delayTenths = ((uint)(65536 + ((int)((10 * delay)))));
             }
             else {
-                dp = ((uint)((10 * delay)));
+                delayTenths = ((uint)((10 * delay)));
             }
-            Globals.Tags.dpm0042.Value = (((dp & 65535) + (wert2 & 4294901760)));
+            Globals.Tags.dpm0042.Value = (((delayTenths & 65535) + (wert2 & 4294901760)));
         }
         
         private void Delay3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             uint wert3 = System.Convert.ToUInt32( Wort3.Value);
             double delay = System.Convert.ToDouble(Delay3.Value);
-            uint dp;
+            uint delayTenths;
             if((delay < 0)) {
-                dp = ((uint)(65536 + ((int)((10 * delay)))));
+                delayTenths = ((uint)(65536 + ((int)((10 * delay)))));
             }
             else {
-                dp = ((uint)((10 * delay)));
+                delayTenths = ((uint)((10 * delay)));
             }
-            Globals.Tags.dpm0043.Value = (((dp & 65535) + (wert3 & 4294901760)));
+            Globals.Tags.dpm0043.Value = (((delayTenths & 65535) + (wert3 & 4294901760)));
         }
         
         /// <summary>
@@ -163,16 +163,16 @@ namespace Neo.ApplicationFramework.Generated {
         private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
             // Remaining time is unsigned tenths of a second, from 0 to 6553.5. The high half of
             // this word is ignored.
-            uint rd1 = System.Convert.ToUInt32( RemainingDelay1.Value);
-            Countdown1.Value = (0.1 * (rd1 & 65535));
+            uint remainingDelay1 = System.Convert.ToUInt32( RemainingDelay1.Value);
+            Countdown1.Value = (0.1 * (remainingDelay1 & 65535));
         }
         
         private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) {
-            uint remainingD2 = System.Convert.ToUInt32( RemainingDelay2.Value);
+            uint remainingDelay2 = System.Convert.ToUInt32( RemainingDelay2.Value);
             // The high half holds the remaining time for Countdown2 and the low half holds it for
             // Countdown3.
-            Countdown2.Value = (0.1 * ((remainingD2 & 4294901760) >> 16));
-            Countdown3.Value = (0.1 * (remainingD2 & 65535));
+            Countdown2.Value = (0.1 * ((remainingDelay2 & 4294901760) >> 16));
+            Countdown3.Value = (0.1 * (remainingDelay2 & 65535));
         }
     }
 }
