@@ -333,11 +333,11 @@ namespace Neo.ApplicationFramework.Generated
         
         private void Delay1_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
-			UInt32 Parameter0;
+			UInt32 ParamNum;
 			double Timenum = 0;
 			UInt32 delaynum = 0;
 			
-			Parameter0 = Convert.ToUInt32(Wort1.Value);
+			ParamNum = Convert.ToUInt32(Wort1.Value);
 			Timenum = Convert.ToDouble(Delay1.Value);
 			
 			if (Timenum < 0)
@@ -357,16 +357,16 @@ namespace Neo.ApplicationFramework.Generated
 			// The option half comes from Wort1 as last read, so editing a delay keeps the option
 			// bits the controller reported. The two halves never overlap, so the addition acts as
 			// a bitwise OR.
-			Globals.Tags.dpm0044.Value = (delaynum & 65535) + (Parameter0 & 4294901760);
+			Globals.Tags.dpm0044.Value = (delaynum & 65535) + (ParamNum & 4294901760);
         }
 
         private void Delay2_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
-			UInt32 Parameter0;
+			UInt32 ParamNum;
 			double Timenum = 0;
 			UInt32 delaynum = 0;
 			
-			Parameter0 = Convert.ToUInt32(Wort2.Value);
+			ParamNum = Convert.ToUInt32(Wort2.Value);
 			Timenum = Convert.ToDouble(Delay2.Value);
 			
 			if (Timenum < 0)
@@ -377,16 +377,16 @@ namespace Neo.ApplicationFramework.Generated
                 {
                     delaynum = (UInt32)(10 * Timenum);
                 }
-			Globals.Tags.dpm0045.Value = (delaynum & 65535) + (Parameter0 & 4294901760);
+			Globals.Tags.dpm0045.Value = (delaynum & 65535) + (ParamNum & 4294901760);
         }
         
         private void Delay3_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
-			UInt32 Parameter0;
+			UInt32 ParamNum;
 			double Timenum = 0;
 			UInt32 delaynum = 0;
 			
-			Parameter0 = Convert.ToUInt32(Wort3.Value);
+			ParamNum = Convert.ToUInt32(Wort3.Value);
 			Timenum = Convert.ToDouble(Delay3.Value);
 			
 			if (Timenum < 0)
@@ -397,7 +397,7 @@ namespace Neo.ApplicationFramework.Generated
                 {
                     delaynum = (UInt32)(10 * Timenum);
                 }
-			Globals.Tags.dpm0046.Value = (delaynum & 65535) + (Parameter0 & 4294901760);
+			Globals.Tags.dpm0046.Value = (delaynum & 65535) + (ParamNum & 4294901760);
         }
         
         
