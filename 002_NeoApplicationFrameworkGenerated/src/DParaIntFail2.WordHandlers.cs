@@ -411,13 +411,13 @@ namespace Neo.ApplicationFramework.Generated
     		// to 9, so AlarmState2 ranges from 0 to 3.
     		Globals.Tags.AlarmTriggered2.Value = ((AlStatusNum & 1024) == 1024);
     
-    		Globals.Tags.AlarmState2.Value = (UInt32)((AlStatusNum & 768) >> 8);
+    		Globals.Tags.AlarmState2.Value = ((AlStatusNum & 768) >> 8);
     
     		// Alarm 1 uses the same layout 16 bits higher: bit 26 is the triggered flag and bits
     		// 24 to 25 (0x03000000) are the state, giving 0 to 3.
     		Globals.Tags.AlarmTriggered1.Value = ((AlStatusNum & 67108864) == 67108864);
     
-    		Globals.Tags.AlarmState1.Value = (UInt32)((AlStatusNum & 50331648) >> 24);
+    		Globals.Tags.AlarmState1.Value = ((AlStatusNum & 50331648) >> 24);
         }
         
         private void AlStatus2_ValueChanged(object sender, ValueChangedEventArgs e)
@@ -430,7 +430,7 @@ namespace Neo.ApplicationFramework.Generated
     		// AlStatus1.
     		Globals.Tags.AlarmTriggered3.Value = ((AlStatusNum & 67108864) == 67108864);
     
-    		Globals.Tags.AlarmState3.Value = (UInt32)((AlStatusNum & 50331648) >> 24);
+    		Globals.Tags.AlarmState3.Value = ((AlStatusNum & 50331648) >> 24);
         }
 		
 		
@@ -444,7 +444,7 @@ namespace Neo.ApplicationFramework.Generated
     		// This packs in the opposite direction to Wort1_ValueChanged. The low 16 bits of the
     		// Parameter tag become the high half, and the delay half is copied unchanged from
     		// Wort1.
-    		Globals.Tags.dpm0044.Value =(UInt32)(((UInt32)(Globals.Tags.Parameter.Value & 65535) << 16) + (DelayNum & 65535));
+    		Globals.Tags.dpm0044.Value =(((UInt32)(Globals.Tags.Parameter.Value & 65535) << 16) + (DelayNum & 65535));
         }
 		
 		private void RefreshBitValues3()
@@ -456,7 +456,7 @@ namespace Neo.ApplicationFramework.Generated
     
     		// Same packing for the second word: Parameter3 goes into the high half and the delay
     		// half comes from Wort2.
-    		Globals.Tags.dpm0045.Value =(UInt32)(((UInt32)(Globals.Tags.Parameter3.Value & 65535) << 16) + (DelayNum & 65535));
+    		Globals.Tags.dpm0045.Value =(((UInt32)(Globals.Tags.Parameter3.Value & 65535) << 16) + (DelayNum & 65535));
         }
 		
 		private void RefreshBitValues5()
@@ -467,7 +467,7 @@ namespace Neo.ApplicationFramework.Generated
     
     		// Same packing for the third word: Parameter5 goes into the high half and the delay
     		// half comes from Wort3.
-    		Globals.Tags.dpm0046.Value =(UInt32)(((UInt32)(Globals.Tags.Parameter5.Value & 65535) << 16) + (DelayNum & 65535));
+    		Globals.Tags.dpm0046.Value =(((UInt32)(Globals.Tags.Parameter5.Value & 65535) << 16) + (DelayNum & 65535));
         }
 		
 		
@@ -483,7 +483,7 @@ namespace Neo.ApplicationFramework.Generated
     		// order is the reverse of the bit order.
     		Countdown2.Value = (0.1 * (Countdownnum & 65535));
     
-    		Countdown1.Value = (0.1 * (UInt32)((Countdownnum & 4294901760) >> 16));
+    		Countdown1.Value = (0.1 * ((Countdownnum & 4294901760) >> 16));
         }
         
         private void RemainingDelay2_ValueChanged(object sender, ValueChangedEventArgs e)
@@ -493,7 +493,7 @@ namespace Neo.ApplicationFramework.Generated
     		Countdownnum = Convert.ToUInt32(RemainingDelay2.Value);
     
     		// Only the high half is shown; the low half of this word is ignored.
-    		Countdown3.Value = (0.1 * (UInt32)((Countdownnum & 4294901760) >> 16));
+    		Countdown3.Value = (0.1 * ((Countdownnum & 4294901760) >> 16));
         }
     }
 }
