@@ -179,21 +179,21 @@ namespace Neo.ApplicationFramework.Generated
             // out-of-range input never reaches the tags. Only the low eight bits get checkbox
             // flags. Bits 8 to 15 are kept in the word but are not shown. For example, 421 (0x1A5)
             // sets Bit0, Bit2, Bit5 and Bit7, and bit 8 stays set in the word.
-            uint iTemp = Convert.ToUInt16(Parameter.Value);
+            uint typedValue = Convert.ToUInt16(Parameter.Value);
             // Each flag is tested against its own mask, so the eight bit tags always match bits 0
             // to 7 of the typed value, including clearing flags whose bits are 0. A value of 0
             // clears all eight.
-            Globals.Tags.ParameterBit0.Value = (iTemp & 0x1) == 0x1 ? true : false;
-            Globals.Tags.ParameterBit1.Value = (iTemp & 0x2) == 0x2 ? true : false;
-            Globals.Tags.ParameterBit2.Value = (iTemp & 0x4) == 0x4 ? true : false;
-            Globals.Tags.ParameterBit3.Value = (iTemp & 0x8) == 0x8 ? true : false;
-            Globals.Tags.ParameterBit4.Value = (iTemp & 0x10) == 0x10 ? true : false;
-            Globals.Tags.ParameterBit5.Value = (iTemp & 0x20) == 0x20 ? true : false;
-            Globals.Tags.ParameterBit6.Value = (iTemp & 0x40) == 0x40 ? true : false;
-            Globals.Tags.ParameterBit7.Value = (iTemp & 0x80) == 0x80 ? true : false;
+            Globals.Tags.ParameterBit0.Value = (typedValue & 0x1) == 0x1 ? true : false;
+            Globals.Tags.ParameterBit1.Value = (typedValue & 0x2) == 0x2 ? true : false;
+            Globals.Tags.ParameterBit2.Value = (typedValue & 0x4) == 0x4 ? true : false;
+            Globals.Tags.ParameterBit3.Value = (typedValue & 0x8) == 0x8 ? true : false;
+            Globals.Tags.ParameterBit4.Value = (typedValue & 0x10) == 0x10 ? true : false;
+            Globals.Tags.ParameterBit5.Value = (typedValue & 0x20) == 0x20 ? true : false;
+            Globals.Tags.ParameterBit6.Value = (typedValue & 0x40) == 0x40 ? true : false;
+            Globals.Tags.ParameterBit7.Value = (typedValue & 0x80) == 0x80 ? true : false;
             // The narrowed value is written back to the word tag after the flags are set, so the
             // word and its flags agree before the refresh call.
-            Globals.Tags.Parameter.Value = iTemp;
+            Globals.Tags.Parameter.Value = typedValue;
             this.RefreshBitValues1();
         }
 
@@ -338,17 +338,17 @@ namespace Neo.ApplicationFramework.Generated
         {
             // This is the same conversion and range rule as for Parameter: values outside 0 to
             // 65535 throw, and only bits 0 to 7 map to Parameter3Bit0 to Parameter3Bit7.
-            uint iTemp = Convert.ToUInt16(Parameter3.Value);
-            Globals.Tags.Parameter3Bit0.Value = (iTemp & 0x1) == 0x1 ? true : false;
-            Globals.Tags.Parameter3Bit1.Value = (iTemp & 0x2) == 0x2 ? true : false;
-            Globals.Tags.Parameter3Bit2.Value = (iTemp & 0x4) == 0x4 ? true : false;
-            Globals.Tags.Parameter3Bit3.Value = (iTemp & 0x8) == 0x8 ? true : false;
-            Globals.Tags.Parameter3Bit4.Value = (iTemp & 0x10) == 0x10 ? true : false;
-            Globals.Tags.Parameter3Bit5.Value = (iTemp & 0x20) == 0x20 ? true : false;
-            Globals.Tags.Parameter3Bit6.Value = (iTemp & 0x40) == 0x40 ? true : false;
-            Globals.Tags.Parameter3Bit7.Value = (iTemp & 0x80) == 0x80 ? true : false;
+            uint typedValue = Convert.ToUInt16(Parameter3.Value);
+            Globals.Tags.Parameter3Bit0.Value = (typedValue & 0x1) == 0x1 ? true : false;
+            Globals.Tags.Parameter3Bit1.Value = (typedValue & 0x2) == 0x2 ? true : false;
+            Globals.Tags.Parameter3Bit2.Value = (typedValue & 0x4) == 0x4 ? true : false;
+            Globals.Tags.Parameter3Bit3.Value = (typedValue & 0x8) == 0x8 ? true : false;
+            Globals.Tags.Parameter3Bit4.Value = (typedValue & 0x10) == 0x10 ? true : false;
+            Globals.Tags.Parameter3Bit5.Value = (typedValue & 0x20) == 0x20 ? true : false;
+            Globals.Tags.Parameter3Bit6.Value = (typedValue & 0x40) == 0x40 ? true : false;
+            Globals.Tags.Parameter3Bit7.Value = (typedValue & 0x80) == 0x80 ? true : false;
             // The word is written only after all eight Parameter3 flags are set.
-            Globals.Tags.Parameter3.Value = iTemp;
+            Globals.Tags.Parameter3.Value = typedValue;
             this.RefreshBitValues3();
         }
 
@@ -491,17 +491,17 @@ namespace Neo.ApplicationFramework.Generated
         {
             // This is the same conversion and range rule as for Parameter: values outside 0 to
             // 65535 throw, and only bits 0 to 7 map to Parameter5Bit0 to Parameter5Bit7.
-            uint iTemp = Convert.ToUInt16(Parameter5.Value);
-            Globals.Tags.Parameter5Bit0.Value = (iTemp & 0x1) == 0x1 ? true : false;
-            Globals.Tags.Parameter5Bit1.Value = (iTemp & 0x2) == 0x2 ? true : false;
-            Globals.Tags.Parameter5Bit2.Value = (iTemp & 0x4) == 0x4 ? true : false;
-            Globals.Tags.Parameter5Bit3.Value = (iTemp & 0x8) == 0x8 ? true : false;
-            Globals.Tags.Parameter5Bit4.Value = (iTemp & 0x10) == 0x10 ? true : false;
-            Globals.Tags.Parameter5Bit5.Value = (iTemp & 0x20) == 0x20 ? true : false;
-            Globals.Tags.Parameter5Bit6.Value = (iTemp & 0x40) == 0x40 ? true : false;
-            Globals.Tags.Parameter5Bit7.Value = (iTemp & 0x80) == 0x80 ? true : false;
+            uint typedValue = Convert.ToUInt16(Parameter5.Value);
+            Globals.Tags.Parameter5Bit0.Value = (typedValue & 0x1) == 0x1 ? true : false;
+            Globals.Tags.Parameter5Bit1.Value = (typedValue & 0x2) == 0x2 ? true : false;
+            Globals.Tags.Parameter5Bit2.Value = (typedValue & 0x4) == 0x4 ? true : false;
+            Globals.Tags.Parameter5Bit3.Value = (typedValue & 0x8) == 0x8 ? true : false;
+            Globals.Tags.Parameter5Bit4.Value = (typedValue & 0x10) == 0x10 ? true : false;
+            Globals.Tags.Parameter5Bit5.Value = (typedValue & 0x20) == 0x20 ? true : false;
+            Globals.Tags.Parameter5Bit6.Value = (typedValue & 0x40) == 0x40 ? true : false;
+            Globals.Tags.Parameter5Bit7.Value = (typedValue & 0x80) == 0x80 ? true : false;
             // The word is written only after all eight Parameter5 flags are set.
-            Globals.Tags.Parameter5.Value = iTemp;
+            Globals.Tags.Parameter5.Value = typedValue;
             this.RefreshBitValues5();
         }
 
