@@ -28,14 +28,14 @@ namespace Neo.ApplicationFramework.Generated
             valMinus = wordVal & 0xFFFF;                             // MinusSoll
             Globals.Tags.Parameter.Value = (wordVal & 0xFFFF0000) >> 16; //WRITE
             // Only flag bits 0 to 7 get their own tags. Bits 8 to 15 stay only in Parameter.
-            Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x01) == 0);  //WRITE
-            Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x02) == 0);  //WRITE
-            Globals.Tags.ParameterBit2.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x04) == 0); //WRITE
-            Globals.Tags.ParameterBit3.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x08) == 0);  //WRITE
-            Globals.Tags.ParameterBit4.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x10) == 0);  //WRITE
-            Globals.Tags.ParameterBit5.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x20) == 0); //WRITE
-            Globals.Tags.ParameterBit6.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x40) == 0);  //WRITE
-            Globals.Tags.ParameterBit7.Value = !((Globals.Tags.Parameter.Value & (VariantValue)0x80) == 0);  //WRITE
+            Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 0x01) == 0);  //WRITE
+            Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & 0x02) == 0);  //WRITE
+            Globals.Tags.ParameterBit2.Value = !((Globals.Tags.Parameter.Value & 0x04) == 0); //WRITE
+            Globals.Tags.ParameterBit3.Value = !((Globals.Tags.Parameter.Value & 0x08) == 0);  //WRITE
+            Globals.Tags.ParameterBit4.Value = !((Globals.Tags.Parameter.Value & 0x10) == 0);  //WRITE
+            Globals.Tags.ParameterBit5.Value = !((Globals.Tags.Parameter.Value & 0x20) == 0); //WRITE
+            Globals.Tags.ParameterBit6.Value = !((Globals.Tags.Parameter.Value & 0x40) == 0);  //WRITE
+            Globals.Tags.ParameterBit7.Value = !((Globals.Tags.Parameter.Value & 0x80) == 0);  //WRITE
 
             // Low-half values from 32768 to 65535 are negative delays. For example, 0xFFF6 (65526)
             // gives -0.1 * 10 = -1.0, and 0x0014 (20) gives 2.0.
@@ -61,14 +61,14 @@ namespace Neo.ApplicationFramework.Generated
             wordVal = Convert.ToUInt32(Wort2.Value); //READ
             valMinus = wordVal & 0xFFFF;                             // MinusSoll
             Globals.Tags.Parameter3.Value = (wordVal & 0xFFFF0000) >> 16; //WRITE
-            Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x01) == 0);  //WRITE
-            Globals.Tags.Parameter3Bit1.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x02) == 0);  //WRITE
-            Globals.Tags.Parameter3Bit2.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x04) == 0); //WRITE
-            Globals.Tags.Parameter3Bit3.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x08) == 0);  //WRITE
-            Globals.Tags.Parameter3Bit4.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x10) == 0);  //WRITE
-            Globals.Tags.Parameter3Bit5.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x20) == 0); //WRITE
-            Globals.Tags.Parameter3Bit6.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x40) == 0);  //WRITE
-            Globals.Tags.Parameter3Bit7.Value = !((Globals.Tags.Parameter3.Value & (VariantValue)0x80) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit0.Value = !((Globals.Tags.Parameter3.Value & 0x01) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit1.Value = !((Globals.Tags.Parameter3.Value & 0x02) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit2.Value = !((Globals.Tags.Parameter3.Value & 0x04) == 0); //WRITE
+            Globals.Tags.Parameter3Bit3.Value = !((Globals.Tags.Parameter3.Value & 0x08) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit4.Value = !((Globals.Tags.Parameter3.Value & 0x10) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit5.Value = !((Globals.Tags.Parameter3.Value & 0x20) == 0); //WRITE
+            Globals.Tags.Parameter3Bit6.Value = !((Globals.Tags.Parameter3.Value & 0x40) == 0);  //WRITE
+            Globals.Tags.Parameter3Bit7.Value = !((Globals.Tags.Parameter3.Value & 0x80) == 0);  //WRITE
 
             if (valMinus >= 32768)
             {
@@ -92,14 +92,14 @@ namespace Neo.ApplicationFramework.Generated
             wordVal = Convert.ToUInt32(Wort3.Value); //READ
             valMinus = wordVal & 0xFFFF;                             // MinusSoll
             Globals.Tags.Parameter5.Value = (wordVal & 0xFFFF0000) >> 16; //WRITE
-            Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x01) == 0);  //WRITE
-            Globals.Tags.Parameter5Bit1.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x02) == 0);  //WRITE
-            Globals.Tags.Parameter5Bit2.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x04) == 0); //WRITE
-            Globals.Tags.Parameter5Bit3.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x08) == 0);  //WRITE
-            Globals.Tags.Parameter5Bit4.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x10) == 0);  //WRITE
-            Globals.Tags.Parameter5Bit5.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x20) == 0); //WRITE
-            Globals.Tags.Parameter5Bit6.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x40) == 0);  //WRITE
-            Globals.Tags.Parameter5Bit7.Value = !((Globals.Tags.Parameter5.Value & (VariantValue)0x80) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit0.Value = !((Globals.Tags.Parameter5.Value & 0x01) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit1.Value = !((Globals.Tags.Parameter5.Value & 0x02) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit2.Value = !((Globals.Tags.Parameter5.Value & 0x04) == 0); //WRITE
+            Globals.Tags.Parameter5Bit3.Value = !((Globals.Tags.Parameter5.Value & 0x08) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit4.Value = !((Globals.Tags.Parameter5.Value & 0x10) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit5.Value = !((Globals.Tags.Parameter5.Value & 0x20) == 0); //WRITE
+            Globals.Tags.Parameter5Bit6.Value = !((Globals.Tags.Parameter5.Value & 0x40) == 0);  //WRITE
+            Globals.Tags.Parameter5Bit7.Value = !((Globals.Tags.Parameter5.Value & 0x80) == 0);  //WRITE
 
             if (valMinus >= 32768)
             {
