@@ -40,12 +40,12 @@ namespace Neo.ApplicationFramework.Generated
         {
             // The changed flag is reset to zero each time the screen opens. Nothing in this file
             // sets it again.
-            Globals.Tags.ParChanged.Value = (int)0;
+            Globals.Tags.ParChanged.Value = 0;
             // These three alarm numbers are assigned on every open, overwriting whatever the tags
             // held before.
-            Globals.Tags.Alarmnummer1.Value = (int)41;
-            Globals.Tags.Alarmnummer2.Value = (int)42;
-            Globals.Tags.Alarmnummer3.Value = (int)43;
+            Globals.Tags.Alarmnummer1.Value = 41;
+            Globals.Tags.Alarmnummer2.Value = 42;
+            Globals.Tags.Alarmnummer3.Value = 43;
         }
 
         /// <summary>

@@ -34,12 +34,12 @@ namespace Neo.ApplicationFramework.Generated
 		/// </summary>
 		private void DParaLubPress_Opened(object sender , System.EventArgs e)
 		{	
-			Globals.Tags.ParChanged.Value = (int)0;
+			Globals.Tags.ParChanged.Value = 0;
 			// The three alarm-number tags get fixed values 47, 48 and 49, one for each parameter
 			// word shown here.
-			Globals.Tags.Alarmnummer1.Value = (int)47;
-			Globals.Tags.Alarmnummer2.Value = (int)48;
-			Globals.Tags.Alarmnummer3.Value = (int)49;
+			Globals.Tags.Alarmnummer1.Value = 47;
+			Globals.Tags.Alarmnummer2.Value = 48;
+			Globals.Tags.Alarmnummer3.Value = 49;
 		}
 
 		/// <summary>
@@ -54,13 +54,13 @@ namespace Neo.ApplicationFramework.Generated
 			{
 			// OR sets only this bit. A repeated click with the flag still true leaves the word
 			// unchanged.
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)1;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 1;
 			}
 			else
 			{
 			// AND with the complement clears only this bit and keeps the rest. For example, 45 &
 			// ~4 gives 41.
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)1;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~1;
 			}
 			this.RefreshBitValues1();
 		}
@@ -69,11 +69,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit1.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)2;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 2;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)2;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~2;
 			}
 			this.RefreshBitValues1();
 		}
@@ -82,11 +82,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit2.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)4;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 4;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)4;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~4;
 			}
 			this.RefreshBitValues1();
 		}
@@ -95,11 +95,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit3.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)8;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 8;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)8;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~8;
 			}
 			this.RefreshBitValues1();
 		}
@@ -108,11 +108,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit4.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)16;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 16;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)16;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~16;
 			}
 			this.RefreshBitValues1();
 		}
@@ -121,11 +121,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit5.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)32;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 32;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)32;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~32;
 			}
 			this.RefreshBitValues1();
 		}
@@ -134,11 +134,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit6.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)64;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 64;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)64;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~64;
 			}
 			this.RefreshBitValues1();
 		}
@@ -147,11 +147,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.ParameterBit7.Value)
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | (int)128;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value | 128;
 			}
 			else
 			{
-			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~(int)128;
+			Globals.Tags.Parameter.Value = Globals.Tags.Parameter.Value & ~128;
 			}
 			this.RefreshBitValues1();
 		}
@@ -162,18 +162,18 @@ namespace Neo.ApplicationFramework.Generated
 			// Convert.ToUInt16 rounds a fractional entry to the nearest integer, with halves going
 			// to the even neighbour (2.5 becomes 2). A negative value or one above 65535 throws
 			// OverflowException, and then no flag or word is updated.
-			bits=System.Convert.ToUInt16((object)Parameter.Value);
+			bits=System.Convert.ToUInt16(Parameter.Value);
 			// Only bits 0 to 7 get flags. Higher bits are not shown but survive, because the whole
 			// word is written back below. For example, 300 (256+32+8+4) sets flags 2, 3 and 5, and
 			// bit 8 stays in the word.
-			Globals.Tags.ParameterBit0.Value = !((bits&(uint)1)==0);
-			Globals.Tags.ParameterBit1.Value = !((bits&(uint)2)==0);
-			Globals.Tags.ParameterBit2.Value = !((bits&(uint)4)==0);
-			Globals.Tags.ParameterBit3.Value = !((bits&(uint)8)==0);
-			Globals.Tags.ParameterBit4.Value = !((bits&(uint)16)==0);
-			Globals.Tags.ParameterBit5.Value = !((bits&(uint)32)==0);
-			Globals.Tags.ParameterBit6.Value = !((bits&(uint)64)==0);
-			Globals.Tags.ParameterBit7.Value = !((bits&(uint)128)==0);
+			Globals.Tags.ParameterBit0.Value = !((bits&1)==0);
+			Globals.Tags.ParameterBit1.Value = !((bits&2)==0);
+			Globals.Tags.ParameterBit2.Value = !((bits&4)==0);
+			Globals.Tags.ParameterBit3.Value = !((bits&8)==0);
+			Globals.Tags.ParameterBit4.Value = !((bits&16)==0);
+			Globals.Tags.ParameterBit5.Value = !((bits&32)==0);
+			Globals.Tags.ParameterBit6.Value = !((bits&64)==0);
+			Globals.Tags.ParameterBit7.Value = !((bits&128)==0);
 			// This writes back the rounded value so the word tag matches the flags just derived
 			// from it.
 			Globals.Tags.Parameter.Value = bits;
@@ -190,11 +190,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit0.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)1;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 1;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)1;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~1;
 			}
 			this.RefreshBitValues3();
 		}
@@ -203,11 +203,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit1.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)2;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 2;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)2;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~2;
 			}
 			this.RefreshBitValues3();
 		}
@@ -216,11 +216,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit2.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)4;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 4;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)4;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~4;
 			}
 			this.RefreshBitValues3();
 		}
@@ -229,11 +229,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit3.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)8;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 8;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)8;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~8;
 			}
 			this.RefreshBitValues3();
 		}
@@ -242,11 +242,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit4.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)16;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 16;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)16;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~16;
 			}
 			this.RefreshBitValues3();
 		}
@@ -255,11 +255,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit5.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)32;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 32;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)32;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~32;
 			}
 			this.RefreshBitValues3();
 		}
@@ -268,11 +268,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit6.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)64;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 64;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)64;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~64;
 			}
 			this.RefreshBitValues3();
 		}
@@ -281,11 +281,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter3Bit7.Value)
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | (int)128;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value | 128;
 			}
 			else
 			{
-			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~(int)128;
+			Globals.Tags.Parameter3.Value = Globals.Tags.Parameter3.Value & ~128;
 			}
 			this.RefreshBitValues3();
 		}
@@ -297,15 +297,15 @@ namespace Neo.ApplicationFramework.Generated
 		private void Parameter3_InputValueChanged(object sender , Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{	
 			uint bits;
-			bits=System.Convert.ToUInt16((object)Parameter3.Value);
-			Globals.Tags.Parameter3Bit0.Value = !((bits&(uint)1)==0);
-			Globals.Tags.Parameter3Bit1.Value = !((bits&(uint)2)==0);
-			Globals.Tags.Parameter3Bit2.Value = !((bits&(uint)4)==0);
-			Globals.Tags.Parameter3Bit3.Value = !((bits&(uint)8)==0);
-			Globals.Tags.Parameter3Bit4.Value = !((bits&(uint)16)==0);
-			Globals.Tags.Parameter3Bit5.Value = !((bits&(uint)32)==0);
-			Globals.Tags.Parameter3Bit6.Value = !((bits&(uint)64)==0);
-			Globals.Tags.Parameter3Bit7.Value = !((bits&(uint)128)==0);
+			bits=System.Convert.ToUInt16(Parameter3.Value);
+			Globals.Tags.Parameter3Bit0.Value = !((bits&1)==0);
+			Globals.Tags.Parameter3Bit1.Value = !((bits&2)==0);
+			Globals.Tags.Parameter3Bit2.Value = !((bits&4)==0);
+			Globals.Tags.Parameter3Bit3.Value = !((bits&8)==0);
+			Globals.Tags.Parameter3Bit4.Value = !((bits&16)==0);
+			Globals.Tags.Parameter3Bit5.Value = !((bits&32)==0);
+			Globals.Tags.Parameter3Bit6.Value = !((bits&64)==0);
+			Globals.Tags.Parameter3Bit7.Value = !((bits&128)==0);
 			Globals.Tags.Parameter3.Value = bits;
 			this.RefreshBitValues3();
 		}
@@ -318,11 +318,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit0.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)1;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 1;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)1;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~1;
 			}
 			this.RefreshBitValues5();
 		}
@@ -331,11 +331,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit1.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)2;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 2;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)2;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~2;
 			}
 			this.RefreshBitValues5();
 		}
@@ -344,11 +344,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit2.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)4;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 4;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)4;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~4;
 			}
 			this.RefreshBitValues5();
 		}
@@ -357,11 +357,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit3.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)8;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 8;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)8;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~8;
 			}
 			this.RefreshBitValues5();
 		}
@@ -370,11 +370,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit4.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)16;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 16;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)16;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~16;
 			}
 			this.RefreshBitValues5();
 		}
@@ -383,11 +383,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit5.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)32;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 32;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)32;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~32;
 			}
 			this.RefreshBitValues5();
 		}
@@ -396,11 +396,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit6.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)64;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 64;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)64;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~64;
 			}
 			this.RefreshBitValues5();
 		}
@@ -409,11 +409,11 @@ namespace Neo.ApplicationFramework.Generated
 		{	
 			if((bool)Globals.Tags.Parameter5Bit7.Value)
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | (int)128;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value | 128;
 			}
 			else
 			{
-			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~(int)128;
+			Globals.Tags.Parameter5.Value = Globals.Tags.Parameter5.Value & ~128;
 			}
 			this.RefreshBitValues5();
 		}
@@ -425,15 +425,15 @@ namespace Neo.ApplicationFramework.Generated
 		private void Parameter5_InputValueChanged(object sender , Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{	
 			uint bits;
-			bits=System.Convert.ToUInt16((object)Parameter5.Value);
-			Globals.Tags.Parameter5Bit0.Value = !((bits&(uint)1)==0);
-			Globals.Tags.Parameter5Bit1.Value = !((bits&(uint)2)==0);
-			Globals.Tags.Parameter5Bit2.Value = !((bits&(uint)4)==0);
-			Globals.Tags.Parameter5Bit3.Value = !((bits&(uint)8)==0);
-			Globals.Tags.Parameter5Bit4.Value = !((bits&(uint)16)==0);
-			Globals.Tags.Parameter5Bit5.Value = !((bits&(uint)32)==0);
-			Globals.Tags.Parameter5Bit6.Value = !((bits&(uint)64)==0);
-			Globals.Tags.Parameter5Bit7.Value = !((bits&(uint)128)==0);
+			bits=System.Convert.ToUInt16(Parameter5.Value);
+			Globals.Tags.Parameter5Bit0.Value = !((bits&1)==0);
+			Globals.Tags.Parameter5Bit1.Value = !((bits&2)==0);
+			Globals.Tags.Parameter5Bit2.Value = !((bits&4)==0);
+			Globals.Tags.Parameter5Bit3.Value = !((bits&8)==0);
+			Globals.Tags.Parameter5Bit4.Value = !((bits&16)==0);
+			Globals.Tags.Parameter5Bit5.Value = !((bits&32)==0);
+			Globals.Tags.Parameter5Bit6.Value = !((bits&64)==0);
+			Globals.Tags.Parameter5Bit7.Value = !((bits&128)==0);
 			Globals.Tags.Parameter5.Value = bits;
 			this.RefreshBitValues5();
 		}
