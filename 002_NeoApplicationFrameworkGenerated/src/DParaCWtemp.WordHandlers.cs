@@ -159,7 +159,7 @@ namespace Neo.ApplicationFramework.Generated
 		        // are shown as flags.
 		        uint wValue = newValue & 0x0000FFFF;
 		        // Parameter = MSB Wort
-                Globals.Tags.Parameter.Value = (newValue & (uint)0xFFFF0000) >> 16;
+                Globals.Tags.Parameter.Value = (newValue & 0xFFFF0000) >> 16;
 		        // LSB Bits
                 Globals.Tags.ParameterBit0.Value = (Globals.Tags.Parameter.Value & 0x00000001) != 0;
                 // These flag lines read back the Parameter tag written just above, so that write
@@ -189,7 +189,7 @@ namespace Neo.ApplicationFramework.Generated
 		        uint newValue = System.Convert.ToUInt32(Wort2.Value);
 		        uint wValue = newValue & 0x0000FFFF;
 		        // Parameter = MSB Wort
-                Globals.Tags.Parameter3.Value = (newValue & (uint)0xFFFF0000) >> 16;
+                Globals.Tags.Parameter3.Value = (newValue & 0xFFFF0000) >> 16;
 		        // LSB Bits
                 Globals.Tags.Parameter3Bit0.Value = (Globals.Tags.Parameter3.Value & 0x00000001) != 0;
                 Globals.Tags.Parameter3Bit1.Value = (Globals.Tags.Parameter3.Value & 0x00000002) != 0;
@@ -215,7 +215,7 @@ namespace Neo.ApplicationFramework.Generated
 		        uint newValue = System.Convert.ToUInt32(Wort3.Value);
 		        uint wValue = newValue & 0x0000FFFF;
 		        // Parameter = MSB Wort
-                Globals.Tags.Parameter5.Value = (newValue & (uint)0xFFFF0000) >> 16;
+                Globals.Tags.Parameter5.Value = (newValue & 0xFFFF0000) >> 16;
 		        // LSB Bits
                 Globals.Tags.Parameter5Bit0.Value = (Globals.Tags.Parameter5.Value & 0x00000001) != 0;
                 Globals.Tags.Parameter5Bit1.Value = (Globals.Tags.Parameter5.Value & 0x00000002) != 0;
@@ -257,7 +257,7 @@ namespace Neo.ApplicationFramework.Generated
                 // Only the low half is replaced. The upper half is taken from the current Wort1,
                 // so the parameter flags stay as they are. Adding the halves works like OR because
                 // the two masks never overlap.
-                Globals.Tags.dpm0005.Value = (newDelay & 0x0000FFFF) + (oldValue & (uint)0xFFFF0000);
+                Globals.Tags.dpm0005.Value = (newDelay & 0x0000FFFF) + (oldValue & 0xFFFF0000);
 		    }
 		private void Delay2_InputValueChanged(object sender, ValueChangedEventArgs e)
 		    {
@@ -274,7 +274,7 @@ namespace Neo.ApplicationFramework.Generated
                 {
                     newDelay = (uint)(10 * newValue);
                 }
-                Globals.Tags.dpm0006.Value = (newDelay & 0x0000FFFF) + (oldValue & (uint)0xFFFF0000);
+                Globals.Tags.dpm0006.Value = (newDelay & 0x0000FFFF) + (oldValue & 0xFFFF0000);
 		    }
 		private void Delay3_InputValueChanged(object sender, ValueChangedEventArgs e)
 		    {
@@ -291,7 +291,7 @@ namespace Neo.ApplicationFramework.Generated
                 {
                     newDelay = (uint)(10 * newValue);
                 }
-                Globals.Tags.dpm0007.Value = (newDelay & 0x0000FFFF) + (oldValue & (uint)0xFFFF0000);
+                Globals.Tags.dpm0007.Value = (newDelay & 0x0000FFFF) + (oldValue & 0xFFFF0000);
 		    }
 		private void AlStatus1_ValueChanged(object sender, ValueChangedEventArgs e)
 		    {
@@ -354,7 +354,7 @@ namespace Neo.ApplicationFramework.Generated
 		    {
 		        uint value = System.Convert.ToUInt32(RemainingDelay2.Value);
 				// MSW in ms
-                Countdown2.Value = ((value & (uint)0xFFFF0000) >> 16) * 0.1;
+                Countdown2.Value = ((value & 0xFFFF0000) >> 16) * 0.1;
 				// LSW in ms
 		        Countdown3.Value = ((value & 0x0000FFFF)) * 0.1;
 		    }
