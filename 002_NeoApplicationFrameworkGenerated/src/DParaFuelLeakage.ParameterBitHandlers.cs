@@ -206,7 +206,7 @@ namespace Neo.ApplicationFramework.Generated
             // Convert.ToUInt16 takes only 0 to 65535 and throws OverflowException outside that
             // range, so a negative or larger entry leaves this handler before any flag or the
             // register is written. A null value converts to 0 and clears all eight flags.
-            uint typedValue = Convert.ToUInt16((object)Parameter.Value);
+            uint typedValue = Convert.ToUInt16(Parameter.Value);
             // InputValueChanged, Action (Bit Test)
             Globals.Tags.ParameterBit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)
@@ -392,7 +392,7 @@ namespace Neo.ApplicationFramework.Generated
             // Parameter3 or its flags change. Only bits 0 to 7 get flags. For example, 300 sets
             // the flags for bits 2, 3 and 5 (4 + 8 + 32), while bit 8 (256) has no checkbox but
             // stays in typedValue and is written back.
-            uint typedValue = Convert.ToUInt16((object)Parameter3.Value);
+            uint typedValue = Convert.ToUInt16(Parameter3.Value);
             // InputValueChanged, Action (Bit Test)
             Globals.Tags.Parameter3Bit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)
@@ -578,7 +578,7 @@ namespace Neo.ApplicationFramework.Generated
             // Same range rule as for the other two registers: an entry outside 0 to 65535 throws
             // here, before Parameter5 or its flags change. Bits 8 to 15 get no flag but are kept
             // in typedValue and written back to Parameter5.
-            uint typedValue = Convert.ToUInt16((object)Parameter5.Value);
+            uint typedValue = Convert.ToUInt16(Parameter5.Value);
             // InputValueChanged, Action (Bit Test)
             Globals.Tags.Parameter5Bit0.Value = !((typedValue & 1) == 0);
             // InputValueChanged, Action (Bit Test)

@@ -146,7 +146,7 @@ namespace Neo .ApplicationFramework .Generated {
             // Reads the field control, not the tag. Convert.ToUInt16 throws for values above
             // 65535, for negative values, or for non-numeric text, and nothing here catches that.
             // A null value converts to 0, which clears all eight flags.
-            uint typedValue = System.Convert.ToUInt16((object)Parameter.Value);
+            uint typedValue = System.Convert.ToUInt16(Parameter.Value);
             // Only bits 0–7 are mirrored into flags. Bits 8–15 stay in the word with no checkbox.
             // For example, 0x1A5 (421) sets flags 0, 2, 5 and 7 and keeps bit 8 only in the word.
             Globals.Tags.ParameterBit0!.Value = (typedValue & 0x01u) != 0u;
@@ -280,7 +280,7 @@ namespace Neo .ApplicationFramework .Generated {
         {
             // The same Convert.ToUInt16 limits apply: values above 65535, negative values or
             // non-numeric text throw, and null gives 0.
-            uint typedValue = System.Convert.ToUInt16((object)Parameter3.Value);
+            uint typedValue = System.Convert.ToUInt16(Parameter3.Value);
             Globals.Tags.Parameter3Bit0!.Value = (typedValue & 0x01u) != 0u;
             Globals.Tags.Parameter3Bit1!.Value = (typedValue & 0x02u) != 0u;
             Globals.Tags.Parameter3Bit2!.Value = (typedValue & 0x04u) != 0u;
@@ -409,7 +409,7 @@ namespace Neo .ApplicationFramework .Generated {
         {
             // The same Convert.ToUInt16 limits apply. Bits 8–15 of the value are kept in the word
             // with no flag.
-            uint typedValue = System.Convert.ToUInt16((object)Parameter5.Value);
+            uint typedValue = System.Convert.ToUInt16(Parameter5.Value);
             Globals.Tags.Parameter5Bit0!.Value = (typedValue & 0x01u) != 0u;
             Globals.Tags.Parameter5Bit1!.Value = (typedValue & 0x02u) != 0u;
             Globals.Tags.Parameter5Bit2!.Value = (typedValue & 0x04u) != 0u;
