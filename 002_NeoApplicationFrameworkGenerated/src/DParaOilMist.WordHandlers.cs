@@ -17,7 +17,7 @@ namespace Neo.ApplicationFramework.Generated
         private void Wort1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint lValue = Convert.ToUInt32(this.Wort1.Value);
-            uint lSecondwort = (lValue & 0x0000ffff);
+            uint lDelayInTenths = (lValue & 0x0000ffff);
             
             // The high word holds the parameter flags. Only bits 0 to 7 are exposed as separate
             // tags.
@@ -34,20 +34,20 @@ namespace Neo.ApplicationFramework.Generated
             
             // The low word is a signed 16-bit two's-complement delay in tenths of a second. 0x0032
             // gives 5.0 s, and 0xFFF6 gives -(0x10000 - 0xFFF6) * 0.1 = -1.0 s.
-            if(lSecondwort < (0x1 << 15))
+            if(lDelayInTenths < (0x1 << 15))
             {
-                Delay1.Value = lSecondwort*0.1;
+                Delay1.Value = lDelayInTenths*0.1;
             }
             else
             {
-                Delay1.Value = -(0x10000 - lSecondwort) * 0.1;
+                Delay1.Value = -(0x10000 - lDelayInTenths) * 0.1;
             }
         }
 
         private void Wort2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint lValue = Convert.ToUInt32(this.Wort2.Value);
-            uint lSecondwort = (lValue & 0x0000ffff);
+            uint lDelayInTenths = (lValue & 0x0000ffff);
             
             Globals.Tags.Parameter3.Value = (lValue & 0xffff0000) >> 16;
 
@@ -60,20 +60,20 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.Parameter3Bit6.Value =   !((Globals.Tags.Parameter3.Value & 0x40) == 0);
             Globals.Tags.Parameter3Bit7.Value =   !((Globals.Tags.Parameter3.Value & 0x80) == 0);
             
-            if(lSecondwort < (0x1 << 15))
+            if(lDelayInTenths < (0x1 << 15))
             {
-                Delay2.Value = lSecondwort*0.1;
+                Delay2.Value = lDelayInTenths*0.1;
             }
             else
             {
-                Delay2.Value = -(0x10000 - lSecondwort) * 0.1;
+                Delay2.Value = -(0x10000 - lDelayInTenths) * 0.1;
             }
         }
 
         private void Wort3_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint lValue = Convert.ToUInt32(this.Wort3.Value);
-            uint lSecondwort = (lValue & 0x0000ffff);
+            uint lDelayInTenths = (lValue & 0x0000ffff);
             
             Globals.Tags.Parameter5.Value = (lValue & 0xffff0000) >> 16;
 
@@ -86,13 +86,13 @@ namespace Neo.ApplicationFramework.Generated
             Globals.Tags.Parameter5Bit6.Value =   !((Globals.Tags.Parameter5.Value & 0x40) == 0);
             Globals.Tags.Parameter5Bit7.Value =   !((Globals.Tags.Parameter5.Value & 0x80) == 0);
             
-            if(lSecondwort < (0x1 << 15))
+            if(lDelayInTenths < (0x1 << 15))
             {
-                Delay3.Value = lSecondwort*0.1;
+                Delay3.Value = lDelayInTenths*0.1;
             }
             else
             {
-                Delay3.Value = -(0x10000 - lSecondwort) * 0.1;
+                Delay3.Value = -(0x10000 - lDelayInTenths) * 0.1;
             }
         }
 
@@ -101,54 +101,54 @@ namespace Neo.ApplicationFramework.Generated
 
             uint lValue = Convert.ToUInt32(this.Wort1.Value);
             double lDelayInSeconds = Convert.ToDouble(this.Delay1.Value);
-            uint lDelayInms = 0;
+            uint lDelayInTenths = 0;
             if(lDelayInSeconds < 0)
             {
                 // Encodes a negative delay as 16-bit two's complement in tenths of a second. The
                 // int cast truncates toward zero, so -1.55 s gives -15 and then 0x10000 - 15 =
                 // 0xFFF1.
-                lDelayInms = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
+                lDelayInTenths = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
             }
             else
             {
-                lDelayInms = (uint)(10 * lDelayInSeconds);
+                lDelayInTenths = (uint)(10 * lDelayInSeconds);
             }
             // Only the low word is replaced. The high word from Wort1 is carried over, so entering
             // a delay keeps the parameter flags. The & 0xffff keeps the delay from spilling into
             // them.
-            Globals.Tags.dpm0026.Value = (lDelayInms & 0xffff) + (lValue & 0xffff0000) ;
+            Globals.Tags.dpm0026.Value = (lDelayInTenths & 0xffff) + (lValue & 0xffff0000) ;
         }
 
         private void Delay2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint lValue = Convert.ToUInt32(this.Wort2.Value);
             double lDelayInSeconds = Convert.ToDouble(this.Delay2.Value);
-            uint lDelayInms = 0;
+            uint lDelayInTenths = 0;
             if(lDelayInSeconds < 0)
             {
-                lDelayInms = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
+                lDelayInTenths = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
             }
             else
             {
-                lDelayInms = (uint)(10 * lDelayInSeconds);
+                lDelayInTenths = (uint)(10 * lDelayInSeconds);
             }
-            Globals.Tags.dpm0027.Value = (lDelayInms & 0xffff) + (lValue & 0xffff0000) ;
+            Globals.Tags.dpm0027.Value = (lDelayInTenths & 0xffff) + (lValue & 0xffff0000) ;
         }
 
         private void Delay3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             uint lValue = Convert.ToUInt32(this.Wort3.Value);
             double lDelayInSeconds = Convert.ToDouble(this.Delay3.Value);
-            uint lDelayInms = 0;
+            uint lDelayInTenths = 0;
             if(lDelayInSeconds < 0)
             {
-                lDelayInms = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
+                lDelayInTenths = (uint)(0x10000 + (int)(10 * lDelayInSeconds));
             }
             else
             {
-                lDelayInms = (uint)(10 * lDelayInSeconds);
+                lDelayInTenths = (uint)(10 * lDelayInSeconds);
             }
-            Globals.Tags.dpm0028.Value = (lDelayInms & 0xffff) + (lValue & 0xffff0000) ;
+            Globals.Tags.dpm0028.Value = (lDelayInTenths & 0xffff) + (lValue & 0xffff0000) ;
         }
 
         /// <summary>
@@ -204,10 +204,10 @@ namespace Neo.ApplicationFramework.Generated
 
         private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint lRemDelay1 = Convert.ToUInt32(this.RemainingDelay2.Value);
+            uint lRemDelay2 = Convert.ToUInt32(this.RemainingDelay2.Value);
 
             // Only the high half is read, which feeds Countdown3.
-            this.Countdown3.Value = 0.1 * ((lRemDelay1 & 0xffff0000)>>16);
+            this.Countdown3.Value = 0.1 * ((lRemDelay2 & 0xffff0000)>>16);
         }
     }
 }
