@@ -88,7 +88,7 @@ namespace Neo.ApplicationFramework.Generated
         private void Delay2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Wert nach Touchpaneleingabe in Zeit in DPM-Werteformat umwandeln
-            uint wort2Low = Convert.ToUInt32(this.Wort2.Value);
+            uint wort2 = Convert.ToUInt32(this.Wort2.Value);
             double delayInput = Convert.ToDouble(this.Delay2.Value);
             uint delayBinary = 0;
 
@@ -106,13 +106,13 @@ namespace Neo.ApplicationFramework.Generated
 
             // Only the low half is replaced by the delay. The high half, which holds the parameter
             // bits, is taken from the current Wort2 so they are written back unchanged.
-            Globals.Tags.dpm0039.Value = (delayBinary & 0xFFFF) + (wort2Low & 0xFFFF0000);
+            Globals.Tags.dpm0039.Value = (delayBinary & 0xFFFF) + (wort2 & 0xFFFF0000);
         }
 
         private void Delay3_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             // Wert nach Touchpaneleingabe in Zeit in DPM-Werteformat umwandeln
-            uint wort3Low = Convert.ToUInt32(this.Wort3.Value);
+            uint wort3 = Convert.ToUInt32(this.Wort3.Value);
             double delayInput = Convert.ToDouble(this.Delay3.Value);
             uint delayBinary = 0;
 
@@ -127,7 +127,7 @@ namespace Neo.ApplicationFramework.Generated
 
             // Only the low half is replaced by the delay. The high half, which holds the parameter
             // bits, is taken from the current Wort3 so they are written back unchanged.
-            Globals.Tags.dpm0040.Value = (delayBinary & 0xFFFF) + (wort3Low & 0xFFFF0000);
+            Globals.Tags.dpm0040.Value = (delayBinary & 0xFFFF) + (wort3 & 0xFFFF0000);
         }
 
         private void AlStatus1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -156,42 +156,42 @@ namespace Neo.ApplicationFramework.Generated
 
         private void RefreshBitValues1()
         {
-            uint wort1Low = Convert.ToUInt32(this.Wort1.Value);
+            uint wort1 = Convert.ToUInt32(this.Wort1.Value);
 
             // Zusammenfügung der untergeordneten Tags in einem übergeordneten Tag
-            Globals.Tags.dpm0038.Value = (((uint)Globals.Tags.Parameter.Value & 65535) << 16) + (wort1Low & 65535);
+            Globals.Tags.dpm0038.Value = (((uint)Globals.Tags.Parameter.Value & 65535) << 16) + (wort1 & 65535);
         }
 
         private void RefreshBitValues3()
         {
-            uint wort2Low = Convert.ToUInt32(this.Wort2.Value);
+            uint wort2 = Convert.ToUInt32(this.Wort2.Value);
 
             // Zusammenfügung der untergeordneten Tags in einem übergeordneten Tag
-            Globals.Tags.dpm0039.Value = (((uint)Globals.Tags.Parameter3.Value & 65535) << 16) + (wort2Low & 65535);
+            Globals.Tags.dpm0039.Value = (((uint)Globals.Tags.Parameter3.Value & 65535) << 16) + (wort2 & 65535);
         }
 
         private void RefreshBitValues5()
         {
-            uint wort3Low = Convert.ToUInt32(this.Wort3.Value);
+            uint wort3 = Convert.ToUInt32(this.Wort3.Value);
 
             // Zusammenfügung der untergeordneten Tags in einem übergeordneten Tag
-            Globals.Tags.dpm0040.Value = (((uint)Globals.Tags.Parameter5.Value & 65535) << 16) + (wort3Low & 65535);
+            Globals.Tags.dpm0040.Value = (((uint)Globals.Tags.Parameter5.Value & 65535) << 16) + (wort3 & 65535);
         }
 
         private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint wort1high = Convert.ToUInt32(this.RemainingDelay1.Value);
+            uint remainingDelay1 = Convert.ToUInt32(this.RemainingDelay1.Value);
 
             // Wert nach Ausgabe in Zeit umwandeln
-            this.Countdown2.Value = 0.1 * (wort1high & 65535);
+            this.Countdown2.Value = 0.1 * (remainingDelay1 & 65535);
         }
 
         private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint wort2high = Convert.ToUInt32(this.RemainingDelay2.Value);
+            uint remainingDelay2 = Convert.ToUInt32(this.RemainingDelay2.Value);
 
             // Wert nach Ausgabe in Zeit umwandeln
-            this.Countdown3.Value = 0.1 * ((wort2high & 0xFFFF0000) >> 16);
+            this.Countdown3.Value = 0.1 * ((remainingDelay2 & 0xFFFF0000) >> 16);
         }
     }
 }
