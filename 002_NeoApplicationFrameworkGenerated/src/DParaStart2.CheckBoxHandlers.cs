@@ -119,20 +119,20 @@ namespace Neo.ApplicationFramework.Generated {
 			// Convert.ToUInt16 throws OverflowException for values below 0 or above 65535.
 			// Out-of-range input therefore stops the handler before any bit tag or the word is
 			// written.
-			uint inpParameter1 = Convert.ToUInt16(Parameter.Value);
+			uint typedValue = Convert.ToUInt16(Parameter.Value);
 			// Only bits 0 to 7 have a checkbox. For example, 300 sets bits 2, 3 and 5 (4 + 8 +
 			// 32), while its bit 8 (256) stays in the word with no checkbox showing it.
-			Globals.Tags.ParameterBit0.Value = !((inpParameter1 & 1) == 0);
-			Globals.Tags.ParameterBit1.Value = !((inpParameter1 & 2) == 0);
-			Globals.Tags.ParameterBit2.Value = !((inpParameter1 & 4) == 0);
-			Globals.Tags.ParameterBit3.Value = !((inpParameter1 & 8) == 0);
-			Globals.Tags.ParameterBit4.Value = !((inpParameter1 & 16) == 0);
-			Globals.Tags.ParameterBit5.Value = !((inpParameter1 & 32) == 0);
-			Globals.Tags.ParameterBit6.Value = !((inpParameter1 & 64) == 0);
-			Globals.Tags.ParameterBit7.Value = !((inpParameter1 & 128) == 0);
+			Globals.Tags.ParameterBit0.Value = !((typedValue & 1) == 0);
+			Globals.Tags.ParameterBit1.Value = !((typedValue & 2) == 0);
+			Globals.Tags.ParameterBit2.Value = !((typedValue & 4) == 0);
+			Globals.Tags.ParameterBit3.Value = !((typedValue & 8) == 0);
+			Globals.Tags.ParameterBit4.Value = !((typedValue & 16) == 0);
+			Globals.Tags.ParameterBit5.Value = !((typedValue & 32) == 0);
+			Globals.Tags.ParameterBit6.Value = !((typedValue & 64) == 0);
+			Globals.Tags.ParameterBit7.Value = !((typedValue & 128) == 0);
 			// The word is written back after the bit tags, so both views hold the same converted
 			// value before the refresh runs.
-			Globals.Tags.Parameter.Value = inpParameter1;
+			Globals.Tags.Parameter.Value = typedValue;
 			RefreshBitValues1();
 		}
 		
@@ -221,16 +221,16 @@ namespace Neo.ApplicationFramework.Generated {
 		private void Parameter3_InputValueChanged(object sender, ValueChangedEventArgs e) {
 			// Parameter3 gets the same conversion, range limit and bit split as Parameter. Input
 			// outside 0 to 65535 throws before any Parameter3 tag changes.
-			uint inpParameter31 = Convert.ToUInt16(Parameter3.Value);
-			Globals.Tags.Parameter3Bit0.Value = !((inpParameter31 & 1) == 0);
-			Globals.Tags.Parameter3Bit1.Value = !((inpParameter31 & 2) == 0);
-			Globals.Tags.Parameter3Bit2.Value = !((inpParameter31 & 4) == 0);
-			Globals.Tags.Parameter3Bit3.Value = !((inpParameter31 & 8) == 0);
-			Globals.Tags.Parameter3Bit4.Value = !((inpParameter31 & 16) == 0);
-			Globals.Tags.Parameter3Bit5.Value = !((inpParameter31 & 32) == 0);
-			Globals.Tags.Parameter3Bit6.Value = !((inpParameter31 & 64) == 0);
-			Globals.Tags.Parameter3Bit7.Value = !((inpParameter31 & 128) == 0);
-			Globals.Tags.Parameter3.Value = inpParameter31;
+			uint typedValue = Convert.ToUInt16(Parameter3.Value);
+			Globals.Tags.Parameter3Bit0.Value = !((typedValue & 1) == 0);
+			Globals.Tags.Parameter3Bit1.Value = !((typedValue & 2) == 0);
+			Globals.Tags.Parameter3Bit2.Value = !((typedValue & 4) == 0);
+			Globals.Tags.Parameter3Bit3.Value = !((typedValue & 8) == 0);
+			Globals.Tags.Parameter3Bit4.Value = !((typedValue & 16) == 0);
+			Globals.Tags.Parameter3Bit5.Value = !((typedValue & 32) == 0);
+			Globals.Tags.Parameter3Bit6.Value = !((typedValue & 64) == 0);
+			Globals.Tags.Parameter3Bit7.Value = !((typedValue & 128) == 0);
+			Globals.Tags.Parameter3.Value = typedValue;
 			RefreshBitValues3();
 		}
 		
@@ -319,16 +319,16 @@ namespace Neo.ApplicationFramework.Generated {
 		private void Parameter5_InputValueChanged(object sender, ValueChangedEventArgs e) {
 			// Parameter5 gets the same conversion, range limit and bit split as Parameter. Bits 8
 			// to 15 stay in the word but have no checkbox.
-			uint inpParameter51 = Convert.ToUInt16(Parameter5.Value);
-			Globals.Tags.Parameter5Bit0.Value = !((inpParameter51 & 1) == 0);
-			Globals.Tags.Parameter5Bit1.Value = !((inpParameter51 & 2) == 0);
-			Globals.Tags.Parameter5Bit2.Value = !((inpParameter51 & 4) == 0);
-			Globals.Tags.Parameter5Bit3.Value = !((inpParameter51 & 8) == 0);
-			Globals.Tags.Parameter5Bit4.Value = !((inpParameter51 & 16) == 0);
-			Globals.Tags.Parameter5Bit5.Value = !((inpParameter51 & 32) == 0);
-			Globals.Tags.Parameter5Bit6.Value = !((inpParameter51 & 64) == 0);
-			Globals.Tags.Parameter5Bit7.Value = !((inpParameter51 & 128) == 0);
-			Globals.Tags.Parameter5.Value = inpParameter51;
+			uint typedValue = Convert.ToUInt16(Parameter5.Value);
+			Globals.Tags.Parameter5Bit0.Value = !((typedValue & 1) == 0);
+			Globals.Tags.Parameter5Bit1.Value = !((typedValue & 2) == 0);
+			Globals.Tags.Parameter5Bit2.Value = !((typedValue & 4) == 0);
+			Globals.Tags.Parameter5Bit3.Value = !((typedValue & 8) == 0);
+			Globals.Tags.Parameter5Bit4.Value = !((typedValue & 16) == 0);
+			Globals.Tags.Parameter5Bit5.Value = !((typedValue & 32) == 0);
+			Globals.Tags.Parameter5Bit6.Value = !((typedValue & 64) == 0);
+			Globals.Tags.Parameter5Bit7.Value = !((typedValue & 128) == 0);
+			Globals.Tags.Parameter5.Value = typedValue;
 			RefreshBitValues5();
 		}
 	}
