@@ -89,17 +89,17 @@ namespace Neo.ApplicationFramework.Generated
 			// half. The + acts as OR because the halves never overlap. Parameter is masked to 16
 			// bits so larger values cannot spill past bit 31. Example: Parameter 0x1234 and Wort1
 			// 0xABCD5678 give 0x12345678.
-			Globals.Tags.dpm0035.Value = ((((UInt32)((UInt32)Globals.Tags.Parameter.Value & 0x0000ffff)) << 16) + (value & 0x0000ffff));
+			Globals.Tags.dpm0035.Value = ((((UInt32)Globals.Tags.Parameter.Value & 0x0000ffff) << 16) + (value & 0x0000ffff));
 		}
 		private void RefreshBitValues3()
 		{
 			UInt32 value = System.Convert.ToUInt32(this.Wort2.Value);
-			Globals.Tags.dpm0036.Value = ((((UInt32)((UInt32)Globals.Tags.Parameter3.Value & 0x0000ffff)) << 16) + (value & 0x0000ffff));
+			Globals.Tags.dpm0036.Value = ((((UInt32)Globals.Tags.Parameter3.Value & 0x0000ffff) << 16) + (value & 0x0000ffff));
 		}
 		private void RefreshBitValues5()
 		{
 			UInt32 value = System.Convert.ToUInt32(this.Wort3.Value);
-			Globals.Tags.dpm0037.Value = ((((UInt32)((UInt32)Globals.Tags.Parameter5.Value & 0x0000ffff)) << 16) + (value & 0x0000ffff));
+			Globals.Tags.dpm0037.Value = ((((UInt32)Globals.Tags.Parameter5.Value & 0x0000ffff) << 16) + (value & 0x0000ffff));
 		}
 	}
 }
