@@ -226,18 +226,18 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Unlike the delay words, the remaining time is treated as unsigned, so no sign
             // correction is made. For example, 0x0032 = 50 gives 5.0.
-            uint statusValue = System.Convert.ToUInt32(RemainingDelay1.Value);
+            uint remainingDelayValue = System.Convert.ToUInt32(RemainingDelay1.Value);
             // Restzeit aus Statuswort isolieren (00 - 7FFF)
-            Countdown1.Value = (0.1 * (statusValue & 0xFFFF));
+            Countdown1.Value = (0.1 * (remainingDelayValue & 0xFFFF));
         }
         private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) 
         {
             // This word packs two countdowns. The upper half goes to Countdown2 and the lower half
             // to Countdown3, each counted in tenths.
-            uint statusValue = System.Convert.ToUInt32(RemainingDelay2.Value);
+            uint remainingDelayValue = System.Convert.ToUInt32(RemainingDelay2.Value);
             // Restzeit aus Statuswort isolieren (0 - 65535)
-            Countdown2.Value = (0.1 * ((statusValue & 0xFFFF0000) >> 16));
-            Countdown3.Value = (0.1 * (statusValue & 0xFFFF));
+            Countdown2.Value = (0.1 * ((remainingDelayValue & 0xFFFF0000) >> 16));
+            Countdown3.Value = (0.1 * (remainingDelayValue & 0xFFFF));
         }
         #endregion
         #endregion
