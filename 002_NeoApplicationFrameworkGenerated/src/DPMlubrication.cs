@@ -1426,30 +1426,30 @@ namespace Neo.ApplicationFramework.Generated
         private void DDW66_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW66.Value);
-            // Despite its name, val_L holds the upper 16 bits, which drive StopPulse. val_H holds
-            // the lower 16 bits, which drive EmStopPulse. For example, 0x00320014 gives StopPulse
+            // val_H holds the upper 16 bits, which drive StopPulse. val_L holds the lower 16 bits,
+            // which drive EmStopPulse. For example, 0x00320014 gives StopPulse
             // 5.0 s and EmStopPulse 2.0 s.
-            UInt32 val_L = (val & 0xFFFF0000) >> 16;
-            UInt32 val_H = (val & 0x0000FFFF);
+            UInt32 val_H = (val & 0xFFFF0000) >> 16;
+            UInt32 val_L = (val & 0x0000FFFF);
 
-            if (val_L >= 32768)
+            if (val_H >= 32768)
             {
-                this.StopPulse.Value = -0.1 * (65536 - val_L);
+                this.StopPulse.Value = -0.1 * (65536 - val_H);
             }
             else
             {
-                this.StopPulse.Value = 0.1 * val_L;
+                this.StopPulse.Value = 0.1 * val_H;
             }
 
             // This uses the same two's-complement rule as the upper half: 0xFFF6 (65526) gives
             // -1.0 s.
-            if (val_H >= 32768)
+            if (val_L >= 32768)
             {
-                this.EmStopPulse.Value = -0.1 * (65536 - val_H);
+                this.EmStopPulse.Value = -0.1 * (65536 - val_L);
             }
             else
             {
-                this.EmStopPulse.Value = 0.1 * val_H;
+                this.EmStopPulse.Value = 0.1 * val_L;
             }
         }
 
@@ -1458,21 +1458,21 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 val = Convert.ToUInt32(DDW68.Value);
             // The upper half of dpm0068 is the alarm-suppression time in tenths of a second. The
             // lower 16 bits are the lubrication mode.
-            UInt32 val_L = (val & 0xFFFF0000) >> 16;
-            UInt32 val_H = (val & 0x0000FFFF);
+            UInt32 val_H = (val & 0xFFFF0000) >> 16;
+            UInt32 val_L = (val & 0x0000FFFF);
 
-            if (val_L >= 32768)
+            if (val_H >= 32768)
             {
-                this.AlarmSup.Value = -0.1 * (65536 - val_L);
+                this.AlarmSup.Value = -0.1 * (65536 - val_H);
             }
             else
             {
-                this.AlarmSup.Value = 0.1 * val_L;
+                this.AlarmSup.Value = 0.1 * val_H;
             }
 
             // The whole lower 16 bits are copied to LubricationMode. That tag is bound two-way to
             // both LubModeSel and LubMode, so a register update also moves the picker.
-            Globals.Tags.LubricationMode.Value = val_H;
+            Globals.Tags.LubricationMode.Value = val_L;
         }
 
         private void DDW69_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
@@ -1497,25 +1497,25 @@ namespace Neo.ApplicationFramework.Generated
             UInt32 val = Convert.ToUInt32(DDW70.Value);
             // In dpm0070 the upper 16 bits are LubPulse and the lower 16 bits are LubDelay, both
             // signed tenths of a second.
-            UInt32 val_L = (val & 0xFFFF0000) >> 16;
-            UInt32 val_H = (val & 0x0000FFFF);
-
-            if (val_L >= 32768)
-            {
-                this.LubPulse.Value = -0.1 * (65536 - val_L);
-            }
-            else
-            {
-                this.LubPulse.Value = 0.1 * val_L;
-            }
+            UInt32 val_H = (val & 0xFFFF0000) >> 16;
+            UInt32 val_L = (val & 0x0000FFFF);
 
             if (val_H >= 32768)
             {
-                this.LubDelay.Value = -0.1 * (65536 - val_H);
+                this.LubPulse.Value = -0.1 * (65536 - val_H);
             }
             else
             {
-                this.LubDelay.Value = 0.1 * val_H;
+                this.LubPulse.Value = 0.1 * val_H;
+            }
+
+            if (val_L >= 32768)
+            {
+                this.LubDelay.Value = -0.1 * (65536 - val_L);
+            }
+            else
+            {
+                this.LubDelay.Value = 0.1 * val_L;
             }
         }
 
