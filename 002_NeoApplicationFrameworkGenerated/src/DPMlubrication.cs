@@ -1524,129 +1524,129 @@ namespace Neo.ApplicationFramework.Generated
             // The preserved half comes from the DDW65 control, not the tag, so it is only as
             // current as that control's binding.
             UInt32 val = Convert.ToUInt32(DDW65.Value);
-            double val_H = Convert.ToDouble(FuelLim.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(FuelLim.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
                 // This encodes the inverse of the decoder. Negative seconds become 65536 minus
                 // tenths, so -1.5 s becomes 65521 (0xFFF1). Math.Round rounds to the nearest
                 // tenth, with midpoints to even.
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
                 // 12.5 s becomes 125. A round trip through the decoder only holds for -3276.8 to
                 // 3276.7 s. Larger positive inputs such as 4000.0 s encode as 40000, which reads
                 // back as -2553.6 s.
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // This is a read-modify-write of the register. The upper half is taken from DDW65's
             // current value and the new low half is masked to 16 bits. An input that rounds to
             // 65536 or more (6553.6 s) therefore wraps and never spills into the upper half.
-            Globals.Tags.dpm0065.Value = (val & 0xFFFF0000) + (val_D & 0x0000FFFF);
+            Globals.Tags.dpm0065.Value = (val & 0xFFFF0000) + (delayTenths & 0x0000FFFF);
         }
 
         private void StopPulse_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW66.Value);
-            double val_H = Convert.ToDouble(StopPulse.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(StopPulse.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // StopPulse owns the upper 16 bits of dpm0066. The lower half, EmStopPulse, is kept
             // from DDW66. Writing 5.0 s over 0x00000014 gives 0x00320014.
-            Globals.Tags.dpm0066.Value = (val & 0x0000FFFF) + ((val_D & 0x0000FFFF) << 16);
+            Globals.Tags.dpm0066.Value = (val & 0x0000FFFF) + ((delayTenths & 0x0000FFFF) << 16);
         }
 
         private void EmStopPulse_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW66.Value);
-            double val_H = Convert.ToDouble(EmStopPulse.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(EmStopPulse.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // EmStopPulse owns the lower 16 bits of dpm0066 and keeps the upper half, StopPulse.
             // The two handlers must keep complementary masks, or one edit would erase the other
             // value.
-            Globals.Tags.dpm0066.Value = (val & 0xFFFF0000) + (val_D & 0x0000FFFF);
+            Globals.Tags.dpm0066.Value = (val & 0xFFFF0000) + (delayTenths & 0x0000FFFF);
         }
 
         private void LubPause_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW69.Value);
-            double val_H = Convert.ToDouble(LubPause.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(LubPause.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // LubPause replaces only the low half of dpm0069. The upper half is carried over from
             // DDW69.
-            Globals.Tags.dpm0069.Value = (val & 0xFFFF0000) + (val_D & 0x0000FFFF);
+            Globals.Tags.dpm0069.Value = (val & 0xFFFF0000) + (delayTenths & 0x0000FFFF);
         }
 
         private void LubPulse_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW70.Value);
-            double val_H = Convert.ToDouble(LubPulse.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(LubPulse.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // LubPulse goes into the upper half of dpm0070, and LubDelay in the lower half is
             // preserved.
-            Globals.Tags.dpm0070.Value = (val & 0x0000FFFF) + ((val_D & 0x0000FFFF) << 16);
+            Globals.Tags.dpm0070.Value = (val & 0x0000FFFF) + ((delayTenths & 0x0000FFFF) << 16);
         }
 
         private void LubDelay_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW70.Value);
-            double val_H = Convert.ToDouble(LubDelay.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(LubDelay.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // LubDelay goes into the lower half of dpm0070, and LubPulse in the upper half is
             // preserved.
-            Globals.Tags.dpm0070.Value = (val & 0xFFFF0000) + (val_D & 0x0000FFFF);
+            Globals.Tags.dpm0070.Value = (val & 0xFFFF0000) + (delayTenths & 0x0000FFFF);
         }
 
         /// <summary>
@@ -1665,21 +1665,21 @@ namespace Neo.ApplicationFramework.Generated
         private void AlarmSup_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
             UInt32 val = Convert.ToUInt32(DDW68.Value);
-            double val_H = Convert.ToDouble(AlarmSup.Value);
-            UInt32 val_D;
+            double delaySeconds = Convert.ToDouble(AlarmSup.Value);
+            UInt32 delayTenths;
 
-            if (val_H < 0)
+            if (delaySeconds < 0)
             {
-                val_D = (UInt32)(65536 + (int)Math.Round(10 * val_H));
+                delayTenths = (UInt32)(65536 + (int)Math.Round(10 * delaySeconds));
             }
             else
             {
-                val_D = (UInt32)Math.Round(10 * val_H);
+                delayTenths = (UInt32)Math.Round(10 * delaySeconds);
             }
 
             // AlarmSup writes the upper half of dpm0068 and keeps the lower 16 bits, where the
             // lubrication mode lives.
-            Globals.Tags.dpm0068.Value = (val & 0x0000FFFF) + ((val_D & 0x0000FFFF) << 16);
+            Globals.Tags.dpm0068.Value = (val & 0x0000FFFF) + ((delayTenths & 0x0000FFFF) << 16);
         }
     }
 }
