@@ -47,28 +47,28 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponentPart4()
         {
-            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF co = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper cp = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cq = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper cr = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cs = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper ct = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cu = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver cv = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cw = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cx = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cy = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cz = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval da = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval db = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval dc = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval dd = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval de = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval df = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button4TextMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button1SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button1TextMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button5SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button5TextMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button6SymbolMapper = new Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button6TextMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver alarmTextGroupResolver = new Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3BlackInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3GreenInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3RedInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF alarmText3TextMapper = new Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval delay3RedInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval delay3WhiteInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown1BlueInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown1RedInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown2BlueInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+            Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown2RedInterval = new Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
 
-            co.DefaultValue = "Menu";
+            button4TextMapper.DefaultValue = "Menu";
 
-            this.m_Button4.TextIntervalMapper = co;
+            this.m_Button4.TextIntervalMapper = button4TextMapper;
             this.m_Button4.TextValue = 0;
 
             this.m_Button4.TextWidth = 143;
@@ -103,14 +103,14 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button1.ScreenOwnerName = "DParaValves";
             this.m_Button1.StyleName = "Chrome";
             this.m_Button1.SymbolHeight = 48;
-            this.m_Button1.SymbolIntervalMapper = cp;
+            this.m_Button1.SymbolIntervalMapper = button1SymbolMapper;
             this.m_Button1.SymbolName = "go-home-4";
             this.m_Button1.SymbolWidth = 48;
             this.m_Button1.TextHeight = 12;
 
-            cq.DefaultValue = "";
+            button1TextMapper.DefaultValue = "";
 
-            this.m_Button1.TextIntervalMapper = cq;
+            this.m_Button1.TextIntervalMapper = button1TextMapper;
             this.m_Button1.TextValue = 0;
             this.m_Button1.TextWidth = 48;
 
@@ -132,14 +132,14 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button5.ScreenOwnerName = "DParaValves";
             this.m_Button5.StyleName = "Chrome";
             this.m_Button5.SymbolHeight = 48;
-            this.m_Button5.SymbolIntervalMapper = cr;
+            this.m_Button5.SymbolIntervalMapper = button5SymbolMapper;
             this.m_Button5.SymbolName = "dialog-question-2 (2)";
             this.m_Button5.SymbolWidth = 48;
             this.m_Button5.TextHeight = 12;
 
-            cs.DefaultValue = "";
+            button5TextMapper.DefaultValue = "";
 
-            this.m_Button5.TextIntervalMapper = cs;
+            this.m_Button5.TextIntervalMapper = button5TextMapper;
             this.m_Button5.TextValue = 0;
             this.m_Button5.TextWidth = 48;
 
@@ -159,12 +159,12 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Button6.Left = 79;
             this.m_Button6.Name = "m_Button6";
             this.m_Button6.ScreenOwnerName = "DParaValves";
-            this.m_Button6.SymbolIntervalMapper = ct;
+            this.m_Button6.SymbolIntervalMapper = button6SymbolMapper;
             this.m_Button6.TextHeight = 12;
 
-            cu.DefaultValue = "";
+            button6TextMapper.DefaultValue = "";
 
-            this.m_Button6.TextIntervalMapper = cu;
+            this.m_Button6.TextIntervalMapper = button6TextMapper;
             this.m_Button6.TextValue = 0;
             this.m_Button6.TextWidth = 140;
 
@@ -198,23 +198,23 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Alarmtext3.BlinkDynamicsValue = false;
 
             this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "DPMalarmText";
-            this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = cv;
+            this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = alarmTextGroupResolver;
 
             this.brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.Black);
 
-            cw.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.Black);
+            alarmText3BlackInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.Black);
 
-            cx.End = 1;
-            cx.Start = 1;
-            cx.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(34, 177, 76));
+            alarmText3GreenInterval.End = 1;
+            alarmText3GreenInterval.Start = 1;
+            alarmText3GreenInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(34, 177, 76));
 
-            cy.End = 23;
-            cy.Start = 2;
-            cy.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
+            alarmText3RedInterval.End = 23;
+            alarmText3RedInterval.Start = 2;
+            alarmText3RedInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
 
-            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cw);
-            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cx);
-            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cy);
+            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3BlackInterval);
+            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3GreenInterval);
+            this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3RedInterval);
             this.m_Alarmtext3.EnabledDynamicsValue = true;
             this.m_Alarmtext3.FontSizePixels = 24;
             this.m_Alarmtext3.Height = 6;
@@ -223,9 +223,9 @@ namespace Neo.ApplicationFramework.Generated
             this.m_Alarmtext3.Name = "m_Alarmtext3";
             this.m_Alarmtext3.ScreenOwnerName = "DParaValves";
 
-            cz.DefaultValue = "";
+            alarmText3TextMapper.DefaultValue = "";
 
-            this.m_Alarmtext3.TextIntervalMapper = cz;
+            this.m_Alarmtext3.TextIntervalMapper = alarmText3TextMapper;
 
             this.m_Alarmtext3.Top = 215;
             this.m_Alarmtext3.VisibleDynamicsValue = true;
@@ -237,14 +237,14 @@ namespace Neo.ApplicationFramework.Generated
 
             this.brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.White);
 
-            da.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
+            delay3RedInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
 
-            db.End = 1;
-            db.Start = 1;
-            db.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.White);
+            delay3WhiteInterval.End = 1;
+            delay3WhiteInterval.Start = 1;
+            delay3WhiteInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.White);
 
-            this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(da);
-            this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(db);
+            this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(delay3RedInterval);
+            this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(delay3WhiteInterval);
             this.m_Delay3.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalWithLeadingZeroes;
             this.m_Delay3.EnabledDynamicsValue = true;
             this.m_Delay3.FontSizePixels = 26;
@@ -347,14 +347,14 @@ namespace Neo.ApplicationFramework.Generated
 
             this.brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
 
-            dc.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
+            countdown1BlueInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
 
-            dd.End = 1;
-            dd.Start = 1;
-            dd.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
+            countdown1RedInterval.End = 1;
+            countdown1RedInterval.Start = 1;
+            countdown1RedInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
 
-            this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(dc);
-            this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(dd);
+            this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(countdown1BlueInterval);
+            this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(countdown1RedInterval);
             this.m_Countdown1.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalWithLeadingZeroes;
             this.m_Countdown1.EnabledDynamicsValue = true;
             this.m_Countdown1.FontSizePixels = 28;
@@ -373,14 +373,14 @@ namespace Neo.ApplicationFramework.Generated
 
             this.brushdynamicsconvertercf33.BrushIntervalMapper.DefaultValue = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
 
-            de.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
+            countdown2BlueInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.LightBlue);
 
-            df.End = 1;
-            df.Start = 1;
-            df.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
+            countdown2RedInterval.End = 1;
+            countdown2RedInterval.Start = 1;
+            countdown2RedInterval.Value = new Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(237, 28, 36));
 
-            this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(de);
-            this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(df);
+            this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(countdown2BlueInterval);
+            this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(countdown2RedInterval);
             this.m_Countdown2.DisplayFormat = Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.DecimalWithLeadingZeroes;
             this.m_Countdown2.EnabledDynamicsValue = true;
             this.m_Countdown2.FontSizePixels = 28;
