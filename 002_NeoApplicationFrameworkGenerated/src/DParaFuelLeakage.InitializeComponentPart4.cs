@@ -7,9 +7,9 @@ namespace Neo.ApplicationFramework.Generated
 		{
             private void InitializeComponentPart4()
             {
-                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cbdc_1 = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-                cbdc_1.DefaultValue = @"Menu";
-                this.m_Button4.TextIntervalMapper = cbdc_1;
+                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button4TextMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+                button4TextMapper.DefaultValue = @"Menu";
+                this.m_Button4.TextIntervalMapper = button4TextMapper;
                 this.m_Button4.TextValue = 0D;
                 this.m_Button4.TextWidth = 143;
                 this.m_Button4.Top = 416;
@@ -41,15 +41,15 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Button1.StyleName = "Chrome";
                 this.m_Button1.SymbolHeight = 48;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper cbmc_1 = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-                this.m_Button1.SymbolIntervalMapper = cbmc_1;
+                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button1SymbolMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+                this.m_Button1.SymbolIntervalMapper = button1SymbolMapper;
                 this.m_Button1.SymbolName = "go-home-4";
                 this.m_Button1.SymbolWidth = 48;
                 this.m_Button1.TextHeight = 12;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cbdc_2 = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-                cbdc_2.DefaultValue = @"";
-                this.m_Button1.TextIntervalMapper = cbdc_2;
+                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button1TextMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+                button1TextMapper.DefaultValue = @"";
+                this.m_Button1.TextIntervalMapper = button1TextMapper;
                 this.m_Button1.TextValue = 0D;
                 this.m_Button1.TextWidth = 48;
                 this.m_Button1.Top = 423;
@@ -70,15 +70,15 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Button5.StyleName = "Chrome";
                 this.m_Button5.SymbolHeight = 48;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper cbmc_2 = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-                this.m_Button5.SymbolIntervalMapper = cbmc_2;
+                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button5SymbolMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+                this.m_Button5.SymbolIntervalMapper = button5SymbolMapper;
                 this.m_Button5.SymbolName = "dialog-question-2 (2)";
                 this.m_Button5.SymbolWidth = 48;
                 this.m_Button5.TextHeight = 12;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cbdc_3 = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-                cbdc_3.DefaultValue = @"";
-                this.m_Button5.TextIntervalMapper = cbdc_3;
+                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button5TextMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+                button5TextMapper.DefaultValue = @"";
+                this.m_Button5.TextIntervalMapper = button5TextMapper;
                 this.m_Button5.TextValue = 0D;
                 this.m_Button5.TextWidth = 48;
                 this.m_Button5.Top = 423;
@@ -97,13 +97,13 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Button6.Name = "m_Button6";
                 this.m_Button6.ScreenOwnerName = "DParaFuelLeakage";
 
-                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper cbmc_3 = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
-                this.m_Button6.SymbolIntervalMapper = cbmc_3;
+                global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper button6SymbolMapper = new global::Neo.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+                this.m_Button6.SymbolIntervalMapper = button6SymbolMapper;
                 this.m_Button6.TextHeight = 12;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cbdc_4 = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-                cbdc_4.DefaultValue = @"";
-                this.m_Button6.TextIntervalMapper = cbdc_4;
+                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF button6TextMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+                button6TextMapper.DefaultValue = @"";
+                this.m_Button6.TextIntervalMapper = button6TextMapper;
                 this.m_Button6.TextValue = 0D;
                 this.m_Button6.TextWidth = 140;
                 this.m_Button6.Top = 420;
@@ -133,26 +133,26 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Parameter5.ZeroFill = true;
                 this.m_Alarmtext3.BlinkDynamicsValue = false;
 
-                global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver cggr_1 = new global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+                global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver alarmTextGroupResolver = new global::Neo.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
                 this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "DPMalarmText";
-                this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = cggr_1;
+                this.messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = alarmTextGroupResolver;
                 this.brushdynamicsconvertercf30.BrushIntervalMapper.DefaultValue = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_1 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_1.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3BlackInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                alarmText3BlackInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.Black, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_2 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_2.End = 1D;
-                cbi_2.Start = 1D;
-                cbi_2.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(34, 177, 76), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3GreenInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                alarmText3GreenInterval.End = 1D;
+                alarmText3GreenInterval.Start = 1D;
+                alarmText3GreenInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(34, 177, 76), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_3 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_3.End = 23D;
-                cbi_3.Start = 2D;
-                cbi_3.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
-                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cbi_1);
-                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cbi_2);
-                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(cbi_3);
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval alarmText3RedInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                alarmText3RedInterval.End = 23D;
+                alarmText3RedInterval.Start = 2D;
+                alarmText3RedInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3BlackInterval);
+                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3GreenInterval);
+                this.brushdynamicsconvertercf30.BrushIntervalMapper.Intervals.Add(alarmText3RedInterval);
                 this.m_Alarmtext3.EnabledDynamicsValue = true;
                 this.m_Alarmtext3.FontSizePixels = 24;
                 this.m_Alarmtext3.Height = 6;
@@ -161,9 +161,9 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Alarmtext3.Name = "m_Alarmtext3";
                 this.m_Alarmtext3.ScreenOwnerName = "DParaFuelLeakage";
 
-                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF cbdc_5 = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
-                cbdc_5.DefaultValue = @"";
-                this.m_Alarmtext3.TextIntervalMapper = cbdc_5;
+                global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF alarmText3TextMapper = new global::Neo.ApplicationFramework.Common.Dynamics.StringIntervalMapperCF();
+                alarmText3TextMapper.DefaultValue = @"";
+                this.m_Alarmtext3.TextIntervalMapper = alarmText3TextMapper;
                 this.m_Alarmtext3.Top = 215;
                 this.m_Alarmtext3.VisibleDynamicsValue = true;
                 this.m_Alarmtext3.Width = 4;
@@ -172,15 +172,15 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Delay3.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.brushdynamicsconvertercf31.BrushIntervalMapper.DefaultValue = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.White, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_4 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_4.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval delay3RedInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                delay3RedInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_5 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_5.End = 1D;
-                cbi_5.Start = 1D;
-                cbi_5.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.White, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
-                this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(cbi_4);
-                this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(cbi_5);
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval delay3WhiteInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                delay3WhiteInterval.End = 1D;
+                delay3WhiteInterval.Start = 1D;
+                delay3WhiteInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.White, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(delay3RedInterval);
+                this.brushdynamicsconvertercf31.BrushIntervalMapper.Intervals.Add(delay3WhiteInterval);
                 this.m_Delay3.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.UnsignedInteger;
                 this.m_Delay3.EnabledDynamicsValue = true;
                 this.m_Delay3.FontSizePixels = 26;
@@ -276,15 +276,15 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Countdown1.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.brushdynamicsconvertercf32.BrushIntervalMapper.DefaultValue = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_6 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_6.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown1BlueInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                countdown1BlueInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_7 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_7.End = 1D;
-                cbi_7.Start = 1D;
-                cbi_7.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
-                this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(cbi_6);
-                this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(cbi_7);
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown1RedInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                countdown1RedInterval.End = 1D;
+                countdown1RedInterval.Start = 1D;
+                countdown1RedInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(countdown1BlueInterval);
+                this.brushdynamicsconvertercf32.BrushIntervalMapper.Intervals.Add(countdown1RedInterval);
                 this.m_Countdown1.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.UnsignedInteger;
                 this.m_Countdown1.EnabledDynamicsValue = true;
                 this.m_Countdown1.FontSizePixels = 28;
@@ -301,15 +301,15 @@ namespace Neo.ApplicationFramework.Generated
                 this.m_Countdown2.BorderThickness = new global::Neo.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.brushdynamicsconvertercf33.BrushIntervalMapper.DefaultValue = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_8 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_8.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown2BlueInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                countdown2BlueInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.LightBlue, global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
 
-                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval cbi_9 = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
-                cbi_9.End = 1D;
-                cbi_9.Start = 1D;
-                cbi_9.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
-                this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(cbi_8);
-                this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(cbi_9);
+                global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval countdown2RedInterval = new global::Neo.ApplicationFramework.Common.Dynamics.BrushCFInterval();
+                countdown2RedInterval.End = 1D;
+                countdown2RedInterval.Start = 1D;
+                countdown2RedInterval.Value = new global::Neo.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(237, 28, 36), global::System.Drawing.Color.Empty, ((global::Neo.ApplicationFramework.Interfaces.FillDirection)(0)));
+                this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(countdown2BlueInterval);
+                this.brushdynamicsconvertercf33.BrushIntervalMapper.Intervals.Add(countdown2RedInterval);
                 this.m_Countdown2.DisplayFormat = global::Neo.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.UnsignedInteger;
                 this.m_Countdown2.EnabledDynamicsValue = true;
                 this.m_Countdown2.FontSizePixels = 28;
