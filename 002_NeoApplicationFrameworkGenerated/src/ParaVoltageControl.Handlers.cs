@@ -32,165 +32,165 @@ namespace Neo.ApplicationFramework.Generated
 	{
 		private void DW8001_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint m = Convert.ToUInt32(this.DW8001.Value);
-            uint i = (m & 0xFFFF0000) >> 16;
-            uint j = (m & 0x0000FFFF);
-            if (i >= 32768)
+            uint parameterWord = Convert.ToUInt32(this.DW8001.Value);
+            uint deadBandTenths = (parameterWord & 0xFFFF0000) >> 16;
+            uint minPulseThousandths = (parameterWord & 0x0000FFFF);
+            if (deadBandTenths >= 32768)
             {
-                Globals.Tags.DeadBandVoltage.Value = -0.1 * (65536 - i);
+                Globals.Tags.DeadBandVoltage.Value = -0.1 * (65536 - deadBandTenths);
             }
             else
             {
-                Globals.Tags.DeadBandVoltage.Value = 0.1 * i;
+                Globals.Tags.DeadBandVoltage.Value = 0.1 * deadBandTenths;
             }
-            if (j >= 32768)
+            if (minPulseThousandths >= 32768)
             {
-                Globals.Tags.MinPulseVoltageControl.Value = -0.001 * (65536 - j);
+                Globals.Tags.MinPulseVoltageControl.Value = -0.001 * (65536 - minPulseThousandths);
             }
             else
             {
-                Globals.Tags.MinPulseVoltageControl.Value = 0.001 * j;
+                Globals.Tags.MinPulseVoltageControl.Value = 0.001 * minPulseThousandths;
             }
         }
 
         private void DW8002_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint m2 = Convert.ToUInt32(this.DW8002.Value);
-            uint i2 = (m2 & 0xFFFF0000) >> 16;
-            uint j2 = (m2 & 0x0000FFFF);
-            if (i2 >= 32768)
+            uint parameterWord = Convert.ToUInt32(this.DW8002.Value);
+            uint intervalCount = (parameterWord & 0xFFFF0000) >> 16;
+            uint syncGain = (parameterWord & 0x0000FFFF);
+            if (intervalCount >= 32768)
             {
-                Globals.Tags.IntervalVoltageControl.Value = -0.002 * (65536 - i2);//由于要除以100,故比例为0.2/100
+                Globals.Tags.IntervalVoltageControl.Value = -0.002 * (65536 - intervalCount);//由于要除以100,故比例为0.2/100
             }
             else
             {
-                Globals.Tags.IntervalVoltageControl.Value = 0.002 * i2;
+                Globals.Tags.IntervalVoltageControl.Value = 0.002 * intervalCount;
             }
-            if (j2 >= 32768)
+            if (syncGain >= 32768)
             {
-                Globals.Tags.GainVoltageSYNC.Value = (double)(-1 * (65536 - j2));
+                Globals.Tags.GainVoltageSYNC.Value = (double)(-1 * (65536 - syncGain));
             }
             else
             {
-                Globals.Tags.GainVoltageSYNC.Value = (double)(1 * j2);
+                Globals.Tags.GainVoltageSYNC.Value = (double)(1 * syncGain);
             }
         }
 
         private void DW8003_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint m3 = Convert.ToUInt32(this.DW8003.Value);
-            uint i3 = (m3 & 0xFFFF0000) >> 16;
-            if (i3 >= 32768)
+            uint parameterWord = Convert.ToUInt32(this.DW8003.Value);
+            uint factorTenths = (parameterWord & 0xFFFF0000) >> 16;
+            if (factorTenths >= 32768)
             {
-                Globals.Tags.VoltageFactor.Value = -0.1 * (65536 - i3);
+                Globals.Tags.VoltageFactor.Value = -0.1 * (65536 - factorTenths);
             }
             else
             {
-                Globals.Tags.VoltageFactor.Value = 0.1 * i3;
+                Globals.Tags.VoltageFactor.Value = 0.1 * factorTenths;
             }
-            Globals.Tags.activeVoltageControl.Value = (m3 & 0x00000001) == 0 ? false : true;
-            Globals.Tags.PassiveVoltageControl.Value = (m3 & 0x00000002) == 0 ? false : true;
+            Globals.Tags.activeVoltageControl.Value = (parameterWord & 0x00000001) == 0 ? false : true;
+            Globals.Tags.PassiveVoltageControl.Value = (parameterWord & 0x00000002) == 0 ? false : true;
         }
 
         private void GainReactivePower_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint j1 = Convert.ToUInt32(this.DW8000.Value);
-            double njj = Convert.ToDouble(this.GainReactivePower.Value);
-            uint jj = 0;
-            if (njj < 0)
+            uint parameterWord = Convert.ToUInt32(this.DW8000.Value);
+            double gain = Convert.ToDouble(this.GainReactivePower.Value);
+            uint gainTenths = 0;
+            if (gain < 0)
             {
-                jj =(uint)(65536 + (int)(10 * njj));
+                gainTenths =(uint)(65536 + (int)(10 * gain));
             }
             else
             {
-                jj = (uint)(10 * njj);
+                gainTenths = (uint)(10 * gain);
             }
-            Globals.Tags.data0100.Value = ((jj & 0x0000FFFF) << 16) + (j1 & 0x0000FFFF);
+            Globals.Tags.data0100.Value = ((gainTenths & 0x0000FFFF) << 16) + (parameterWord & 0x0000FFFF);
         }
 
         private void GainVoltage_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint f1 = Convert.ToUInt32(DW8000.Value);
-            Int16 f2 = Convert.ToInt16(GainVoltage.Value);
-            uint k1 = 0;
-            if (f2 < 0)
+            uint parameterWord = Convert.ToUInt32(DW8000.Value);
+            Int16 gain = Convert.ToInt16(GainVoltage.Value);
+            uint gainHalf = 0;
+            if (gain < 0)
             {
-                k1=(uint)(65536 + (int)(1 * (double)f2));
+                gainHalf=(uint)(65536 + (int)(1 * (double)gain));
             }
             else
             {
-                k1 = (uint)((double)f2 * 1);
+                gainHalf = (uint)((double)gain * 1);
             }
-            Globals.Tags.data0100.Value = (k1 & 0x0000FFFF) + (f1 & 0xFFFF0000);
+            Globals.Tags.data0100.Value = (gainHalf & 0x0000FFFF) + (parameterWord & 0xFFFF0000);
         }
 
         private void DeadbandVoltage_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint g1 = Convert.ToUInt32(DW8001.Value);
+            uint parameterWord = Convert.ToUInt32(DW8001.Value);
 
-            double dba2 = Convert.ToDouble(DeadbandVoltage.Value);
+            double deadBand = Convert.ToDouble(DeadbandVoltage.Value);
 
-            uint l2 = 0;
-            if (dba2 < 0)
+            uint deadBandTenths = 0;
+            if (deadBand < 0)
             {
-                l2=(uint)(65536 + (int)(10 * dba2));
+                deadBandTenths=(uint)(65536 + (int)(10 * deadBand));
             }
             else
             {
-                l2 = (uint)(10 * dba2);
+                deadBandTenths = (uint)(10 * deadBand);
             }
-            Globals.Tags.data0101.Value = ((l2 & 0x0000FFFF) << 16) + (g1 & 0x0000FFFF);
+            Globals.Tags.data0101.Value = ((deadBandTenths & 0x0000FFFF) << 16) + (parameterWord & 0x0000FFFF);
         }
 
         private void MinLengthVoltage_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint g1 = Convert.ToUInt32(DW8001.Value);
+            uint parameterWord = Convert.ToUInt32(DW8001.Value);
 
-            double g2 = Convert.ToDouble(MinLengthVoltage.Value);
-            uint l1 = 0;
-            if (g2 < 0)
+            double minLength = Convert.ToDouble(MinLengthVoltage.Value);
+            uint minLengthThousandths = 0;
+            if (minLength < 0)
             {
-                l1=(uint)(65536 + (int)Math.Round(1000 * g2));
+                minLengthThousandths=(uint)(65536 + (int)Math.Round(1000 * minLength));
             }
             else
             {
-                l1 = (uint)Math.Round(1000 * g2);
+                minLengthThousandths = (uint)Math.Round(1000 * minLength);
             }
-            Globals.Tags.data0101.Value = (l1 & 0x0000FFFF) + (g1 & 0xFFFF0000);
+            Globals.Tags.data0101.Value = (minLengthThousandths & 0x0000FFFF) + (parameterWord & 0xFFFF0000);
         }
 
         private void GainVoltageSYNC_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint h1 = Convert.ToUInt32(DW8002.Value);
-            Int16 h2 = Convert.ToInt16(GainVoltageSYNC.Value);
-            uint m1 = 0;
-            if (h2 < 0)
+            uint parameterWord = Convert.ToUInt32(DW8002.Value);
+            Int16 gain = Convert.ToInt16(GainVoltageSYNC.Value);
+            uint gainHalf = 0;
+            if (gain < 0)
             {
-                m1=(uint)(65536 + (int)(1 * (double)h2));
+                gainHalf=(uint)(65536 + (int)(1 * (double)gain));
             }
             else
             {
-                m1 = (uint)((double)h2 * 1);
+                gainHalf = (uint)((double)gain * 1);
             }
-            Globals.Tags.data0102.Value = (m1 & 0x0000FFFF) + (h1 & 0xFFFF0000);
+            Globals.Tags.data0102.Value = (gainHalf & 0x0000FFFF) + (parameterWord & 0xFFFF0000);
         }
 
         private void IntervalVoltage_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint h1 = Convert.ToUInt32(DW8002.Value);
+            uint parameterWord = Convert.ToUInt32(DW8002.Value);
 
-            double iv2 = Convert.ToDouble(IntervalVoltage.Value);
+            double interval = Convert.ToDouble(IntervalVoltage.Value);
 
-            uint o2 = 0;
-            if (iv2 < 0)
+            uint intervalCount = 0;
+            if (interval < 0)
             {
-                o2=(uint)(65536 + (int)(500 * iv2));
+                intervalCount=(uint)(65536 + (int)(500 * interval));
             }
             else
             {
-                o2 = (uint)(500 * iv2);
+                intervalCount = (uint)(500 * interval);
             }
-            Globals.Tags.data0102.Value = ((o2 & 0x0000FFFF) << 16) + (h1 & 0x0000FFFF);
+            Globals.Tags.data0102.Value = ((intervalCount & 0x0000FFFF) << 16) + (parameterWord & 0x0000FFFF);
         }
 
         private void PassVoltBox_Click(object sender, System.EventArgs e)
@@ -205,20 +205,20 @@ namespace Neo.ApplicationFramework.Generated
 
         private void VoltageFactor_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint g1 = Convert.ToUInt32(DW8003.Value);
+            uint parameterWord = Convert.ToUInt32(DW8003.Value);
 
-            double o2 = Convert.ToDouble(VoltageFactor.Value);
+            double factor = Convert.ToDouble(VoltageFactor.Value);
 
-            uint l2 = 0;
-            if (o2 < 0)
+            uint factorTenths = 0;
+            if (factor < 0)
             {
-                l2 = (uint)(65536 + (int)(10 * o2));
+                factorTenths = (uint)(65536 + (int)(10 * factor));
             }
             else
             {
-                l2 = (uint)(10 * o2);
+                factorTenths = (uint)(10 * factor);
             }
-            Globals.Tags.data0103.Value = ((l2 & 0x0000FFFF) << 16) + (g1 & 0x0000FFFF);
+            Globals.Tags.data0103.Value = ((factorTenths & 0x0000FFFF) << 16) + (parameterWord & 0x0000FFFF);
         }
     }
 }
