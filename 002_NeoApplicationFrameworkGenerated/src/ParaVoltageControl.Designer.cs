@@ -202,12 +202,12 @@ namespace Neo.ApplicationFramework.Generated
 
         private void DW212_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) 
         {
-         uint int32Max = 65535;
-         uint int32Min = 32768;
+         uint uint16Max = 65535;
+         uint int16SignBit = 32768;
          uint number = System.Convert.ToUInt32(DW212.Value);
-         uint number2 = (number & (uint)(-int32Max)) >> 16;
+         uint number2 = (number & (uint)(-uint16Max)) >> 16;
          
-         if (number2 >= int32Min)
+         if (number2 >= int16SignBit)
          {
          MainsVoltage.Value = (Double)(-1d * (65536 - number2));
          }
@@ -219,12 +219,12 @@ namespace Neo.ApplicationFramework.Generated
 
         private void DW210_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) 
         {
-         uint int32Max = 65535;
-         uint int32Min = 32768;
+         uint uint16Max = 65535;
+         uint int16SignBit = 32768;
          uint number = System.Convert.ToUInt32(DW210.Value);
-         uint numberLow = number & int32Max;
+         uint numberLow = number & uint16Max;
          
-         if (numberLow >= int32Min)
+         if (numberLow >= int16SignBit)
          {
          GenVoltage.Value = (Double)(-1d * (65536 - numberLow));
          }
@@ -237,31 +237,31 @@ namespace Neo.ApplicationFramework.Generated
         private void DW8000_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e) 
         {
          
-         uint int32Max = 65535;
-         uint int32Min = 32768;
-         double convLowValue = 0.1;
-         double conv32Value = 1;
+         uint uint16Max = 65535;
+         uint int16SignBit = 32768;
+         double gainReactivePowerScale = 0.1;
+         double gainVoltageScale = 1;
          
          uint number = System.Convert.ToUInt32(DW8000.Value);
-         uint numberHigh = (number & (uint)(-int32Max)) >> 16;
-         uint numberLow = number & int32Max;
+         uint numberHigh = (number & (uint)(-uint16Max)) >> 16;
+         uint numberLow = number & uint16Max;
          
-         if (numberHigh >= int32Min)
+         if (numberHigh >= int16SignBit)
          {
-         Globals.Tags.GainReactivePower.Value = (Double)(-1 * convLowValue * (65536 - numberHigh));
+         Globals.Tags.GainReactivePower.Value = (Double)(-1 * gainReactivePowerScale * (65536 - numberHigh));
          }
          else
          {
-         Globals.Tags.GainReactivePower.Value = (Double)(1 * convLowValue * numberHigh);
+         Globals.Tags.GainReactivePower.Value = (Double)(1 * gainReactivePowerScale * numberHigh);
          }
          
-         if (numberLow >= int32Min)
+         if (numberLow >= int16SignBit)
          {
-         Globals.Tags.GainVoltage.Value = (Double)(-1 * conv32Value * (65536 - numberLow));
+         Globals.Tags.GainVoltage.Value = (Double)(-1 * gainVoltageScale * (65536 - numberLow));
          }
          else
          {
-         Globals.Tags.GainVoltage.Value = (Double)(1 * conv32Value * (numberLow));
+         Globals.Tags.GainVoltage.Value = (Double)(1 * gainVoltageScale * (numberLow));
          }
         }
     }
