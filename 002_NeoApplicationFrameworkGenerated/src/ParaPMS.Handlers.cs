@@ -135,7 +135,7 @@ namespace Neo.ApplicationFramework.Generated
                 Globals.Tags.PowerRequestTB.Value = low;
                 Globals.Tags.appPowerRequestTB.Value = Math.Abs(this.PowerFactorRated) > 0.1 ? (int)((low/this.PowerFactorRated)) : 0;
             }
-            Globals.Tags.PowerFactorRtd.Value = (double)this.PowerFactorRated;
+            Globals.Tags.PowerFactorRtd.Value = this.PowerFactorRated;
             // All three S values are recomputed because they depend on the power factor that just
             // changed.
             if(this.PowerFactorRated > 0.1) {

@@ -42,7 +42,7 @@ namespace Neo.ApplicationFramework.Generated
 			// 0xFFF6) = -10.
 			if (buff1 >= 32768)
 			{
-				StartP.Value = -1.0 * ((UInt32)0x10000 - buff1);
+				StartP.Value = -1.0 * (0x10000 - buff1);
 			}
 			else
 			{
@@ -52,7 +52,7 @@ namespace Neo.ApplicationFramework.Generated
 			if (buff2 >= 32768)
 			{
 				// Time is in tenths, so a raw 25 reads 2.5 and 0xFFF6 reads -1.0.
-				StartT.Value = -0.1 * ((UInt32)0x10000 - buff2);
+				StartT.Value = -0.1 * (0x10000 - buff2);
 			}
 			else
 			{
@@ -68,7 +68,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff1 >= 32768)
 			{
-				Stop4GENP.Value = -1.0 * ((UInt32)0x10000 - buff1);
+				Stop4GENP.Value = -1.0 * (0x10000 - buff1);
 			}
 			else
 			{
@@ -77,7 +77,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff2 >= 32768)
 			{
-				Stop4GENT.Value = -0.1 * ((UInt32)0x10000 - buff2);
+				Stop4GENT.Value = -0.1 * (0x10000 - buff2);
 			}
 			else
 			{
@@ -93,7 +93,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff1 >= 32768)
 			{
-				Stop3GENP.Value = -1.0 * ((UInt32)0x10000 - buff1);
+				Stop3GENP.Value = -1.0 * (0x10000 - buff1);
 			}
 			else
 			{
@@ -102,7 +102,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff2 >= 32768)
 			{
-				Stop3GENT.Value = -0.1 * ((UInt32)0x10000 - buff2);
+				Stop3GENT.Value = -0.1 * (0x10000 - buff2);
 			}
 			else
 			{
@@ -118,7 +118,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff1 >= 32768)
 			{
-				Stop2GENP.Value = -1.0 * ((UInt32)0x10000 - buff1);
+				Stop2GENP.Value = -1.0 * (0x10000 - buff1);
 			}
 			else
 			{
@@ -127,7 +127,7 @@ namespace Neo.ApplicationFramework.Generated
 			
 			if (buff2 >= 32768)
 			{
-				Stop2GENT.Value = -0.1 * ((UInt32)0x10000 - buff2);
+				Stop2GENT.Value = -0.1 * (0x10000 - buff2);
 			}
 			else
 			{
@@ -146,8 +146,8 @@ namespace Neo.ApplicationFramework.Generated
 				// The high half is a signed fraction where 32767 means 1.0, so 26214 gives about
 				// 0.8. PowerFactorRated must be set here before it divides the power request
 				// below.
-				PowerFactorRated = -1.0 * ((UInt32)0x10000 - buff1) / 32767;
-				PowerFactor.Value = -1.0 * ((UInt32)0x10000 - buff1) / 32767;
+				PowerFactorRated = -1.0 * (0x10000 - buff1) / 32767;
+				PowerFactor.Value = -1.0 * (0x10000 - buff1) / 32767;
 			}
 			else
 			{

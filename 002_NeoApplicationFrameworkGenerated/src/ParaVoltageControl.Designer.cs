@@ -209,11 +209,11 @@ namespace Neo.ApplicationFramework.Generated
          
          if (number2 >= int16SignBit)
          {
-         MainsVoltage.Value = (Double)(-1d * (65536 - number2));
+         MainsVoltage.Value = -1d * (65536 - number2);
          }
          else
          {
-         MainsVoltage.Value = (Double)(1d * number2);
+         MainsVoltage.Value = 1d * number2;
          }
         }
 
@@ -226,11 +226,11 @@ namespace Neo.ApplicationFramework.Generated
          
          if (numberLow >= int16SignBit)
          {
-         GenVoltage.Value = (Double)(-1d * (65536 - numberLow));
+         GenVoltage.Value = -1d * (65536 - numberLow);
          }
          else
          {
-         GenVoltage.Value = (Double)(1d * numberLow);
+         GenVoltage.Value = 1d * numberLow;
          }
         }
 
@@ -248,20 +248,20 @@ namespace Neo.ApplicationFramework.Generated
          
          if (numberHigh >= int16SignBit)
          {
-         Globals.Tags.GainReactivePower.Value = (Double)(-1 * gainReactivePowerScale * (65536 - numberHigh));
+         Globals.Tags.GainReactivePower.Value = -1 * gainReactivePowerScale * (65536 - numberHigh);
          }
          else
          {
-         Globals.Tags.GainReactivePower.Value = (Double)(1 * gainReactivePowerScale * numberHigh);
+         Globals.Tags.GainReactivePower.Value = 1 * gainReactivePowerScale * numberHigh;
          }
          
          if (numberLow >= int16SignBit)
          {
-         Globals.Tags.GainVoltage.Value = (Double)(-1 * gainVoltageScale * (65536 - numberLow));
+         Globals.Tags.GainVoltage.Value = -1 * gainVoltageScale * (65536 - numberLow);
          }
          else
          {
-         Globals.Tags.GainVoltage.Value = (Double)(1 * gainVoltageScale * (numberLow));
+         Globals.Tags.GainVoltage.Value = 1 * gainVoltageScale * (numberLow);
          }
         }
     }

@@ -115,11 +115,11 @@ namespace Neo.ApplicationFramework.Generated
             uint gainHalf = 0;
             if (gain < 0)
             {
-                gainHalf=(uint)(65536 + (int)(1 * (double)gain));
+                gainHalf=(uint)(65536 + gain);
             }
             else
             {
-                gainHalf = (uint)((double)gain * 1);
+                gainHalf = (uint)gain;
             }
             Globals.Tags.data0100.Value = (gainHalf & 0x0000FFFF) + (parameterWord & 0xFFFF0000);
         }
@@ -166,11 +166,11 @@ namespace Neo.ApplicationFramework.Generated
             uint gainHalf = 0;
             if (gain < 0)
             {
-                gainHalf=(uint)(65536 + (int)(1 * (double)gain));
+                gainHalf=(uint)(65536 + gain);
             }
             else
             {
-                gainHalf = (uint)((double)gain * 1);
+                gainHalf = (uint)gain;
             }
             Globals.Tags.data0102.Value = (gainHalf & 0x0000FFFF) + (parameterWord & 0xFFFF0000);
         }
