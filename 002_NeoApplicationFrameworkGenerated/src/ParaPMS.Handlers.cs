@@ -200,16 +200,16 @@ namespace Neo.ApplicationFramework.Generated
             // The current word is read so that the delay in its low half is written back
             // unchanged.
             uint valueTmp = Convert.ToUInt32(Start1.Value);
-            double start1P_ = Convert.ToDouble(Start1P.Value);
-            uint start1P__ = 0;
-            if(start1P_ < 0) {
+            double enteredPower = Convert.ToDouble(Start1P.Value);
+            uint powerHalf = 0;
+            if(enteredPower < 0) {
                 // A negative power is stored as 65536 + P, so -5 becomes 65531. The mask below
                 // keeps only 16 bits, and fractions are truncated toward zero.
-                start1P__ = (uint)(65536+(int)(1 * start1P_));
+                powerHalf = (uint)(65536+(int)(1 * enteredPower));
             }else{
-                start1P__ = (uint)(1 * start1P_);
+                powerHalf = (uint)(1 * enteredPower);
             }
-            Globals.Tags.data0031.Value = ((start1P__ & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
+            Globals.Tags.data0031.Value = ((powerHalf & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
         }
 
         private void Start1T_InputValueChanged(object sender, ValueChangedEventArgs e)
@@ -217,68 +217,68 @@ namespace Neo.ApplicationFramework.Generated
             // The current word is read so that the power in its high half is written back
             // unchanged.
             uint valueTmp = Convert.ToUInt32(Start1.Value);
-            double tmp = Convert.ToDouble(Start1T.Value);
-            uint tmp_ =0;
-            if(tmp < 0) {
+            double enteredDelay = Convert.ToDouble(Start1T.Value);
+            uint delayTenths =0;
+            if(enteredDelay < 0) {
                 // The delay is stored in tenths, so 2.5 becomes 25 and -0.3 becomes 65533. Casting
                 // truncates: 2.56 becomes 25.
-                tmp_ = (uint)(65536+(int)(10 * tmp));
+                delayTenths = (uint)(65536+(int)(10 * enteredDelay));
             }else{
-                tmp_ = (uint)(10 * tmp);
+                delayTenths = (uint)(10 * enteredDelay);
             }
-            Globals.Tags.data0031.Value = (tmp_ & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
+            Globals.Tags.data0031.Value = (delayTenths & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
         }
 
         private void Start2P_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint valueTmp = Convert.ToUInt32(Start2.Value);
-            double start2P_ = Convert.ToDouble(Start2P.Value);
-            uint start2P__ = 0;
-            if(start2P_ < 0) {
-                start2P__ = (uint)(65536+(int)(1 * start2P_));
+            double enteredPower = Convert.ToDouble(Start2P.Value);
+            uint powerHalf = 0;
+            if(enteredPower < 0) {
+                powerHalf = (uint)(65536+(int)(1 * enteredPower));
             }else{
-                start2P__ = (uint)(1 * start2P_);
+                powerHalf = (uint)(1 * enteredPower);
             }
-            Globals.Tags.data0032.Value = ((start2P__ & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
+            Globals.Tags.data0032.Value = ((powerHalf & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
         }
 
         private void Start2T_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint valueTmp = Convert.ToUInt32(Start2.Value);
-            double tmp = Convert.ToDouble(Start2T.Value);
-            uint tmp_ =0;
-            if(tmp < 0) {
-                tmp_ = (uint)(65536+(int)(10 * tmp));
+            double enteredDelay = Convert.ToDouble(Start2T.Value);
+            uint delayTenths =0;
+            if(enteredDelay < 0) {
+                delayTenths = (uint)(65536+(int)(10 * enteredDelay));
             }else{
-                tmp_ = (uint)(10 * tmp);
+                delayTenths = (uint)(10 * enteredDelay);
             }
-            Globals.Tags.data0032.Value = (tmp_ & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
+            Globals.Tags.data0032.Value = (delayTenths & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
         }
 
         private void StopP_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint valueTmp = Convert.ToUInt32(Stop.Value);
-            double stopP_ = Convert.ToDouble(StopP.Value);
-            uint stopP__ = 0;
-            if(stopP_ < 0) {
-                stopP__ = (uint)(65536+(int)(1 * stopP_));
+            double enteredPower = Convert.ToDouble(StopP.Value);
+            uint powerHalf = 0;
+            if(enteredPower < 0) {
+                powerHalf = (uint)(65536+(int)(1 * enteredPower));
             }else{
-                stopP__ = (uint)(1 * stopP_);
+                powerHalf = (uint)(1 * enteredPower);
             }
-            Globals.Tags.data0033.Value = ((stopP__ & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
+            Globals.Tags.data0033.Value = ((powerHalf & 0x0000FFFF)<<16) + (valueTmp & 0x0000FFFF);
         }
 
         private void StopT_InputValueChanged(object sender, ValueChangedEventArgs e)
         {
             uint valueTmp = Convert.ToUInt32(Stop.Value);
-            double tmp = Convert.ToDouble(StopT.Value);
-            uint tmp_ =0;
-            if(tmp < 0) {
-                tmp_ = (uint)(65536+(int)(10 * tmp));
+            double enteredDelay = Convert.ToDouble(StopT.Value);
+            uint delayTenths =0;
+            if(enteredDelay < 0) {
+                delayTenths = (uint)(65536+(int)(10 * enteredDelay));
             }else{
-                tmp_ = (uint)(10 * tmp);
+                delayTenths = (uint)(10 * enteredDelay);
             }
-            Globals.Tags.data0033.Value = (tmp_ & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
+            Globals.Tags.data0033.Value = (delayTenths & 0x0000FFFF) + (valueTmp & 0xFFFF0000);
         }
 
         private void PMSalarmOP_Click(object sender, System.EventArgs e)

@@ -35,141 +35,141 @@ namespace Neo.ApplicationFramework.Generated
 			UInt32 temp = Convert.ToUInt32(Start.Value);
 			// The high 16 bits hold the start power and the low 16 bits hold the start time. Each
 			// half is a signed 16-bit value.
-			UInt32 buff1 = (temp & 0xffff0000) >> 16;
-			UInt32 buff2 = temp & 0x0000ffff;			
+			UInt32 powerHalf = (temp & 0xffff0000) >> 16;
+			UInt32 timeHalf = temp & 0x0000ffff;			
 			
 			// Values from 32768 up are negative in two's complement: 0xFFF6 becomes -(0x10000 -
 			// 0xFFF6) = -10.
-			if (buff1 >= 32768)
+			if (powerHalf >= 32768)
 			{
-				StartP.Value = -1.0 * (0x10000 - buff1);
+				StartP.Value = -1.0 * (0x10000 - powerHalf);
 			}
 			else
 			{
-				StartP.Value = 1.0 * buff1 ;
+				StartP.Value = 1.0 * powerHalf ;
 			}						
 			
-			if (buff2 >= 32768)
+			if (timeHalf >= 32768)
 			{
 				// Time is in tenths, so a raw 25 reads 2.5 and 0xFFF6 reads -1.0.
-				StartT.Value = -0.1 * (0x10000 - buff2);
+				StartT.Value = -0.1 * (0x10000 - timeHalf);
 			}
 			else
 			{
-				StartT.Value = 0.1 * buff2 ;
+				StartT.Value = 0.1 * timeHalf ;
 			}
 		}
 
 		private void Stop4_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop4.Value);
-			UInt32 buff1 = (temp & 0xffff0000) >> 16;
-			UInt32 buff2 = temp & 0x0000ffff;			
+			UInt32 powerHalf = (temp & 0xffff0000) >> 16;
+			UInt32 timeHalf = temp & 0x0000ffff;			
 			
-			if (buff1 >= 32768)
+			if (powerHalf >= 32768)
 			{
-				Stop4GENP.Value = -1.0 * (0x10000 - buff1);
+				Stop4GENP.Value = -1.0 * (0x10000 - powerHalf);
 			}
 			else
 			{
-				Stop4GENP.Value = 1.0 * buff1 ;
+				Stop4GENP.Value = 1.0 * powerHalf ;
 			}						
 			
-			if (buff2 >= 32768)
+			if (timeHalf >= 32768)
 			{
-				Stop4GENT.Value = -0.1 * (0x10000 - buff2);
+				Stop4GENT.Value = -0.1 * (0x10000 - timeHalf);
 			}
 			else
 			{
-				Stop4GENT.Value = 0.1 * buff2 ;
+				Stop4GENT.Value = 0.1 * timeHalf ;
 			}
 		}
 
 		private void Stop3_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop3.Value);
-			UInt32 buff1 = (temp & 0xffff0000) >> 16;
-			UInt32 buff2 = temp & 0x0000ffff;			
+			UInt32 powerHalf = (temp & 0xffff0000) >> 16;
+			UInt32 timeHalf = temp & 0x0000ffff;			
 			
-			if (buff1 >= 32768)
+			if (powerHalf >= 32768)
 			{
-				Stop3GENP.Value = -1.0 * (0x10000 - buff1);
+				Stop3GENP.Value = -1.0 * (0x10000 - powerHalf);
 			}
 			else
 			{
-				Stop3GENP.Value = 1.0 * buff1 ;
+				Stop3GENP.Value = 1.0 * powerHalf ;
 			}						
 			
-			if (buff2 >= 32768)
+			if (timeHalf >= 32768)
 			{
-				Stop3GENT.Value = -0.1 * (0x10000 - buff2);
+				Stop3GENT.Value = -0.1 * (0x10000 - timeHalf);
 			}
 			else
 			{
-				Stop3GENT.Value = 0.1 * buff2 ;
+				Stop3GENT.Value = 0.1 * timeHalf ;
 			}
 		}
 
 		private void Stop2_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop2.Value);
-			UInt32 buff1 = (temp & 0xffff0000) >> 16;
-			UInt32 buff2 = temp & 0x0000ffff;			
+			UInt32 powerHalf = (temp & 0xffff0000) >> 16;
+			UInt32 timeHalf = temp & 0x0000ffff;			
 			
-			if (buff1 >= 32768)
+			if (powerHalf >= 32768)
 			{
-				Stop2GENP.Value = -1.0 * (0x10000 - buff1);
+				Stop2GENP.Value = -1.0 * (0x10000 - powerHalf);
 			}
 			else
 			{
-				Stop2GENP.Value = 1.0 * buff1 ;
+				Stop2GENP.Value = 1.0 * powerHalf ;
 			}						
 			
-			if (buff2 >= 32768)
+			if (timeHalf >= 32768)
 			{
-				Stop2GENT.Value = -0.1 * (0x10000 - buff2);
+				Stop2GENT.Value = -0.1 * (0x10000 - timeHalf);
 			}
 			else
 			{
-				Stop2GENT.Value = 0.1 * buff2 ;
+				Stop2GENT.Value = 0.1 * timeHalf ;
 			}
 		}
 
 		private void Cphi_ValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Cphi.Value);
-			UInt32 buff1 = (temp & 0xffff0000) >> 16;
-			UInt32 buff2 = temp & 0x0000ffff;			
+			UInt32 powerFactorHalf = (temp & 0xffff0000) >> 16;
+			UInt32 powerRequestHalf = temp & 0x0000ffff;			
 			
-			if (buff1 >= 32768)
+			if (powerFactorHalf >= 32768)
 			{
 				// The high half is a signed fraction where 32767 means 1.0, so 26214 gives about
 				// 0.8. PowerFactorRated must be set here before it divides the power request
 				// below.
-				PowerFactorRated = -1.0 * (0x10000 - buff1) / 32767;
-				PowerFactor.Value = -1.0 * (0x10000 - buff1) / 32767;
+				PowerFactorRated = -1.0 * (0x10000 - powerFactorHalf) / 32767;
+				PowerFactor.Value = -1.0 * (0x10000 - powerFactorHalf) / 32767;
 			}
 			else
 			{
-				PowerFactorRated  = 1.0 * buff1 / 32767;
-				PowerFactor.Value = 1.0 * buff1 / 32767;
+				PowerFactorRated  = 1.0 * powerFactorHalf / 32767;
+				PowerFactor.Value = 1.0 * powerFactorHalf / 32767;
 			}						
 			
-			double tempP;
-			if (buff2 >= 32768)
+			double powerRequest;
+			if (powerRequestHalf >= 32768)
 			{											
-				Globals.Tags.PowerRequestTB.Value = ((long)buff2 - 0x10000) ;
-				tempP = (long)buff2 - 0x10000;
+				Globals.Tags.PowerRequestTB.Value = ((long)powerRequestHalf - 0x10000) ;
+				powerRequest = (long)powerRequestHalf - 0x10000;
 			}
 			else
 			{	
-				Globals.Tags.PowerRequestTB.Value = buff2 ;	
-				tempP = buff2;
+				Globals.Tags.PowerRequestTB.Value = powerRequestHalf ;	
+				powerRequest = powerRequestHalf;
 			}			
 
 			// This converts the signed low half into an apparent value: a request of 400 at a
 			// power factor of 0.8 gives 500. The cast to int drops the fraction.
-			Globals.Tags.appPowerRequestTB.Value = Math.Abs(PowerFactorRated) > 0.1 ? (int)(tempP / PowerFactorRated) : 0;
+			Globals.Tags.appPowerRequestTB.Value = Math.Abs(PowerFactorRated) > 0.1 ? (int)(powerRequest / PowerFactorRated) : 0;
 			Globals.Tags.PowerFactorRtd.Value = PowerFactorRated;
 		}
 
@@ -188,16 +188,16 @@ namespace Neo.ApplicationFramework.Generated
 			// Byte 0 goes to GenNoSrt, byte 1 to nextPMSaction, and the high half is an unsigned
 			// delay in tenths. For example, 0x00320203 gives a delay of 5.0, action 2 and GenNoSrt
 			// 3.
-			UInt32 buff1 = temp & 0x000000ff;
-			UInt32 buff2 = (temp & 0x0000ff00) >> 8;				
-			UInt32 buff3 = (temp & 0xffff0000) >> 16;
+			UInt32 generatorNumber = temp & 0x000000ff;
+			UInt32 nextAction = (temp & 0x0000ff00) >> 8;				
+			UInt32 delayTenths = (temp & 0xffff0000) >> 16;
 									
-			RemainingDelay.Value = 0.1 * buff3 ;			
-			Globals.Tags.nextPMSaction.Value = buff2 ;
-			GenNoSrt.Value = buff1 ;
+			RemainingDelay.Value = 0.1 * delayTenths ;			
+			Globals.Tags.nextPMSaction.Value = nextAction ;
+			GenNoSrt.Value = generatorNumber ;
 			// The next action shows only when its code is nonzero and the delay field is not
 			// exactly 0x7FFF.
-			if (( buff2 > 0 ) && (buff3 != 0x00007fff))
+			if (( nextAction > 0 ) && (delayTenths != 0x00007fff))
 			{
 				Globals.Tags.nextPMSactionVisible.Value = 1;
 			}
@@ -233,137 +233,137 @@ namespace Neo.ApplicationFramework.Generated
 			// Only the power half changes. The time half is copied from the word as Start
 			// currently holds it, so both limits end up in one write to data0123.
 			UInt32 temp = Convert.ToUInt32(Start.Value);
-			double val = Convert.ToDouble(StartP.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredPower = Convert.ToDouble(StartP.Value);
+			UInt32 powerHalf = 0;
+			if ( enteredPower < 0 )
 			{
 				// A negative value is stored as 0x10000 plus the value, so -10 becomes 0xFFF6. The
 				// int cast truncates toward zero in both branches.
-				tempbuf = (UInt32)(0x10000 + (int)( 1.0 * val));
+				powerHalf = (UInt32)(0x10000 + (int)( 1.0 * enteredPower));
 			}
 			else
 			{
-				tempbuf = (UInt32)(1.0 * val) ;
+				powerHalf = (UInt32)(1.0 * enteredPower) ;
 			}
 			// Only the low 16 bits of the input are kept, so values outside -32768..32767 wrap
 			// around.
-			Globals.Tags.data0123.Value = ((tempbuf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
+			Globals.Tags.data0123.Value = ((powerHalf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
 		}
 
 		private void StartT_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Start.Value);
-			double val = Convert.ToDouble(StartT.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredTime = Convert.ToDouble(StartT.Value);
+			UInt32 timeTenths = 0;
+			if ( enteredTime < 0 )
 			{
 				// The time is scaled by ten before truncation: -2.55 gives -25.5, then -25, then
 				// 0xFFE7.
-				tempbuf = (UInt32)(0x10000 + (int)( 10.0 * val));
+				timeTenths = (UInt32)(0x10000 + (int)( 10.0 * enteredTime));
 			}
 			else
 			{
-				tempbuf = (UInt32)(10.0 * val) ;
+				timeTenths = (UInt32)(10.0 * enteredTime) ;
 			}
 			// This keeps the power half from the current Start word and replaces only the time
 			// half.
-			Globals.Tags.data0123.Value = (tempbuf & 0x0000ffff) + (temp & 0xffff0000);
+			Globals.Tags.data0123.Value = (timeTenths & 0x0000ffff) + (temp & 0xffff0000);
 		}
 
 		private void Stop4GENP_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop4.Value);
-			double val = Convert.ToDouble(Stop4GENP.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredPower = Convert.ToDouble(Stop4GENP.Value);
+			UInt32 powerHalf = 0;
+			if ( enteredPower < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 1.0 * val));
+				powerHalf = (UInt32)(0x10000 + (int)( 1.0 * enteredPower));
 			}
 			else
 			{
-				tempbuf = (UInt32)(1.0 * val) ;
+				powerHalf = (UInt32)(1.0 * enteredPower) ;
 			}
-			Globals.Tags.data0120.Value = ((tempbuf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
+			Globals.Tags.data0120.Value = ((powerHalf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
 		}
 
 		private void Stop4GENT_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop4.Value);
-			double val = Convert.ToDouble(Stop4GENT.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredTime = Convert.ToDouble(Stop4GENT.Value);
+			UInt32 timeTenths = 0;
+			if ( enteredTime < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 10.0 * val));
+				timeTenths = (UInt32)(0x10000 + (int)( 10.0 * enteredTime));
 			}
 			else
 			{
-				tempbuf = (UInt32)(10.0 * val) ;
+				timeTenths = (UInt32)(10.0 * enteredTime) ;
 			}
-			Globals.Tags.data0120.Value = (tempbuf & 0x0000ffff) + (temp & 0xffff0000);
+			Globals.Tags.data0120.Value = (timeTenths & 0x0000ffff) + (temp & 0xffff0000);
 		}
 
 		private void Stop3GENP_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop3.Value);
-			double val = Convert.ToDouble(Stop3GENP.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredPower = Convert.ToDouble(Stop3GENP.Value);
+			UInt32 powerHalf = 0;
+			if ( enteredPower < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 1.0 * val));
+				powerHalf = (UInt32)(0x10000 + (int)( 1.0 * enteredPower));
 			}
 			else
 			{
-				tempbuf = (UInt32)(1.0 * val) ;
+				powerHalf = (UInt32)(1.0 * enteredPower) ;
 			}
-			Globals.Tags.data0121.Value = ((tempbuf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
+			Globals.Tags.data0121.Value = ((powerHalf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
 		}
 
 		private void Stop3GENT_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop3.Value);
-			double val = Convert.ToDouble(Stop3GENT.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredTime = Convert.ToDouble(Stop3GENT.Value);
+			UInt32 timeTenths = 0;
+			if ( enteredTime < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 10.0 * val));
+				timeTenths = (UInt32)(0x10000 + (int)( 10.0 * enteredTime));
 			}
 			else
 			{
-				tempbuf = (UInt32)(10.0 * val) ;
+				timeTenths = (UInt32)(10.0 * enteredTime) ;
 			}
-			Globals.Tags.data0121.Value = (tempbuf & 0x0000ffff) + (temp & 0xffff0000);
+			Globals.Tags.data0121.Value = (timeTenths & 0x0000ffff) + (temp & 0xffff0000);
 		}
 
 		private void Stop2GENP_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop2.Value);
-			double val = Convert.ToDouble(Stop2GENP.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredPower = Convert.ToDouble(Stop2GENP.Value);
+			UInt32 powerHalf = 0;
+			if ( enteredPower < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 1.0 * val));
+				powerHalf = (UInt32)(0x10000 + (int)( 1.0 * enteredPower));
 			}
 			else
 			{
-				tempbuf = (UInt32)(1.0 * val) ;
+				powerHalf = (UInt32)(1.0 * enteredPower) ;
 			}
-			Globals.Tags.data0122.Value = ((tempbuf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
+			Globals.Tags.data0122.Value = ((powerHalf & 0x0000ffff) << 16) + (temp & 0x0000ffff);
 		}
 
 		private void Stop2GENT_InputValueChanged(object sender,Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			UInt32 temp = Convert.ToUInt32(Stop2.Value);
-			double val = Convert.ToDouble(Stop2GENT.Value);
-			UInt32 tempbuf = 0;
-			if ( val < 0 )
+			double enteredTime = Convert.ToDouble(Stop2GENT.Value);
+			UInt32 timeTenths = 0;
+			if ( enteredTime < 0 )
 			{
-				tempbuf = (UInt32)(0x10000 + (int)( 10.0 * val));
+				timeTenths = (UInt32)(0x10000 + (int)( 10.0 * enteredTime));
 			}
 			else
 			{
-				tempbuf = (UInt32)(10.0 * val) ;
+				timeTenths = (UInt32)(10.0 * enteredTime) ;
 			}
-			Globals.Tags.data0122.Value = (tempbuf & 0x0000ffff) + (temp & 0xffff0000);
+			Globals.Tags.data0122.Value = (timeTenths & 0x0000ffff) + (temp & 0xffff0000);
 		}
 
 		private void PMSenabled_Click(object sender,EventArgs e)
