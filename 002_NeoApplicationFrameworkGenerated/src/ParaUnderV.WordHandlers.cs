@@ -121,55 +121,55 @@ namespace Neo.ApplicationFramework.Generated
 			// The high half is the limit in whole units and the low half is the delay in
 			// hundredths, both signed 16-bit. For example, 0xFFCE0064 gives a limit of -50 and a
 			// delay of 1.00.
-			uint p2Hi = (DWpar & 0xFFFF0000) >> 16;
-			uint p3Hi = (DWpar & 0x0000FFFF);
+			uint limitHalf = (DWpar & 0xFFFF0000) >> 16;
+			uint delayHalf = (DWpar & 0x0000FFFF);
 			// Values from 0x8000 up are negative in two's complement. For example, 0xFFCE gives
 			// -(0x10000 - 0xFFCE) = -50.
-			if (p2Hi >= 0x8000)
+			if (limitHalf >= 0x8000)
 			{
-				Globals.Tags.MParameter2.Value = -1.0*(0x10000 - p2Hi);
+				Globals.Tags.MParameter2.Value = -1.0*(0x10000 - limitHalf);
 			}
 			else
             {
-				Globals.Tags.MParameter2.Value = 1.0*p2Hi;
+				Globals.Tags.MParameter2.Value = 1.0*limitHalf;
             }
-			if (p3Hi >= 0x8000)
+			if (delayHalf >= 0x8000)
 			{
-				Globals.Tags.MParameter3.Value = -0.01 * (0x10000 - p3Hi);
+				Globals.Tags.MParameter3.Value = -0.01 * (0x10000 - delayHalf);
 			}
 			else
 			{
-				Globals.Tags.MParameter3.Value = 0.01 * p3Hi;
+				Globals.Tags.MParameter3.Value = 0.01 * delayHalf;
 			}
 		}
 
 		private void DWpar2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			uint DWpar = Convert.ToUInt32(DWpar2.Value);
-			uint p2Hi = (DWpar & 0xFFFF0000) >> 16;
-			uint p3Hi = (DWpar & 0x0000FFFF);
-			if (p2Hi >= 0x8000)
+			uint limitHalf = (DWpar & 0xFFFF0000) >> 16;
+			uint delayHalf = (DWpar & 0x0000FFFF);
+			if (limitHalf >= 0x8000)
 			{
-				Globals.Tags.MParameter5.Value = -1.0 * (0x10000 - p2Hi);
+				Globals.Tags.MParameter5.Value = -1.0 * (0x10000 - limitHalf);
 			}
 			else
 			{
-				Globals.Tags.MParameter5.Value = 1.0 * p2Hi;
+				Globals.Tags.MParameter5.Value = 1.0 * limitHalf;
 			}
-			if (p3Hi >= 0x8000)
+			if (delayHalf >= 0x8000)
 			{
-				Globals.Tags.MParameter6.Value = -0.01 * (0x10000 - p3Hi);
+				Globals.Tags.MParameter6.Value = -0.01 * (0x10000 - delayHalf);
 			}
 			else
 			{
-				Globals.Tags.MParameter6.Value = 0.01 * p3Hi;
+				Globals.Tags.MParameter6.Value = 0.01 * delayHalf;
 			}
 		}
 
 		private void Function1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint ff = Convert.ToUInt32(Function1.Value);
-			Globals.Tags.Parameter.Value = (ff & 0x0000FFFF);
+			uint functionWord = Convert.ToUInt32(Function1.Value);
+			Globals.Tags.Parameter.Value = (functionWord & 0x0000FFFF);
 			
 			// Mirrors each of the 16 flag bits into its own bool tag so each checkbox can show one
 			// flag.
@@ -193,10 +193,10 @@ namespace Neo.ApplicationFramework.Generated
 
 		private void Function2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint ff = Convert.ToUInt32(Function2.Value);
+			uint functionWord = Convert.ToUInt32(Function2.Value);
 			// Channel 2's flags come from the high half of Function2, while channel 1 uses the low
 			// half of Function1.
-			Globals.Tags.Parameter4.Value = ((ff & 0xFFFF0000) >> 16);
+			Globals.Tags.Parameter4.Value = ((functionWord & 0xFFFF0000) >> 16);
 			
 			Globals.Tags.Parameter4Bit0.Value = !((Globals.Tags.Parameter4.Value & 0x0001) == 0);
 			Globals.Tags.Parameter4Bit1.Value = !((Globals.Tags.Parameter4.Value & 0x0002) == 0);
@@ -296,62 +296,62 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Only the low 16 bits are used, read as signed whole units. For example, 0xFFFE gives
 			// -2.
-			uint d = Convert.ToUInt32(Messwert.Value) & 0x0000FFFF;
+			uint measurement = Convert.ToUInt32(Messwert.Value) & 0x0000FFFF;
 			
-			if (d >= 0x8000)
+			if (measurement >= 0x8000)
             {
-				AnalogNumeric2.Value = -1.0 * (0x10000 - d);
+				AnalogNumeric2.Value = -1.0 * (0x10000 - measurement);
             }
 			else
             {
-				AnalogNumeric2.Value = 1.0 * d;	
+				AnalogNumeric2.Value = 1.0 * measurement;	
             }
 		}
 
 		private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint t1 = Convert.ToUInt32(RemainingDelay1.Value);
+			uint countdownWord = Convert.ToUInt32(RemainingDelay1.Value);
 			// Channel 1's countdown is the low half in hundredths, read unsigned. For example, 250
 			// gives 2.50.
-			Globals.Tags.DelayCountdown1.Value = 0.01 * (t1 & 0xFFFF);
+			Globals.Tags.DelayCountdown1.Value = 0.01 * (countdownWord & 0xFFFF);
 		}
 
 		private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint t2 = Convert.ToUInt32(RemainingDelay2.Value);
+			uint countdownWord = Convert.ToUInt32(RemainingDelay2.Value);
 			// Channel 2's countdown is the high half of its word, also in hundredths.
-			Globals.Tags.DelayCountdown2.Value = 0.01 * ((t2 & 0xFFFF0000) >> 16);
+			Globals.Tags.DelayCountdown2.Value = 0.01 * ((countdownWord & 0xFFFF0000) >> 16);
 		}
 
 		private void AlStatus1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint al1 = Convert.ToUInt32(AlStatus1.Value);
+			uint alarmStatus = Convert.ToUInt32(AlStatus1.Value);
 			// Channel 1 status: bit 10 means fired and bits 8-9 hold a state from 0 to 3. For
 			// example, 0x0600 gives fired with state 2.
-			Globals.Tags.AlarmTriggered1.Value = ((al1 & 0x400) == 0x400);
-			Globals.Tags.AlarmState1.Value = ((al1 & 0x300) >> 8);
+			Globals.Tags.AlarmTriggered1.Value = ((alarmStatus & 0x400) == 0x400);
+			Globals.Tags.AlarmState1.Value = ((alarmStatus & 0x300) >> 8);
 		
 		}
 
 		private void AlStatus2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint al2 = Convert.ToUInt32(AlStatus2.Value);
+			uint alarmStatus = Convert.ToUInt32(AlStatus2.Value);
 			// Channel 2 uses the same layout shifted up 16 bits: bit 26 means fired and bits 24-25
 			// hold the state.
-			Globals.Tags.AlarmTriggered2.Value = ((al2 & 0x4000000) == 0x4000000);
-			Globals.Tags.AlarmState2.Value = ((al2 & 0x3000000) >> 24);
+			Globals.Tags.AlarmTriggered2.Value = ((alarmStatus & 0x4000000) == 0x4000000);
+			Globals.Tags.AlarmState2.Value = ((alarmStatus & 0x3000000) >> 24);
 		}
 
 		private void RefreshBitValues()
 		{
-			uint ff = Convert.ToUInt32(Function2.Value);
-			uint pp1 = Convert.ToUInt32(Function1.Value);
+			uint function2Word = Convert.ToUInt32(Function2.Value);
+			uint function1Word = Convert.ToUInt32(Function1.Value);
 			// The two channels' flag words sit in opposite halves of each pair of words. data0054
 			// keeps Function2's low half and puts Parameter4 in the high half. data0053 keeps
 			// Function1's high half and puts Parameter in the low half. This mirrors how
 			// Function1_ValueChanged and Function2_ValueChanged split them.
-			Globals.Tags.data0054.Value = (ff & 0x0000FFFF) + (((uint)(Globals.Tags.Parameter4.Value) & 0x0000FFFF)<<16);
-			Globals.Tags.data0053.Value = (pp1 & 0xFFFF0000) + (Globals.Tags.Parameter.Value & 0x0000FFFF);
+			Globals.Tags.data0054.Value = (function2Word & 0x0000FFFF) + (((uint)(Globals.Tags.Parameter4.Value) & 0x0000FFFF)<<16);
+			Globals.Tags.data0053.Value = (function1Word & 0xFFFF0000) + (Globals.Tags.Parameter.Value & 0x0000FFFF);
 		}
 	}
 }
