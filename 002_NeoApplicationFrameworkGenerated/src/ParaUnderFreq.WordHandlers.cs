@@ -84,51 +84,51 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void DWpar1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint val = Convert.ToUInt32(DWpar1.Value);
+			uint parameterWord = Convert.ToUInt32(DWpar1.Value);
 			
 			// The high word is a signed 16-bit limit in whole units, read as two's complement:
 			// 0xFFF6 (65526) gives -(65536 - 65526) = -10, and 0x0064 gives 100.
-			uint d = ((val & 0xffff0000u) >> 16);
-			uint t = ((val & 0x0000ffffu));
-			if (d >= 0x8000)
-			Globals.Tags.MParameter2.Value = -1d * (65536 - d);
+			uint limitHalf = ((parameterWord & 0xffff0000u) >> 16);
+			uint delayHalf = ((parameterWord & 0x0000ffffu));
+			if (limitHalf >= 0x8000)
+			Globals.Tags.MParameter2.Value = -1d * (65536 - limitHalf);
 			else
-			Globals.Tags.MParameter2.Value = 1d*(d);
+			Globals.Tags.MParameter2.Value = 1d*(limitHalf);
 			
 			// The low word is a signed 16-bit delay in hundredths: 250 shows as 2.50, and 0xFF6A
 			// (65386) shows as -1.50.
-			if (t >= 0x8000)
-			Globals.Tags.MParameter3.Value = -0.01d * (65536 - t);
+			if (delayHalf >= 0x8000)
+			Globals.Tags.MParameter3.Value = -0.01d * (65536 - delayHalf);
 			else
-			Globals.Tags.MParameter3.Value = 0.01d*(t);
+			Globals.Tags.MParameter3.Value = 0.01d*(delayHalf);
 		}
 		
 		private void DWpar2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint val = Convert.ToUInt32(DWpar2.Value);
+			uint parameterWord = Convert.ToUInt32(DWpar2.Value);
 			
-			uint d = ((val & 0xffff0000u) >> 16);
-			uint t = ((val & 0x0000ffffu));
+			uint limitHalf = ((parameterWord & 0xffff0000u) >> 16);
+			uint delayHalf = ((parameterWord & 0x0000ffffu));
 			// Same layout as DWpar1: a signed whole-unit limit in the high word and a signed delay
 			// in hundredths in the low word.
-			if (d >= 0x8000)
-			Globals.Tags.MParameter5.Value = -1d * (65536 - d);
+			if (limitHalf >= 0x8000)
+			Globals.Tags.MParameter5.Value = -1d * (65536 - limitHalf);
 			else
-			Globals.Tags.MParameter5.Value = 1d*(d);
+			Globals.Tags.MParameter5.Value = 1d*(limitHalf);
 			
-			if (t >= 0x8000)
-			Globals.Tags.MParameter6.Value = -0.01d * (65536 - t);
+			if (delayHalf >= 0x8000)
+			Globals.Tags.MParameter6.Value = -0.01d * (65536 - delayHalf);
 			else
-			Globals.Tags.MParameter6.Value = 0.01d*(t);
+			Globals.Tags.MParameter6.Value = 0.01d*(delayHalf);
 		}
 		
 		private void Function1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
 			// Function1 carries its flag word in the low 16 bits, and the high 16 bits are ignored
 			// here.
-			uint d = Convert.ToUInt32(Function1.Value);
+			uint functionWord = Convert.ToUInt32(Function1.Value);
 			 //Real Value
-			Globals.Tags.Parameter.Value = d & 0xffffu;
+			Globals.Tags.Parameter.Value = functionWord & 0xffffu;
 			 //Bit Values
 			Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 0x0001) == 0);
 			Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & 0x0002) == 0);
@@ -152,9 +152,9 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// Function2 carries its flag word in the high 16 bits, which is the opposite half to
 			// Function1.
-			uint d = Convert.ToUInt32(Function2.Value);
+			uint functionWord = Convert.ToUInt32(Function2.Value);
 			 //Real Value
-			Globals.Tags.Parameter4.Value = (d & 0xffff0000u) >> 16;
+			Globals.Tags.Parameter4.Value = (functionWord & 0xffff0000u) >> 16;
 			 //Bit Values
 			Globals.Tags.Parameter4Bit0.Value = !((Globals.Tags.Parameter4.Value & 0x0001) == 0);
 			Globals.Tags.Parameter4Bit1.Value = !((Globals.Tags.Parameter4.Value & 0x0002) == 0);
@@ -176,124 +176,124 @@ namespace Neo.ApplicationFramework.Generated
 		
 		private void Delay1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(DWpar1.Value);
-			double v = Convert.ToDouble(Delay1.Value);
-			uint temp = 0;
+			uint parameterWord = Convert.ToUInt32(DWpar1.Value);
+			double enteredDelay = Convert.ToDouble(Delay1.Value);
+			uint delayHundredths = 0;
 			// Encodes the delay as a 16-bit two's complement value in hundredths, so -1.5 becomes
 			// 65536 - 150 = 65386 (0xFF6A) and 2.5 becomes 250. The casts truncate toward zero, so
 			// 1.234 stores as 123.
-			if (v < 0)
-			temp = (uint)(65536 + (int)(100m * (decimal)v));
+			if (enteredDelay < 0)
+			delayHundredths = (uint)(65536 + (int)(100m * (decimal)enteredDelay));
 			else
-			temp = (uint)(100m * (decimal)v);
+			delayHundredths = (uint)(100m * (decimal)enteredDelay);
 			
 			// The limit half is kept from the current DWpar1 value, so only the delay word
-			// changes. The mask keeps only the low 16 bits of temp, so 700.00 (70000) stores as
+			// changes. The mask keeps only the low 16 bits of delayHundredths, so 700.00 (70000) stores as
 			// 4464. The halves never overlap, so "+" acts as a bitwise OR here.
-			Globals.Tags.data0011.Value = ((temp  & 0x0000ffffu)+ (d  & 0xffff0000u));
+			Globals.Tags.data0011.Value = ((delayHundredths  & 0x0000ffffu)+ (parameterWord  & 0xffff0000u));
 		}
 		
 		private void Limit1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(DWpar1.Value);
-			double v = Convert.ToDouble(Limit1.Value);
-			uint temp = 0;
+			uint parameterWord = Convert.ToUInt32(DWpar1.Value);
+			double enteredLimit = Convert.ToDouble(Limit1.Value);
+			uint limitHalf = 0;
 			// The limit is stored unscaled in 16-bit two's complement: -3.7 truncates to -3 and is
 			// stored as 65533.
-			if (v < 0)
-			temp = (uint)(65536 + (int)(1d * v));
+			if (enteredLimit < 0)
+			limitHalf = (uint)(65536 + (int)(1d * enteredLimit));
 			else
-			temp = (uint)(1d * v);
+			limitHalf = (uint)(1d * enteredLimit);
 			
 			// The limit goes into the high word and the delay word is kept from the current DWpar1
 			// value.
-			Globals.Tags.data0011.Value = ((temp  & 0x0000ffffu)<<16 )+ (d  & 0x0000ffffu);
+			Globals.Tags.data0011.Value = ((limitHalf  & 0x0000ffffu)<<16 )+ (parameterWord  & 0x0000ffffu);
 		}
 		
 		private void Delay2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(DWpar2.Value);
-			double v = Convert.ToDouble(Delay2.Value);
-			uint temp = 0;
-			if (v < 0)
-			temp = (uint)(65536 + (int)(100m * (decimal)v));
+			uint parameterWord = Convert.ToUInt32(DWpar2.Value);
+			double enteredDelay = Convert.ToDouble(Delay2.Value);
+			uint delayHundredths = 0;
+			if (enteredDelay < 0)
+			delayHundredths = (uint)(65536 + (int)(100m * (decimal)enteredDelay));
 			else
-			temp = (uint)(100m * (decimal)v);
+			delayHundredths = (uint)(100m * (decimal)enteredDelay);
 			
 			// Same encoding as Delay1, written to data0012 with the limit half taken from DWpar2.
-			Globals.Tags.data0012.Value = ((temp  & 0x0000ffffu)+ (d  & 0xffff0000u));
+			Globals.Tags.data0012.Value = ((delayHundredths  & 0x0000ffffu)+ (parameterWord  & 0xffff0000u));
 		}
 		
 		private void Limit2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(DWpar2.Value);
-			double v = Convert.ToDouble(Limit2.Value);
-			uint temp = 0;
-			if (v < 0)
-			temp = (uint)(65536 + (int)(1d * v));
+			uint parameterWord = Convert.ToUInt32(DWpar2.Value);
+			double enteredLimit = Convert.ToDouble(Limit2.Value);
+			uint limitHalf = 0;
+			if (enteredLimit < 0)
+			limitHalf = (uint)(65536 + (int)(1d * enteredLimit));
 			else
-			temp = (uint)(1d * v);
+			limitHalf = (uint)(1d * enteredLimit);
 			
 			// Same encoding as Limit1, written to data0012 with the delay half taken from DWpar2.
-			Globals.Tags.data0012.Value = ((temp  & 0x0000ffffu)<<16 )+ (d  & 0x0000ffffu);
+			Globals.Tags.data0012.Value = ((limitHalf  & 0x0000ffffu)<<16 )+ (parameterWord  & 0x0000ffffu);
 		}
 		
 		private void Messwert_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint val = Convert.ToUInt32(Messwert.Value);
+			uint measurementWord = Convert.ToUInt32(Messwert.Value);
 			
 			// Only the high word is shown, unsigned, in tenths: 500 shows as 50.0. The low word is
 			// ignored.
-			uint v = ((val & 0xffff0000u)>> 16);
-			AnalogNumeric2.Value = 0.1d * v;
+			uint measurementTenths = ((measurementWord & 0xffff0000u)>> 16);
+			AnalogNumeric2.Value = 0.1d * measurementTenths;
 		}
 		
 		private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(RemainingDelay1.Value);
+			uint countdownWord = Convert.ToUInt32(RemainingDelay1.Value);
 			// The first countdown is the low word, in hundredths and unsigned: 1234 shows as
 			// 12.34.
-			Globals.Tags.DelayCountdown1.Value = 0.01d * (d & 0x0000ffffu);
+			Globals.Tags.DelayCountdown1.Value = 0.01d * (countdownWord & 0x0000ffffu);
 		}
 		
 		private void RemainingDelay2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint d = Convert.ToUInt32(RemainingDelay2.Value);
+			uint countdownWord = Convert.ToUInt32(RemainingDelay2.Value);
 			// The second countdown is the high word of its register, using the same hundredths
 			// scale.
-			Globals.Tags.DelayCountdown2.Value = 0.01d * ((d & 0xffff0000u) >> 16);
+			Globals.Tags.DelayCountdown2.Value = 0.01d * ((countdownWord & 0xffff0000u) >> 16);
 		}
 		
 		private void AlStatus1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint val = Convert.ToUInt32(AlStatus1.Value);
+			uint alarmStatus = Convert.ToUInt32(AlStatus1.Value);
 			
 			// Bit 10 is the triggered flag, and bits 8 and 9 form a two-bit state from 0 to 3.
 			// Example: 0x0000_0700 gives triggered true and state 3.
-			Globals.Tags.AlarmTriggered1.Value = ((val & 0x00000400u) == 0x00000400u);
-			Globals.Tags.AlarmState1.Value = ((val & 0x00000300u)>> 8);
+			Globals.Tags.AlarmTriggered1.Value = ((alarmStatus & 0x00000400u) == 0x00000400u);
+			Globals.Tags.AlarmState1.Value = ((alarmStatus & 0x00000300u)>> 8);
 		}
 		
 		private void AlStatus2_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
 		{
-			uint val = Convert.ToUInt32(AlStatus2.Value);
+			uint alarmStatus = Convert.ToUInt32(AlStatus2.Value);
 			
 			// The same layout as AlStatus1, shifted up 16 bits: bit 26 is the triggered flag and
 			// bits 24 and 25 hold the state.
-			Globals.Tags.AlarmTriggered2.Value = ((val & 0x04000000u) == 0x04000000u);
-			Globals.Tags.AlarmState2.Value = ((val & 0x03000000u)>> 24);
+			Globals.Tags.AlarmTriggered2.Value = ((alarmStatus & 0x04000000u) == 0x04000000u);
+			Globals.Tags.AlarmState2.Value = ((alarmStatus & 0x03000000u)>> 24);
 		}
 		
 		private void RefreshBitValues()
 		{
-			uint E = Convert.ToUInt32(Function2.Value);
-			uint D = Convert.ToUInt32(Function1.Value);
+			uint function2Word = Convert.ToUInt32(Function2.Value);
+			uint function1Word = Convert.ToUInt32(Function1.Value);
 			// Rebuilds both packed registers from the edited flag words. data0056 keeps the low
 			// word of Function2 and puts Parameter4 in the high word. data0055 keeps the high word
 			// of Function1 and puts Parameter in the low word. Callers must update Parameter4 or
 			// Parameter first, or the old flags are written back.
-			Globals.Tags.data0056.Value = (E & 0x0000ffffu) + (((uint)Globals.Tags.Parameter4.Value & 0xffff)<< 16);
-			Globals.Tags.data0055.Value = (D & 0xffff0000u) + ((uint)Globals.Tags.Parameter.Value & 0xffff);
+			Globals.Tags.data0056.Value = (function2Word & 0x0000ffffu) + (((uint)Globals.Tags.Parameter4.Value & 0xffff)<< 16);
+			Globals.Tags.data0055.Value = (function1Word & 0xffff0000u) + ((uint)Globals.Tags.Parameter.Value & 0xffff);
 		}
 		
 #if REPEAT // repeat of adapter properties built in ParaUnderFreq.Designer.cs and ParaUnderFreq.Controls.cs (AdapterService)
