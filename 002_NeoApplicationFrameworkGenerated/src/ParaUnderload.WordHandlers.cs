@@ -229,7 +229,7 @@ namespace Neo.ApplicationFramework.Generated
 
             UInt32 tmpParameter = Convert.ToUInt32(DWpar1.Value); // Get actual DWParameter
             double tmpDelay = Convert.ToDouble(Delay1.Value);
-            UInt32 tmpNegValue = 0;
+            UInt32 delayHalf = 0;
 
             // negative values complement to UInt16
             if (tmpDelay < 0)
@@ -237,17 +237,17 @@ namespace Neo.ApplicationFramework.Generated
                 // Encodes a negative entry as 16-bit two's complement, so -5 becomes 65531
                 // (0xFFFB). The Int32 cast drops any fraction toward zero, so -2.7 is stored as
                 // -2.
-                tmpNegValue = (UInt32)(65536 + (Int32)(1 * tmpDelay));
+                delayHalf = (UInt32)(65536 + (Int32)(1 * tmpDelay));
             }
             else
             {
-                tmpNegValue = (UInt32)(1 * tmpDelay);
+                delayHalf = (UInt32)(1 * tmpDelay);
             }
 
             // Only the low half (delay) is replaced. The limit in the high half is taken from the
             // current DWpar1 so it survives. Entries above 65535 lose their upper bits, so 70000
             // becomes 4464.
-            Globals.Tags.data0029.Value = (tmpNegValue & 0xFFFF) + (tmpParameter & 0xFFFF0000); // complete DWParameter and write to PLC
+            Globals.Tags.data0029.Value = (delayHalf & 0xFFFF) + (tmpParameter & 0xFFFF0000); // complete DWParameter and write to PLC
 
         }
 
@@ -256,22 +256,22 @@ namespace Neo.ApplicationFramework.Generated
 
             UInt32 tmpParameter = Convert.ToUInt32(DWpar1.Value); // Get actual DWParameter
             double tmpLimit = Convert.ToDouble(Limit1.Value);
-            UInt32 tmpNegValue = 0;
+            UInt32 limitHalf = 0;
 
             // negative values complement to UInt16
             if (tmpLimit < 0)
             {
-                tmpNegValue = (UInt32)(65536 + (Int32)(1 * tmpLimit));
+                limitHalf = (UInt32)(65536 + (Int32)(1 * tmpLimit));
             }
             else
             {
-                tmpNegValue = (UInt32)(1 * tmpLimit);
+                limitHalf = (UInt32)(1 * tmpLimit);
             }
 
             // Limit goes to the high half and the delay in the low half of DWpar1 is kept. This
             // writes the same tag as Delay1, so the two halves must always be read back from
             // DWpar1 before writing.
-            Globals.Tags.data0029.Value = ((tmpNegValue & 0xFFFF) << 16) + (tmpParameter & 0xFFFF); // complete DWParameter and write to PLC
+            Globals.Tags.data0029.Value = ((limitHalf & 0xFFFF) << 16) + (tmpParameter & 0xFFFF); // complete DWParameter and write to PLC
 
         }
 
@@ -280,21 +280,21 @@ namespace Neo.ApplicationFramework.Generated
 
             UInt32 tmpParameter = Convert.ToUInt32(DWpar2.Value); // Get actual DWParameter
             double tmpDelay = Convert.ToDouble(Delay2.Value);
-            UInt32 tmpNegValue = 0;
+            UInt32 delayHalf = 0;
 
             // negative values complement to UInt16
             if (tmpDelay < 0)
             {
-                tmpNegValue = (UInt32)(65536 + (Int32)(1 * tmpDelay));
+                delayHalf = (UInt32)(65536 + (Int32)(1 * tmpDelay));
             }
             else
             {
-                tmpNegValue = (UInt32)(1 * tmpDelay);
+                delayHalf = (UInt32)(1 * tmpDelay);
             }
 
             // Same packing as Delay1, but for the second word: the delay goes in the low half, and
             // the limit is kept from DWpar2.
-            Globals.Tags.data0030.Value = (tmpNegValue & 0xFFFF) + (tmpParameter & 0xFFFF0000); // complete DWParameter and write to PLC
+            Globals.Tags.data0030.Value = (delayHalf & 0xFFFF) + (tmpParameter & 0xFFFF0000); // complete DWParameter and write to PLC
 
         }
 
@@ -303,21 +303,21 @@ namespace Neo.ApplicationFramework.Generated
 
             UInt32 tmpParameter = Convert.ToUInt32(DWpar2.Value); // Get actual DWParameter
             double tmpLimit = Convert.ToDouble(Limit2.Value);
-            UInt32 tmpNegValue = 0;
+            UInt32 limitHalf = 0;
 
             // negative values complement to UInt16
             if (tmpLimit < 0)
             {
-                tmpNegValue = (UInt32)(65536 + (Int32)(1 * tmpLimit));
+                limitHalf = (UInt32)(65536 + (Int32)(1 * tmpLimit));
             }
             else
             {
-                tmpNegValue = (UInt32)(1 * tmpLimit);
+                limitHalf = (UInt32)(1 * tmpLimit);
             }
 
             // Same packing as Limit1, but for the second word: the limit goes in the high half,
             // and the delay is kept from DWpar2.
-            Globals.Tags.data0030.Value = ((tmpNegValue & 0xFFFF) << 16) + (tmpParameter & 0xFFFF); // complete DWParameter and write to PLC
+            Globals.Tags.data0030.Value = ((limitHalf & 0xFFFF) << 16) + (tmpParameter & 0xFFFF); // complete DWParameter and write to PLC
 
         }
 
