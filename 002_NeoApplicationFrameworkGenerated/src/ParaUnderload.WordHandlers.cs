@@ -401,7 +401,7 @@ namespace Neo.ApplicationFramework.Generated
 
             // The mirror of the line above for data0064: the high half is kept from Function1, and
             // the low half is replaced by Parameter.
-            Globals.Tags.data0064.Value = (tmpWert_F1 & 0xFFFF0000) + ((VariantValue)Globals.Tags.Parameter.Value & 0xFFFF);
+            Globals.Tags.data0064.Value = (tmpWert_F1 & 0xFFFF0000) + (Globals.Tags.Parameter.Value & 0xFFFF);
 
         }
 
