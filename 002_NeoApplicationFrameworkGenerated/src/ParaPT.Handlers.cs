@@ -59,14 +59,14 @@ namespace Neo.ApplicationFramework.Generated
         private void DW760_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e)
         {
             uint val = Convert.ToUInt32(DW760.Value);
-            uint w = (val & 0xFFFF0000) >> 16;
-            if (w >= 0x8000)
+            uint remainingTimeHalf = (val & 0xFFFF0000) >> 16;
+            if (remainingTimeHalf >= 0x8000)
             {
-                RemainingTime.Value = -0.01 * (65536 - w);
+                RemainingTime.Value = -0.01 * (65536 - remainingTimeHalf);
             }
             else
             {
-                RemainingTime.Value = 0.01 * w;
+                RemainingTime.Value = 0.01 * remainingTimeHalf;
             }
             Globals.Tags.PT1tripped.Value = (val & 0x800) == 0x800;
             Globals.Tags.PT1triggered.Value = (val & 0x8) == 0x8;
@@ -215,18 +215,18 @@ namespace Neo.ApplicationFramework.Generated
         private void PT12d_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e)
         {
             uint val = Convert.ToUInt32(PT12d.Value);
-            uint d2 = (val & 0xFFFF0000) >> 16;
-            uint d1 = (val & 0xFFFF);
+            uint highDelayHalf = (val & 0xFFFF0000) >> 16;
+            uint lowDelayHalf = (val & 0xFFFF);
             // A delay half with its sign bit set holds the 16-bit negation of the delay, so 65536
             // - d gives back a positive magnitude. Example: 0xFF38 is 65336, which gives 200 and
             // is shown as 2.00.
-            if (d2 >= 0x8000)
+            if (highDelayHalf >= 0x8000)
             {
-                PT1d.Value = 0.01 * (65536 - d2);
+                PT1d.Value = 0.01 * (65536 - highDelayHalf);
             }
             else
             {
-                PT1d.Value = 0.01 * d2;
+                PT1d.Value = 0.01 * highDelayHalf;
             }
             // Bit 31 is the sign bit of PT1's delay half. When it is set, PT1 is shown as
             // inactive.
@@ -238,13 +238,13 @@ namespace Neo.ApplicationFramework.Generated
             {
                 Globals.Tags.PT1active.Value = 1;
             }
-            if (d1 >= 0x8000)
+            if (lowDelayHalf >= 0x8000)
             {
-                PT2d.Value = 0.01 * (65536 - d1);
+                PT2d.Value = 0.01 * (65536 - lowDelayHalf);
             }
             else
             {
-                PT2d.Value = 0.01 * d1;
+                PT2d.Value = 0.01 * lowDelayHalf;
             }
             // Bit 15 is the sign bit of PT2's delay half, so it is both the negative marker and
             // PT2's inactive flag.
@@ -264,15 +264,15 @@ namespace Neo.ApplicationFramework.Generated
         private void PT34d_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e)
         {
             uint val = Convert.ToUInt32(PT34d.Value);
-            uint d2 = (val & 0xFFFF0000) >> 16;
-            uint d1 = (val & 0xFFFF);
-            if (d2 >= 0x8000)
+            uint highDelayHalf = (val & 0xFFFF0000) >> 16;
+            uint lowDelayHalf = (val & 0xFFFF);
+            if (highDelayHalf >= 0x8000)
             {
-                PT3d.Value = 0.01 * (65536 - d2);
+                PT3d.Value = 0.01 * (65536 - highDelayHalf);
             }
             else
             {
-                PT3d.Value = 0.01 * d2;
+                PT3d.Value = 0.01 * highDelayHalf;
             }
             if ((val & 0x80000000) == 0x80000000)
             {
@@ -282,13 +282,13 @@ namespace Neo.ApplicationFramework.Generated
             {
                 Globals.Tags.PT3active.Value = 1;
             }
-            if (d1 >= 0x8000)
+            if (lowDelayHalf >= 0x8000)
             {
-                PT4d.Value = 0.01 * (65536 - d1);
+                PT4d.Value = 0.01 * (65536 - lowDelayHalf);
             }
             else
             {
-                PT4d.Value = 0.01 * d1;
+                PT4d.Value = 0.01 * lowDelayHalf;
             }
             if ((val & 0x8000) == 0x8000)
             {
@@ -306,14 +306,14 @@ namespace Neo.ApplicationFramework.Generated
         private void PT5dg_ValueChanged(object sender, Interfaces.Events.ValueChangedEventArgs e)
         {
             uint val = Convert.ToUInt32(PT5dg.Value);
-            uint d2 = (val & 0xFFFF0000) >> 16;
-            if (d2 >= 0x8000)
+            uint highDelayHalf = (val & 0xFFFF0000) >> 16;
+            if (highDelayHalf >= 0x8000)
             {
-                PT5d.Value = 0.01 * (65536 - d2);
+                PT5d.Value = 0.01 * (65536 - highDelayHalf);
             }
             else
             {
-                PT5d.Value = 0.01 * d2;
+                PT5d.Value = 0.01 * highDelayHalf;
             }
             if ((val & 0x80000000) == 0x80000000)
             {
@@ -486,7 +486,7 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = Convert.ToUInt32(PT12d.Value);
             double inputval = Convert.ToDouble(PT1d.Value);
-            uint d = 0;
+            uint delayHundredths = 0;
             // A negative entry writes nothing, because the sign of the half is kept for the active
             // flag.
             if (inputval >= 0)
@@ -497,15 +497,15 @@ namespace Neo.ApplicationFramework.Generated
                 // mask turns into 0, so the stage reads back as active.
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
+                    delayHundredths = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
                     // The delay is stored in hundredths, rounded: 2.5 becomes 250.
-                    d = (uint)Math.Round(100 * inputval);
+                    delayHundredths = (uint)Math.Round(100 * inputval);
                 }
                 // Only the high half changes, and PT2's half is carried over from PT12d.
-                Globals.Tags.data0059.Value = ((d & 0xFFFF) << 16) + (val & 65535);
+                Globals.Tags.data0059.Value = ((delayHundredths & 0xFFFF) << 16) + (val & 65535);
             }
         }
         
@@ -516,20 +516,20 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = Convert.ToUInt32(PT12d.Value);
             double inputval = Convert.ToDouble(PT2d.Value);
-            uint d = 0;
+            uint delayHundredths = 0;
             if (inputval >= 0)
             {
                 if ((val & 0x8000) == 0x8000)
                 {
-                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
+                    delayHundredths = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)Math.Round(100 * inputval);
+                    delayHundredths = (uint)Math.Round(100 * inputval);
                 }
                 // Only the low half changes. 4294901760 is 0xFFFF0000, which keeps PT1's half
                 // together with its flag.
-                Globals.Tags.data0059.Value = (d & 0xFFFF) + (val & 4294901760);
+                Globals.Tags.data0059.Value = (delayHundredths & 0xFFFF) + (val & 4294901760);
             }
         }
         
@@ -540,18 +540,18 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = Convert.ToUInt32(PT34d.Value);
             double inputval = Convert.ToDouble(PT3d.Value);
-            uint d = 0;
+            uint delayHundredths = 0;
             if (inputval >= 0)
             {
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
+                    delayHundredths = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)Math.Round(100 * inputval);
+                    delayHundredths = (uint)Math.Round(100 * inputval);
                 }
-                Globals.Tags.data0060.Value = ((d & 0xFFFF) << 16) + (val & 65535);
+                Globals.Tags.data0060.Value = ((delayHundredths & 0xFFFF) << 16) + (val & 65535);
             }
         }
         
@@ -562,18 +562,18 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = Convert.ToUInt32(PT34d.Value);
             double inputval = Convert.ToDouble(PT4d.Value);
-            uint d = 0;
+            uint delayHundredths = 0;
             if (inputval >= 0)
             {
                 if ((val & 0x8000) == 0x8000)
                 {
-                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
+                    delayHundredths = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)Math.Round(100 * inputval);
+                    delayHundredths = (uint)Math.Round(100 * inputval);
                 }
-                Globals.Tags.data0060.Value = (d & 0xFFFF) + (val & 4294901760);
+                Globals.Tags.data0060.Value = (delayHundredths & 0xFFFF) + (val & 4294901760);
             }
         }
         
@@ -584,18 +584,18 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = Convert.ToUInt32(PT5dg.Value);
             double inputval = Convert.ToDouble(PT5d.Value);
-            uint d = 0;
+            uint delayHundredths = 0;
             if (inputval >= 0)
             {
                 if ((val & 0x80000000) == 0x80000000)
                 {
-                    d = (uint)(65536 - (int)Math.Round(100 * inputval));
+                    delayHundredths = (uint)(65536 - (int)Math.Round(100 * inputval));
                 }
                 else
                 {
-                    d = (uint)Math.Round(100 * inputval);
+                    delayHundredths = (uint)Math.Round(100 * inputval);
                 }
-                Globals.Tags.data0061.Value = ((d & 0xFFFF) << 16) + (val & 65535);
+                Globals.Tags.data0061.Value = ((delayHundredths & 0xFFFF) << 16) + (val & 65535);
             }
         }
         
@@ -607,17 +607,17 @@ namespace Neo.ApplicationFramework.Generated
         {
             uint val = (uint)Globals.Tags.data0018.Value;
             // 0xFFFF7FFF clears only bit 15.
-            uint val2 = val & 0xFFFF7FFF;
-            uint val3 = 0;
+            uint wordWithoutPowerMode = val & 0xFFFF7FFF;
+            uint powerModeBit = 0;
             if (CheckBox1.Checked)
             {
-                val3 = 0x8000;
+                powerModeBit = 0x8000;
             }
             if (!CheckBox1.Checked)
             {
-                val3 = 0x00;
+                powerModeBit = 0x00;
             }
-            Globals.Tags.data0018.Value = val2 + val3;
+            Globals.Tags.data0018.Value = wordWithoutPowerMode + powerModeBit;
         }
         
         /// <summary>
@@ -626,17 +626,17 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox2_Click(object sender, EventArgs e)
         {
             uint val = (uint)Globals.Tags.data0019.Value;
-            uint val2 = val & 0xFFFF7FFF;
-            uint val3 = 0;
+            uint wordWithoutPowerMode = val & 0xFFFF7FFF;
+            uint powerModeBit = 0;
             if (CheckBox2.Checked)
             {
-                val3 = 0x8000;
+                powerModeBit = 0x8000;
             }
             if (!CheckBox2.Checked)
             {
-                val3 = 0x00;
+                powerModeBit = 0x00;
             }
-            Globals.Tags.data0019.Value = val2 + val3;
+            Globals.Tags.data0019.Value = wordWithoutPowerMode + powerModeBit;
         }
         
         /// <summary>
@@ -645,17 +645,17 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox3_Click(object sender, EventArgs e)
         {
             uint val = (uint)Globals.Tags.data0020.Value;
-            uint val2 = val & 0xFFFF7FFF;
-            uint val3 = 0;
+            uint wordWithoutPowerMode = val & 0xFFFF7FFF;
+            uint powerModeBit = 0;
             if (CheckBox3.Checked)
             {
-                val3 = 0x8000;
+                powerModeBit = 0x8000;
             }
             if (!CheckBox3.Checked)
             {
-                val3 = 0x00;
+                powerModeBit = 0x00;
             }
-            Globals.Tags.data0020.Value = val2 + val3;
+            Globals.Tags.data0020.Value = wordWithoutPowerMode + powerModeBit;
         }
         
         /// <summary>
@@ -664,17 +664,17 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox4_Click(object sender, EventArgs e)
         {
             uint val = (uint)Globals.Tags.data0021.Value;
-            uint val2 = val & 0xFFFF7FFF;
-            uint val3 = 0;
+            uint wordWithoutPowerMode = val & 0xFFFF7FFF;
+            uint powerModeBit = 0;
             if (CheckBox4.Checked)
             {
-                val3 = 0x8000;
+                powerModeBit = 0x8000;
             }
             if (!CheckBox4.Checked)
             {
-                val3 = 0x00;
+                powerModeBit = 0x00;
             }
-            Globals.Tags.data0021.Value = val2 + val3;
+            Globals.Tags.data0021.Value = wordWithoutPowerMode + powerModeBit;
         }
         
         /// <summary>
@@ -683,17 +683,17 @@ namespace Neo.ApplicationFramework.Generated
         private void CheckBox5_Click(object sender, EventArgs e)
         {
             uint val = (uint)Globals.Tags.data0022.Value;
-            uint val2 = val & 0xFFFF7FFF;
-            uint val3 = 0;
+            uint wordWithoutPowerMode = val & 0xFFFF7FFF;
+            uint powerModeBit = 0;
             if (CheckBox5.Checked)
             {
-                val3 = 0x8000;
+                powerModeBit = 0x8000;
             }
             if (!CheckBox5.Checked)
             {
-                val3 = 0x00;
+                powerModeBit = 0x00;
             }
-            Globals.Tags.data0022.Value = val2 + val3;
+            Globals.Tags.data0022.Value = wordWithoutPowerMode + powerModeBit;
         }
         
         /// <summary>
@@ -702,12 +702,12 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox6_Click(object sender, EventArgs e)
         {
-            uint val = ((uint)Globals.Tags.data0059.Value & 0xFFFF0000) >> 16;
-            uint val2 = (uint)Globals.Tags.data0059.Value & 65535;
-            uint absval = 65536 - val;
+            uint delayHalf = ((uint)Globals.Tags.data0059.Value & 0xFFFF0000) >> 16;
+            uint lowHalf = (uint)Globals.Tags.data0059.Value & 65535;
+            uint negatedDelayHalf = 65536 - delayHalf;
             // The uint result drops anything above bit 31, so a zero half gives 65536 << 16 = 0
             // and stays zero.
-            Globals.Tags.data0059.Value = val2 + (absval << 16);
+            Globals.Tags.data0059.Value = lowHalf + (negatedDelayHalf << 16);
         }
         
         /// <summary>
@@ -716,10 +716,10 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox7_Click(object sender, EventArgs e)
         {
-            uint val = (uint)Globals.Tags.data0059.Value & 65535;
-            uint val2 = (uint)Globals.Tags.data0059.Value & 4294901760;
-            uint absval = (65536 - val) & 65535;
-            Globals.Tags.data0059.Value = val2 + absval;
+            uint delayHalf = (uint)Globals.Tags.data0059.Value & 65535;
+            uint highHalf = (uint)Globals.Tags.data0059.Value & 4294901760;
+            uint negatedDelayHalf = (65536 - delayHalf) & 65535;
+            Globals.Tags.data0059.Value = highHalf + negatedDelayHalf;
         }
         
         /// <summary>
@@ -727,10 +727,10 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox8_Click(object sender, EventArgs e)
         {
-            uint val = ((uint)Globals.Tags.data0060.Value & 0xFFFF0000) >> 16;
-            uint val2 = (uint)Globals.Tags.data0060.Value & 65535;
-            uint absval = 65536 - val;
-            Globals.Tags.data0060.Value = val2 + (absval << 16);
+            uint delayHalf = ((uint)Globals.Tags.data0060.Value & 0xFFFF0000) >> 16;
+            uint lowHalf = (uint)Globals.Tags.data0060.Value & 65535;
+            uint negatedDelayHalf = 65536 - delayHalf;
+            Globals.Tags.data0060.Value = lowHalf + (negatedDelayHalf << 16);
         }
         
         /// <summary>
@@ -738,10 +738,10 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox9_Click(object sender, EventArgs e)
         {
-            uint val = (uint)Globals.Tags.data0060.Value & 65535;
-            uint val2 = (uint)Globals.Tags.data0060.Value & 4294901760;
-            uint absval = (65536 - val) & 65535;
-            Globals.Tags.data0060.Value = val2 + absval;
+            uint delayHalf = (uint)Globals.Tags.data0060.Value & 65535;
+            uint highHalf = (uint)Globals.Tags.data0060.Value & 4294901760;
+            uint negatedDelayHalf = (65536 - delayHalf) & 65535;
+            Globals.Tags.data0060.Value = highHalf + negatedDelayHalf;
         }
         
         /// <summary>
@@ -749,27 +749,27 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void CheckBox10_Click(object sender, EventArgs e)
         {
-            uint val = ((uint)Globals.Tags.data0061.Value & 0xFFFF0000) >> 16;
-            uint val2 = (uint)Globals.Tags.data0061.Value & 65535;
-            uint absval = 65536 - val;
-            Globals.Tags.data0061.Value = val2 + (absval << 16);
+            uint delayHalf = ((uint)Globals.Tags.data0061.Value & 0xFFFF0000) >> 16;
+            uint lowHalf = (uint)Globals.Tags.data0061.Value & 65535;
+            uint negatedDelayHalf = 65536 - delayHalf;
+            Globals.Tags.data0061.Value = lowHalf + (negatedDelayHalf << 16);
         }
         
         private void PTmode_Click(object sender, EventArgs e)
         {
             // 4293918719 is 0xFFEFFFFF. It clears only bit 20, the same bit position
             // DW94_ValueChanged reads as PTmode, and keeps every other bit.
-            uint val = (uint)Globals.Tags.data0094.Value & 4293918719;
-            uint val2 = 0;
+            uint wordWithoutPTmode = (uint)Globals.Tags.data0094.Value & 4293918719;
+            uint ptModeBit = 0;
             if (PTmode.Checked)
             {
-                val2 = 0x100000;
+                ptModeBit = 0x100000;
             }
             if (!PTmode.Checked)
             {
-                val2 = 0x00;
+                ptModeBit = 0x00;
             }
-            Globals.Tags.data0094.Value = val + val2;
+            Globals.Tags.data0094.Value = wordWithoutPTmode + ptModeBit;
         }
     }
 }
