@@ -262,32 +262,32 @@ namespace Neo.ApplicationFramework.Generated {
   
     private void DWpar1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
-     uint val0030 = System.Convert.ToUInt32(DWpar1.Value);
-     uint val0024 =  (val0030 & 0xFFFF0000) >> 16;
-     uint val0025 =  (val0030 & 0x0000FFFF);
+     uint parameterWord = System.Convert.ToUInt32(DWpar1.Value);
+     uint limitHalf =  (parameterWord & 0xFFFF0000) >> 16;
+     uint delayHalf =  (parameterWord & 0x0000FFFF);
        // The high half of DWpar1 is the limit and the low half is the delay in hundredths, both
        // signed 16-bit. Halves of 32768 and above are negative: a low half of 65486 gives -0.01 *
        // (65536 - 65486) = -0.50.
-       if (val0024 >= 32768) {
-          Globals.Tags.MParameter2.Value = -1.0 * (65536 - val0024);
+       if (limitHalf >= 32768) {
+          Globals.Tags.MParameter2.Value = -1.0 * (65536 - limitHalf);
        }
        else {
-           Globals.Tags.MParameter2.Value = 1.0 * val0024;
+           Globals.Tags.MParameter2.Value = 1.0 * limitHalf;
        }
-       if (val0025 >= 32768) {
-          Globals.Tags.MParameter3.Value = -0.01 * (65536 - val0025);
+       if (delayHalf >= 32768) {
+          Globals.Tags.MParameter3.Value = -0.01 * (65536 - delayHalf);
        }
        else {
-           Globals.Tags.MParameter3.Value = 0.01 * val0025;
+           Globals.Tags.MParameter3.Value = 0.01 * delayHalf;
        }
     }
 
     private void Function1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
-     uint val0050 = System.Convert.ToUInt32(Function1.Value);
+     uint functionWord = System.Convert.ToUInt32(Function1.Value);
      // The stored flags are unpacked from the high half of Function1 into the sixteen bit tags.
      // Nothing is repacked here, so loading stored settings leaves data0051 as it was.
-     Globals.Tags.Parameter.Value = ((val0050 & 0xFFFF0000) >> 16);
+     Globals.Tags.Parameter.Value = ((functionWord & 0xFFFF0000) >> 16);
         Globals.Tags.ParameterBit0.Value = !((Globals.Tags.Parameter.Value & 1) == 0);
         Globals.Tags.ParameterBit1.Value = !((Globals.Tags.Parameter.Value & 2) == 0);
         Globals.Tags.ParameterBit2.Value = !((Globals.Tags.Parameter.Value & 4) == 0);
@@ -310,15 +310,15 @@ namespace Neo.ApplicationFramework.Generated {
     private void Delay1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
      uint val_DWpar = System.Convert.ToUInt32(DWpar1.Value);
-     double val0024 = System.Convert.ToDouble(Delay1.Value);
+     double enteredDelay = System.Convert.ToDouble(Delay1.Value);
       uint neu = 0;
-      if (val0024 < 0.0) {
+      if (enteredDelay < 0.0) {
         // A negative delay is stored as 16-bit two's complement in hundredths, so -0.5 becomes
         // 65536 - 50 = 65486. The value is rounded to whole hundredths, so 1.234 becomes 123.
-        neu = (uint)(65536 + (int)Math.Round(100.0  * val0024));
+        neu = (uint)(65536 + (int)Math.Round(100.0  * enteredDelay));
        }
        else {
-            neu = (uint)Math.Round((100.0  * val0024));
+            neu = (uint)Math.Round((100.0  * enteredDelay));
 
        }
       // Only the low 16 bits of the delay are kept, so it fits -327.68 to 327.67. The limit in the
@@ -329,14 +329,14 @@ namespace Neo.ApplicationFramework.Generated {
     private void Limit1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
      uint val_DWpar = System.Convert.ToUInt32(DWpar1.Value);
-     double val0024 = System.Convert.ToDouble(Limit1.Value);
+     double enteredLimit = System.Convert.ToDouble(Limit1.Value);
       uint neu = 0;
-      if (val0024 < 0.0) {
+      if (enteredLimit < 0.0) {
         // The limit has scale 1, so -5 is stored as 65531 and fractions are dropped toward zero.
-        neu = (uint)(65536 + (int)(1.0   * val0024));
+        neu = (uint)(65536 + (int)(1.0   * enteredLimit));
        }
        else {
-            neu = (uint)((1.0   * val0024));
+            neu = (uint)((1.0   * enteredLimit));
 
        }
       // Only the high half is replaced, and the delay in the low half of DWpar1 is kept. A limit
@@ -353,10 +353,10 @@ namespace Neo.ApplicationFramework.Generated {
     }
    private void RemainingDelay1_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
     {
-      uint val_DWpar = System.Convert.ToUInt32(RemainingDelay1.Value);
+      uint val_Countdown = System.Convert.ToUInt32(RemainingDelay1.Value);
       // The remaining delay is the unsigned high half in hundredths, so a high half of 500 shows
       // 5.00. The low half is ignored.
-      Globals.Tags.DelayCountdown1.Value = 0.01 * ((val_DWpar & 0xFFFF0000) >> 16); 
+      Globals.Tags.DelayCountdown1.Value = 0.01 * ((val_Countdown & 0xFFFF0000) >> 16); 
 
     }
 
