@@ -283,28 +283,28 @@ namespace Neo.ApplicationFramework.Generated
             // so input must stay between 0 and 65535. A fractional input is rounded to the nearest
             // integer, with halves going to the even neighbour. Widening the result to UInt32
             // cannot set any bit above 15.
-            UInt32 varPararank = Convert.ToUInt16(Parameter.Value);
+            UInt32 parameterFlags = Convert.ToUInt16(Parameter.Value);
 
-            Globals.Tags.ParameterBit0.Value = ((VariantValue)(((varPararank & 1) != 0)));
-            Globals.Tags.ParameterBit1.Value = ((VariantValue)(((varPararank & 2) != 0)));
-            Globals.Tags.ParameterBit2.Value = ((VariantValue)(((varPararank & 4) != 0)));
-            Globals.Tags.ParameterBit3.Value = ((VariantValue)(((varPararank & 8) != 0)));
-            Globals.Tags.ParameterBit4.Value = ((VariantValue)(((varPararank & 16) != 0)));
-            Globals.Tags.ParameterBit5.Value = ((VariantValue)(((varPararank & 32) != 0)));
-            Globals.Tags.ParameterBit6.Value = ((VariantValue)(((varPararank & 64) != 0)));
-            Globals.Tags.ParameterBit7.Value = ((VariantValue)(((varPararank & 128) != 0)));
-            Globals.Tags.ParameterBit8.Value = ((VariantValue)(((varPararank & 256) != 0)));
-            Globals.Tags.ParameterBit9.Value = ((VariantValue)(((varPararank & 512) != 0)));
-            Globals.Tags.ParameterBit10.Value = ((VariantValue)(((varPararank & 1024) != 0)));
-            Globals.Tags.ParameterBit11.Value = ((VariantValue)(((varPararank & 2048) != 0)));
-            Globals.Tags.ParameterBit12.Value = ((VariantValue)(((varPararank & 4096) != 0)));
-            Globals.Tags.ParameterBit13.Value = ((VariantValue)(((varPararank & 8192) != 0)));
-            Globals.Tags.ParameterBit14.Value = ((VariantValue)(((varPararank & 16384) != 0)));
-            Globals.Tags.ParameterBit15.Value = ((VariantValue)(((varPararank & 32768) != 0)));
+            Globals.Tags.ParameterBit0.Value = ((VariantValue)(((parameterFlags & 1) != 0)));
+            Globals.Tags.ParameterBit1.Value = ((VariantValue)(((parameterFlags & 2) != 0)));
+            Globals.Tags.ParameterBit2.Value = ((VariantValue)(((parameterFlags & 4) != 0)));
+            Globals.Tags.ParameterBit3.Value = ((VariantValue)(((parameterFlags & 8) != 0)));
+            Globals.Tags.ParameterBit4.Value = ((VariantValue)(((parameterFlags & 16) != 0)));
+            Globals.Tags.ParameterBit5.Value = ((VariantValue)(((parameterFlags & 32) != 0)));
+            Globals.Tags.ParameterBit6.Value = ((VariantValue)(((parameterFlags & 64) != 0)));
+            Globals.Tags.ParameterBit7.Value = ((VariantValue)(((parameterFlags & 128) != 0)));
+            Globals.Tags.ParameterBit8.Value = ((VariantValue)(((parameterFlags & 256) != 0)));
+            Globals.Tags.ParameterBit9.Value = ((VariantValue)(((parameterFlags & 512) != 0)));
+            Globals.Tags.ParameterBit10.Value = ((VariantValue)(((parameterFlags & 1024) != 0)));
+            Globals.Tags.ParameterBit11.Value = ((VariantValue)(((parameterFlags & 2048) != 0)));
+            Globals.Tags.ParameterBit12.Value = ((VariantValue)(((parameterFlags & 4096) != 0)));
+            Globals.Tags.ParameterBit13.Value = ((VariantValue)(((parameterFlags & 8192) != 0)));
+            Globals.Tags.ParameterBit14.Value = ((VariantValue)(((parameterFlags & 16384) != 0)));
+            Globals.Tags.ParameterBit15.Value = ((VariantValue)(((parameterFlags & 32768) != 0)));
 
             // All sixteen flags are written before the word tag itself. A handler that reacts to
             // the word change then finds the flags already matching the new value.
-            Globals.Tags.Parameter.Value = varPararank;
+            Globals.Tags.Parameter.Value = parameterFlags;
             RefreshBitValues();
         }
 
@@ -317,28 +317,28 @@ namespace Neo.ApplicationFramework.Generated
         {
             // This has the same range rule as the Parameter input: values outside 0 to 65535 throw
             // before any Parameter4 flag or word tag is written.
-            UInt32 varPararank = Convert.ToUInt16(Parameter4.Value);
+            UInt32 parameterFlags = Convert.ToUInt16(Parameter4.Value);
 
-            Globals.Tags.Parameter4Bit0.Value = ((VariantValue)(((varPararank & 1) != 0)));
-            Globals.Tags.Parameter4Bit1.Value = ((VariantValue)(((varPararank & 2) != 0)));
-            Globals.Tags.Parameter4Bit2.Value = ((VariantValue)(((varPararank & 4) != 0)));
-            Globals.Tags.Parameter4Bit3.Value = ((VariantValue)(((varPararank & 8) != 0)));
-            Globals.Tags.Parameter4Bit4.Value = ((VariantValue)(((varPararank & 16) != 0)));
-            Globals.Tags.Parameter4Bit5.Value = ((VariantValue)(((varPararank & 32) != 0)));
-            Globals.Tags.Parameter4Bit6.Value = ((VariantValue)(((varPararank & 64) != 0)));
-            Globals.Tags.Parameter4Bit7.Value = ((VariantValue)(((varPararank & 128) != 0)));
-            Globals.Tags.Parameter4Bit8.Value = ((VariantValue)(((varPararank & 256) != 0)));
-            Globals.Tags.Parameter4Bit9.Value = ((VariantValue)(((varPararank & 512) != 0)));
-            Globals.Tags.Parameter4Bit10.Value = ((VariantValue)(((varPararank & 1024) != 0)));
-            Globals.Tags.Parameter4Bit11.Value = ((VariantValue)(((varPararank & 2048) != 0)));
-            Globals.Tags.Parameter4Bit12.Value = ((VariantValue)(((varPararank & 4096) != 0)));
-            Globals.Tags.Parameter4Bit13.Value = ((VariantValue)(((varPararank & 8192) != 0)));
-            Globals.Tags.Parameter4Bit14.Value = ((VariantValue)(((varPararank & 16384) != 0)));
-            Globals.Tags.Parameter4Bit15.Value = ((VariantValue)(((varPararank & 32768) != 0)));
+            Globals.Tags.Parameter4Bit0.Value = ((VariantValue)(((parameterFlags & 1) != 0)));
+            Globals.Tags.Parameter4Bit1.Value = ((VariantValue)(((parameterFlags & 2) != 0)));
+            Globals.Tags.Parameter4Bit2.Value = ((VariantValue)(((parameterFlags & 4) != 0)));
+            Globals.Tags.Parameter4Bit3.Value = ((VariantValue)(((parameterFlags & 8) != 0)));
+            Globals.Tags.Parameter4Bit4.Value = ((VariantValue)(((parameterFlags & 16) != 0)));
+            Globals.Tags.Parameter4Bit5.Value = ((VariantValue)(((parameterFlags & 32) != 0)));
+            Globals.Tags.Parameter4Bit6.Value = ((VariantValue)(((parameterFlags & 64) != 0)));
+            Globals.Tags.Parameter4Bit7.Value = ((VariantValue)(((parameterFlags & 128) != 0)));
+            Globals.Tags.Parameter4Bit8.Value = ((VariantValue)(((parameterFlags & 256) != 0)));
+            Globals.Tags.Parameter4Bit9.Value = ((VariantValue)(((parameterFlags & 512) != 0)));
+            Globals.Tags.Parameter4Bit10.Value = ((VariantValue)(((parameterFlags & 1024) != 0)));
+            Globals.Tags.Parameter4Bit11.Value = ((VariantValue)(((parameterFlags & 2048) != 0)));
+            Globals.Tags.Parameter4Bit12.Value = ((VariantValue)(((parameterFlags & 4096) != 0)));
+            Globals.Tags.Parameter4Bit13.Value = ((VariantValue)(((parameterFlags & 8192) != 0)));
+            Globals.Tags.Parameter4Bit14.Value = ((VariantValue)(((parameterFlags & 16384) != 0)));
+            Globals.Tags.Parameter4Bit15.Value = ((VariantValue)(((parameterFlags & 32768) != 0)));
 
             // Parameter4 is written after its flags, in the same order as the Parameter input
             // handler.
-            Globals.Tags.Parameter4.Value = varPararank;
+            Globals.Tags.Parameter4.Value = parameterFlags;
             RefreshBitValues();
         }
 

@@ -14,7 +14,7 @@ namespace Neo.ApplicationFramework.Generated
       
       private void Delay1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
-          uint Hoch = Convert.ToUInt32(this.DWpar1.Value);
+          uint parameterWord = Convert.ToUInt32(this.DWpar1.Value);
           double DelayDouble = Convert.ToDouble(this.Delay1.Value);
           uint Delay = 0;
           if (DelayDouble < 0){
@@ -26,12 +26,12 @@ namespace Neo.ApplicationFramework.Generated
           }
           // Only the low 16 bits change. The high half is copied from DWpar1 so the limit that
           // shares this word is kept.
-          Neo.ApplicationFramework.Generated.Globals.Tags.data0015.Value = (Delay & 0xFFFF) + (Hoch & 0xFFFF0000);
+          Neo.ApplicationFramework.Generated.Globals.Tags.data0015.Value = (Delay & 0xFFFF) + (parameterWord & 0xFFFF0000);
       }
       
       private void Limit1_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
-          uint Tief = Convert.ToUInt32(this.DWpar1.Value);
+          uint parameterWord = Convert.ToUInt32(this.DWpar1.Value);
           double LimitDouble = Convert.ToDouble(this.Limit1.Value);
           uint Limit = 0;
           if (LimitDouble < 0){
@@ -42,12 +42,12 @@ namespace Neo.ApplicationFramework.Generated
               Limit = (uint)(1 * LimitDouble);
           }
           // The limit goes in the high 16 bits, and the delay in the low half of DWpar1 is kept.
-          Neo.ApplicationFramework.Generated.Globals.Tags.data0015.Value = ((Limit & 0xFFFF) << 16) + (Tief & 0xFFFF);
+          Neo.ApplicationFramework.Generated.Globals.Tags.data0015.Value = ((Limit & 0xFFFF) << 16) + (parameterWord & 0xFFFF);
       }
       
       private void Delay2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
-          uint Hoch = Convert.ToUInt32(this.DWpar2.Value);
+          uint parameterWord = Convert.ToUInt32(this.DWpar2.Value);
           double DelayDouble = Convert.ToDouble(this.Delay2.Value);
           uint Delay = 0;
           if (DelayDouble < 0){
@@ -55,12 +55,12 @@ namespace Neo.ApplicationFramework.Generated
           } else {
               Delay = (uint)Math.Round(100 * DelayDouble);
           }
-          Neo.ApplicationFramework.Generated.Globals.Tags.data0016.Value = (Delay & 0xFFFF) + (Hoch & 0xFFFF0000);
+          Neo.ApplicationFramework.Generated.Globals.Tags.data0016.Value = (Delay & 0xFFFF) + (parameterWord & 0xFFFF0000);
       }
       
       private void Limit2_InputValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
       {
-          uint Tief = Convert.ToUInt32(this.DWpar2.Value);
+          uint parameterWord = Convert.ToUInt32(this.DWpar2.Value);
           double LimitDouble = Convert.ToDouble(this.Limit2.Value);
           uint Limit = 0;
           if (LimitDouble < 0){
@@ -68,7 +68,7 @@ namespace Neo.ApplicationFramework.Generated
           } else {
               Limit = (uint)(1 * LimitDouble);
           }
-          Neo.ApplicationFramework.Generated.Globals.Tags.data0016.Value = ((Limit & 0xFFFF) << 16) + (Tief & 0xFFFF);
+          Neo.ApplicationFramework.Generated.Globals.Tags.data0016.Value = ((Limit & 0xFFFF) << 16) + (parameterWord & 0xFFFF);
       }
       
       private void Messwert_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
