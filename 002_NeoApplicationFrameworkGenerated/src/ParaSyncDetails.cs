@@ -1620,17 +1620,17 @@ namespace Neo.ApplicationFramework.Generated
             // The value must be a non-negative integer within 32 bits. Convert.ToUInt32 throws
             // OverflowException for negatives or larger values and rounds fractions to the nearest
             // integer.
-            uint vReg1 = System.Convert.ToUInt32(DW212.Value);
-            uint byteL = (vReg1 & 0xFFFF0000) >> 16;
+            uint registerWord = System.Convert.ToUInt32(DW212.Value);
+            uint highHalf = (registerWord & 0xFFFF0000) >> 16;
             // Worked range: 65535 becomes -(65536 - 65535) = -1, and 32768 becomes -32768. Values
             // 0..32767 pass through unchanged.
-            if (byteL >= 32768)  // form the Two's complement if negative
+            if (highHalf >= 32768)  // form the Two's complement if negative
             {
                 // 65536 (int) minus a uint is evaluated as long, so the subtraction cannot wrap
                 // before the conversion to double.
-                MainsVoltage.Value = -1.0 *  (65536 - byteL);  
+                MainsVoltage.Value = -1.0 *  (65536 - highHalf);  
             }
-            else MainsVoltage.Value = 1.0 * byteL;
+            else MainsVoltage.Value = 1.0 * highHalf;
         }
         
         /// <summary>
@@ -1639,15 +1639,15 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DW210_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint vReg1 = System.Convert.ToUInt32(DW210.Value);
+            uint registerWord = System.Convert.ToUInt32(DW210.Value);
             // Unlike the mains decoder, this one takes the low half, so the two voltages come from
             // different halves of their respective registers.
-            uint byteL = vReg1 & 0xFFFF;
-            if (byteL >= 32768)  // form the Two's complement if negative
+            uint lowHalf = registerWord & 0xFFFF;
+            if (lowHalf >= 32768)  // form the Two's complement if negative
             {
-                GenVoltage.Value = -1.0 *  (65536 - byteL);  
+                GenVoltage.Value = -1.0 *  (65536 - lowHalf);  
             }
-            else GenVoltage.Value = 1.0 * byteL;
+            else GenVoltage.Value = 1.0 * lowHalf;
         }
         
         /// <summary>
@@ -1657,29 +1657,29 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DW214_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint vReg1 = System.Convert.ToUInt32(DW214.Value);
+            uint registerWord = System.Convert.ToUInt32(DW214.Value);
             // A uint right shift is logical, so the high half always lands in 0..65535 and the
             // sign has to be restored by hand below.
-            uint byteL = (vReg1 & 0xFFFF0000) >> 16;
-            uint byteR = vReg1 & 0xFFFF;
+            uint highHalf = (registerWord & 0xFFFF0000) >> 16;
+            uint lowHalf = registerWord & 0xFFFF;
             // The two halves are decoded independently, so a negative generator value has no
             // effect on the mains value.
-            if (byteL >= 32768)  // form the Two's complement if negative
+            if (highHalf >= 32768)  // form the Two's complement if negative
             {
                 // Example: 0xFFFB (65531) gives -0.1 × (65536 - 65531) = -0.5.
-                GenFrequency.Value = -0.1 *  (65536 - byteL);  
+                GenFrequency.Value = -0.1 *  (65536 - highHalf);  
             }
             else
             {
-                GenFrequency.Value = 0.1 * byteL;
+                GenFrequency.Value = 0.1 * highHalf;
             }
-            if (byteR >= 32768)  // form the Two's complement if negative
+            if (lowHalf >= 32768)  // form the Two's complement if negative
             {
-                MainsFrequency.Value = -0.1 *  (65536 - byteR);  
+                MainsFrequency.Value = -0.1 *  (65536 - lowHalf);  
             }
             else
             {
-                MainsFrequency.Value = 0.1 * byteR;
+                MainsFrequency.Value = 0.1 * lowHalf;
             }
         }
         
@@ -1692,20 +1692,20 @@ namespace Neo.ApplicationFramework.Generated
             // The value must be a non-negative integer that fits in 32 bits. Convert.ToUInt32
             // throws OverflowException for negative or larger values and rounds a fractional one
             // to the nearest integer.
-            uint vReg1 = System.Convert.ToUInt32(DW729.Value);
-            uint byteL = (vReg1 & 0xFFFF0000) >> 16;
-            if (byteL >= 32768)  // form the Two's complement if negative
+            uint registerWord = System.Convert.ToUInt32(DW729.Value);
+            uint highHalf = (registerWord & 0xFFFF0000) >> 16;
+            if (highHalf >= 32768)  // form the Two's complement if negative
             {
-                LevitationVoltage.Value = -1.0 *  (65536 - byteL);  
+                LevitationVoltage.Value = -1.0 *  (65536 - highHalf);  
             }
-            else LevitationVoltage.Value = 1.0 * byteL;
+            else LevitationVoltage.Value = 1.0 * highHalf;
             // The flags are the odd bits 1, 3, 5 and 7 (0x02, 0x08, 0x20, 0x80). The even bits
             // between them are not read. Example: a low byte of 0xAA checks all four boxes, and
             // 0x0A checks only angle and voltage.
-            AngleZKGoK.Checked = ((vReg1 & 0x00000002) == 0x00000002);
-            VoltageZKGoK.Checked = ((vReg1 & 0x00000008) == 0x00000008);
-            FrequencyZKGoK.Checked = ((vReg1 & 0x00000020) == 0x00000020);
-            LevitationZKGoK.Checked = ((vReg1 & 0x00000080) == 0x00000080);
+            AngleZKGoK.Checked = ((registerWord & 0x00000002) == 0x00000002);
+            VoltageZKGoK.Checked = ((registerWord & 0x00000008) == 0x00000008);
+            FrequencyZKGoK.Checked = ((registerWord & 0x00000020) == 0x00000020);
+            LevitationZKGoK.Checked = ((registerWord & 0x00000080) == 0x00000080);
         }
         
         /// <summary>
@@ -1718,11 +1718,11 @@ namespace Neo.ApplicationFramework.Generated
         {
             // Every bit is written on each change, so a cleared bit unchecks its box as well as a
             // set bit checking it.
-            uint vReg1 = System.Convert.ToUInt32(DW100.Value);
-            AngleSLEoK.Checked = ((vReg1 & 0x00200000) == 0x00200000);
-            VoltageSLEoK.Checked = ((vReg1 & 0x00400000) == 0x00400000);
-            FrequencySLEoK.Checked = ((vReg1 & 0x00100000) == 0x00100000);
-            LevitationSLEoK.Checked = ((vReg1 & 0x00800000) == 0x00800000);
+            uint registerWord = System.Convert.ToUInt32(DW100.Value);
+            AngleSLEoK.Checked = ((registerWord & 0x00200000) == 0x00200000);
+            VoltageSLEoK.Checked = ((registerWord & 0x00400000) == 0x00400000);
+            FrequencySLEoK.Checked = ((registerWord & 0x00100000) == 0x00100000);
+            LevitationSLEoK.Checked = ((registerWord & 0x00800000) == 0x00800000);
         }
         
         /// <summary>
@@ -1732,18 +1732,18 @@ namespace Neo.ApplicationFramework.Generated
         /// </summary>
         private void DW112_ValueChanged(object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            uint vReg1 = System.Convert.ToUInt32(DW112.Value);
-            uint byteR = vReg1 & 0xFFFF;
+            uint registerWord = System.Convert.ToUInt32(DW112.Value);
+            uint lowHalf = registerWord & 0xFFFF;
             // Same sign rule as the other decoders: 32768..65535 stand for -32768..-1.
-            if (byteR >= 32768)
+            if (lowHalf >= 32768)
             {
-                // 65536 is an int and byteR is a uint, so C# does the subtraction in long. It
+                // 65536 is an int and lowHalf is a uint, so C# does the subtraction in long. It
                 // cannot wrap, and -1 * it stays an exact integer until the multiply by the double
                 // factor.
-                SyncAngle.Value = -1 *  (65536 - byteR)  * 0.0054933317056795;  
+                SyncAngle.Value = -1 *  (65536 - lowHalf)  * 0.0054933317056795;  
             }
             else
-            SyncAngle.Value = 1 * byteR * 0.0054933317056795;
+            SyncAngle.Value = 1 * lowHalf * 0.0054933317056795;
         }
     }
 }
