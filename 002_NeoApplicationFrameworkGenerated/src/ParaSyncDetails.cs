@@ -1737,9 +1737,9 @@ namespace Neo.ApplicationFramework.Generated
             // Same sign rule as the other decoders: 32768..65535 stand for -32768..-1.
             if (lowHalf >= 32768)
             {
-                // 65536 is an int and lowHalf is a uint, so C# does the subtraction in long. It
-                // cannot wrap, and -1 * it stays an exact integer until the multiply by the double
-                // factor.
+                // The constant 65536 fits a uint, so C# does the subtraction in uint; it cannot
+                // wrap here. -1 * it is done in long and stays an exact integer until the multiply
+                // by the double factor.
                 SyncAngle.Value = -1 *  (65536 - lowHalf)  * 0.0054933317056795;  
             }
             else
