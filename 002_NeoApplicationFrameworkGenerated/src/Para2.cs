@@ -103,35 +103,35 @@ namespace Neo.ApplicationFramework.Generated
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private void ApplyLanguageInternal()
 		{
-			var mlrm = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Para2));
+			var resources = new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Para2));
 			// Each key has the form "Para2.<control>.<property>". The second argument is the text
 			// shown when the resource manager returns no translation for that key.
-			m_Text1.Text = mlrm.GetText(@"Para2.Text1.Text", @"Name & Device No.");
-			m_Text2.Text = mlrm.GetText(@"Para2.Text2.Text", @"Name");
-			m_Text3.Text = mlrm.GetText(@"Para2.Text3.Text", @"Device No.");
-			m_Text4.Text = mlrm.GetText(@"Para2.Text4.Text", @"Device Type");
+			m_Text1.Text = resources.GetText(@"Para2.Text1.Text", @"Name & Device No.");
+			m_Text2.Text = resources.GetText(@"Para2.Text2.Text", @"Name");
+			m_Text3.Text = resources.GetText(@"Para2.Text3.Text", @"Device No.");
+			m_Text4.Text = resources.GetText(@"Para2.Text4.Text", @"Device Type");
 			// The trailing space in the prefix separates the label from the value, giving "DW45
 			// 12".
-			m_DW45.Prefix = mlrm.GetText(@"Para2.DW45.Prefix", @"DW45 ");
-			m_Text8.Text = mlrm.GetText(@"Para2.Text8.Text", @"Par. 161 , W1");
-			m_Text9.Text = mlrm.GetText(@"Para2.Text9.Text", @"Par. 161 , W0");
-			m_Text10.Text = mlrm.GetText(@"Para2.Text10.Text", @"Par. 162 , W1");
-			m_Text11.Text = mlrm.GetText(@"Para2.Text11.Text", @"Par. 162 , W0");
-			m_Text12.Text = mlrm.GetText(@"Para2.Text12.Text", @"Par.  91 , W0");
-			m_DW080.Prefix = mlrm.GetText(@"Para2.DW080.Prefix", @"DW80 ");
-			m_Text13.Text = mlrm.GetText(@"Para2.Text13.Text", @"= UP");
-			m_Text15.Text = mlrm.GetText(@"Para2.Text15.Text", @"Double Device-No.");
-			m_Button5.Text = mlrm.GetText(@"Para2.Button5.Text", @"Details");
-			m_Button2.Text = mlrm.GetText(@"Para2.Button2.Text", @"!");
-			m_Button4.Text = mlrm.GetText(@"Para2.Button4.Text", @"Menu");
-			m_DW222.Prefix = mlrm.GetText(@"Para2.DW222.Prefix", @"DW222 ");
+			m_DW45.Prefix = resources.GetText(@"Para2.DW45.Prefix", @"DW45 ");
+			m_Text8.Text = resources.GetText(@"Para2.Text8.Text", @"Par. 161 , W1");
+			m_Text9.Text = resources.GetText(@"Para2.Text9.Text", @"Par. 161 , W0");
+			m_Text10.Text = resources.GetText(@"Para2.Text10.Text", @"Par. 162 , W1");
+			m_Text11.Text = resources.GetText(@"Para2.Text11.Text", @"Par. 162 , W0");
+			m_Text12.Text = resources.GetText(@"Para2.Text12.Text", @"Par.  91 , W0");
+			m_DW080.Prefix = resources.GetText(@"Para2.DW080.Prefix", @"DW80 ");
+			m_Text13.Text = resources.GetText(@"Para2.Text13.Text", @"= UP");
+			m_Text15.Text = resources.GetText(@"Para2.Text15.Text", @"Double Device-No.");
+			m_Button5.Text = resources.GetText(@"Para2.Button5.Text", @"Details");
+			m_Button2.Text = resources.GetText(@"Para2.Button2.Text", @"!");
+			m_Button4.Text = resources.GetText(@"Para2.Button4.Text", @"Menu");
+			m_DW222.Prefix = resources.GetText(@"Para2.DW222.Prefix", @"DW222 ");
 			// Prefix and suffix wrap the value, so a subnet of 3 shows as "(Subnet 3 )".
-			m_Subnet.Prefix = mlrm.GetText(@"Para2.Subnet.Prefix", @"(Subnet ");
-			m_Subnet.Suffix = mlrm.GetText(@"Para2.Subnet.Suffix", @" )");
+			m_Subnet.Prefix = resources.GetText(@"Para2.Subnet.Prefix", @"(Subnet ");
+			m_Subnet.Suffix = resources.GetText(@"Para2.Subnet.Suffix", @" )");
 			// Keys and default texts alternate in one flat array, and the number in each key is
 			// the position of that entry in the type list. The verbatim strings keep their line
 			// breaks as part of the default text.
-			mlrm.ApplyTexts(m_TypeSelector,"Texts",new string[] {
+			resources.ApplyTexts(m_TypeSelector,"Texts",new string[] {
 			@"Para2.TypeSelector.Texts[0]", @"Transformer sec
 ",
 				@"Para2.TypeSelector.Texts[1]", @"Dieselgenerator

@@ -1261,27 +1261,27 @@ namespace Neo.ApplicationFramework.Generated {
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     private void ApplyLanguageInternal() {
-      MultiLanguageResourceManager m = new MultiLanguageResourceManager(typeof (ParaPMSDetails));
-      m_Button1.Text = m.GetText(@"ParaPMSDetails.Button1.Text", @"Exit");
-      m_DW218.Prefix = m.GetText(@"ParaPMSDetails.DW218.Prefix", @"spow ");
-      m_Text7.Text = m.GetText(@"ParaPMSDetails.Text7.Text", @"actual");
-      m_Text6.Text = m.GetText(@"ParaPMSDetails.Text6.Text", @"requested TB");
-      m_Text5.Text = m.GetText(@"ParaPMSDetails.Text5.Text", @"requested");
-      m_Text4.Text = m.GetText(@"ParaPMSDetails.Text4.Text", @"spare");
-      m_Text3.Text = m.GetText(@"ParaPMSDetails.Text3.Text", @"maximum");
-      m_Text2.Text = m.GetText(@"ParaPMSDetails.Text2.Text", @"S");
-      m_Text1.Text = m.GetText(@"ParaPMSDetails.Text1.Text", @"P");
-      m_ActualPower.Suffix = m.GetText(@"ParaPMSDetails.ActualPower.Suffix", @" kW");
-      m_SparePower.Suffix = m.GetText(@"ParaPMSDetails.SparePower.Suffix", @" kW");
-      m_MaximumPower.Suffix = m.GetText(@"ParaPMSDetails.MaximumPower.Suffix", @" kW");
-      m_ActualApparentPower.Suffix = m.GetText(@"ParaPMSDetails.ActualApparentPower.Suffix", @" kVA");
-      m_SpareApparentPower.Suffix = m.GetText(@"ParaPMSDetails.SpareApparentPower.Suffix", @" kVA");
-      m_MaxApparentPower.Suffix = m.GetText(@"ParaPMSDetails.MaxApparentPower.Suffix", @" kVA");
-      m_RequestedApparentPower.Suffix = m.GetText(@"ParaPMSDetails.RequestedApparentPower.Suffix", @" kVA");
-      m_RequestedAppPowerTB.Suffix = m.GetText(@"ParaPMSDetails.RequestedAppPowerTB.Suffix", @" kVA");
-      m_RequestedPower.Suffix = m.GetText(@"ParaPMSDetails.RequestedPower.Suffix", @" kW");
-      m_TiebreakerReq.Suffix = m.GetText(@"ParaPMSDetails.TiebreakerReq.Suffix", @" kW");
-      m_Text8.Text = m.GetText(@"ParaPMSDetails.Text8.Text", @"Power-factor (rated)");
+      MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof (ParaPMSDetails));
+      m_Button1.Text = resources.GetText(@"ParaPMSDetails.Button1.Text", @"Exit");
+      m_DW218.Prefix = resources.GetText(@"ParaPMSDetails.DW218.Prefix", @"spow ");
+      m_Text7.Text = resources.GetText(@"ParaPMSDetails.Text7.Text", @"actual");
+      m_Text6.Text = resources.GetText(@"ParaPMSDetails.Text6.Text", @"requested TB");
+      m_Text5.Text = resources.GetText(@"ParaPMSDetails.Text5.Text", @"requested");
+      m_Text4.Text = resources.GetText(@"ParaPMSDetails.Text4.Text", @"spare");
+      m_Text3.Text = resources.GetText(@"ParaPMSDetails.Text3.Text", @"maximum");
+      m_Text2.Text = resources.GetText(@"ParaPMSDetails.Text2.Text", @"S");
+      m_Text1.Text = resources.GetText(@"ParaPMSDetails.Text1.Text", @"P");
+      m_ActualPower.Suffix = resources.GetText(@"ParaPMSDetails.ActualPower.Suffix", @" kW");
+      m_SparePower.Suffix = resources.GetText(@"ParaPMSDetails.SparePower.Suffix", @" kW");
+      m_MaximumPower.Suffix = resources.GetText(@"ParaPMSDetails.MaximumPower.Suffix", @" kW");
+      m_ActualApparentPower.Suffix = resources.GetText(@"ParaPMSDetails.ActualApparentPower.Suffix", @" kVA");
+      m_SpareApparentPower.Suffix = resources.GetText(@"ParaPMSDetails.SpareApparentPower.Suffix", @" kVA");
+      m_MaxApparentPower.Suffix = resources.GetText(@"ParaPMSDetails.MaxApparentPower.Suffix", @" kVA");
+      m_RequestedApparentPower.Suffix = resources.GetText(@"ParaPMSDetails.RequestedApparentPower.Suffix", @" kVA");
+      m_RequestedAppPowerTB.Suffix = resources.GetText(@"ParaPMSDetails.RequestedAppPowerTB.Suffix", @" kVA");
+      m_RequestedPower.Suffix = resources.GetText(@"ParaPMSDetails.RequestedPower.Suffix", @" kW");
+      m_TiebreakerReq.Suffix = resources.GetText(@"ParaPMSDetails.TiebreakerReq.Suffix", @" kW");
+      m_Text8.Text = resources.GetText(@"ParaPMSDetails.Text8.Text", @"Power-factor (rated)");
       this.ApplyResourcesOnForm();
     }
 
