@@ -46,8 +46,8 @@ namespace Neo.ApplicationFramework.Generated
 		#region InputValueChanged
 		private void AnalogNumeric1_InputValueChanged( object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e )
 		{
-		    uint pos = Convert.ToUInt32(AnalogNumeric1.Value);
-		    Globals.Tags.ParameterNoDPM.Value = pos;
+		    uint parameterNo = Convert.ToUInt32(AnalogNumeric1.Value);
+		    Globals.Tags.ParameterNoDPM.Value = parameterNo;
 		    Globals.Tags.IndexDPM.Value = (Globals.Tags.ParameterNoDPM.Value + 1) / 2;
 		    RefreshCalculation();
 		    Globals.Tags.ParChanged.Value = 0;
@@ -69,54 +69,54 @@ namespace Neo.ApplicationFramework.Generated
 		#region InputValueChanged
 		private void AnalogNumeric4_InputValueChanged( object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e )
 		{
-		    int dpm = Convert.ToInt32(AnalogNumeric4.Value);
-		    if (dpm < 0)
-		        Globals.Tags.ParameterDPM.Value = 65536 + dpm;
+		    int value = Convert.ToInt32(AnalogNumeric4.Value);
+		    if (value < 0)
+		        Globals.Tags.ParameterDPM.Value = 65536 + value;
 		    else
-		        Globals.Tags.ParameterDPM.Value = dpm;
-		    Globals.Tags.ParameterDPMBit0.Value = !((dpm & 1) ==  0);
-		    Globals.Tags.ParameterDPMBit1.Value = !((dpm & 2) ==  0);
-		    Globals.Tags.ParameterDPMBit2.Value = !((dpm & 4) ==  0);
-		    Globals.Tags.ParameterDPMBit3.Value = !((dpm & 8) ==  0);
-		    Globals.Tags.ParameterDPMBit4.Value = !((dpm & 16) ==  0);
-		    Globals.Tags.ParameterDPMBit5.Value = !((dpm & 32) ==  0);
-		    Globals.Tags.ParameterDPMBit6.Value = !((dpm & 64) ==  0);
-		    Globals.Tags.ParameterDPMBit7.Value = !((dpm & 128) ==  0);
-		    Globals.Tags.ParameterDPMBit8.Value = !((dpm & 256) ==  0);
-		    Globals.Tags.ParameterDPMBit9.Value = !((dpm & 512) ==  0);
-		    Globals.Tags.ParameterDPMBit10.Value = !((dpm & 1024) ==  0);
-		    Globals.Tags.ParameterDPMBit11.Value = !((dpm & 2048) ==  0);
-		    Globals.Tags.ParameterDPMBit12.Value = !((dpm & 4096) ==  0);
-		    Globals.Tags.ParameterDPMBit13.Value = !((dpm & 8192) ==  0);
-		    Globals.Tags.ParameterDPMBit14.Value = !((dpm & 16384) ==  0);
-		    Globals.Tags.ParameterDPMBit15.Value = !((dpm & 32768) ==  0);
+		        Globals.Tags.ParameterDPM.Value = value;
+		    Globals.Tags.ParameterDPMBit0.Value = !((value & 1) ==  0);
+		    Globals.Tags.ParameterDPMBit1.Value = !((value & 2) ==  0);
+		    Globals.Tags.ParameterDPMBit2.Value = !((value & 4) ==  0);
+		    Globals.Tags.ParameterDPMBit3.Value = !((value & 8) ==  0);
+		    Globals.Tags.ParameterDPMBit4.Value = !((value & 16) ==  0);
+		    Globals.Tags.ParameterDPMBit5.Value = !((value & 32) ==  0);
+		    Globals.Tags.ParameterDPMBit6.Value = !((value & 64) ==  0);
+		    Globals.Tags.ParameterDPMBit7.Value = !((value & 128) ==  0);
+		    Globals.Tags.ParameterDPMBit8.Value = !((value & 256) ==  0);
+		    Globals.Tags.ParameterDPMBit9.Value = !((value & 512) ==  0);
+		    Globals.Tags.ParameterDPMBit10.Value = !((value & 1024) ==  0);
+		    Globals.Tags.ParameterDPMBit11.Value = !((value & 2048) ==  0);
+		    Globals.Tags.ParameterDPMBit12.Value = !((value & 4096) ==  0);
+		    Globals.Tags.ParameterDPMBit13.Value = !((value & 8192) ==  0);
+		    Globals.Tags.ParameterDPMBit14.Value = !((value & 16384) ==  0);
+		    Globals.Tags.ParameterDPMBit15.Value = !((value & 32768) ==  0);
 		    Globals.Tags.ParChanged.Value = 1;
 		}
 		#endregion
 		#region InputValueChanged
 		private void AnalogNumeric6_InputValueChanged( object sender, Neo.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e )
 		{
-		    uint dpm = Convert.ToUInt32(AnalogNumeric6.Value);
-		    Globals.Tags.ParameterDPMBit0.Value = !((dpm & 1) ==  0);
-		    Globals.Tags.ParameterDPMBit1.Value = !((dpm & 2) ==  0);
-		    Globals.Tags.ParameterDPMBit2.Value = !((dpm & 4) ==  0);
-		    Globals.Tags.ParameterDPMBit3.Value = !((dpm & 8) ==  0);
-		    Globals.Tags.ParameterDPMBit4.Value = !((dpm & 16) ==  0);
-		    Globals.Tags.ParameterDPMBit5.Value = !((dpm & 32) ==  0);
-		    Globals.Tags.ParameterDPMBit6.Value = !((dpm & 64) ==  0);
-		    Globals.Tags.ParameterDPMBit7.Value = !((dpm & 128) ==  0);
-		    Globals.Tags.ParameterDPMBit8.Value = !((dpm & 256) ==  0);
-		    Globals.Tags.ParameterDPMBit9.Value = !((dpm & 512) ==  0);
-		    Globals.Tags.ParameterDPMBit10.Value = !((dpm & 1024) ==  0);
-		    Globals.Tags.ParameterDPMBit11.Value = !((dpm & 2048) ==  0);
-		    Globals.Tags.ParameterDPMBit12.Value = !((dpm & 4096) ==  0);
-		    Globals.Tags.ParameterDPMBit13.Value = !((dpm & 8192) ==  0);
-		    Globals.Tags.ParameterDPMBit14.Value = !((dpm & 16384) ==  0);
-		    Globals.Tags.ParameterDPMBit15.Value = !((dpm & 32768) ==  0);
-		    if (dpm >= 32768)
-		        Globals.Tags.ParameterIntDPM.Value =  -(65536 - dpm);
+		    uint value = Convert.ToUInt32(AnalogNumeric6.Value);
+		    Globals.Tags.ParameterDPMBit0.Value = !((value & 1) ==  0);
+		    Globals.Tags.ParameterDPMBit1.Value = !((value & 2) ==  0);
+		    Globals.Tags.ParameterDPMBit2.Value = !((value & 4) ==  0);
+		    Globals.Tags.ParameterDPMBit3.Value = !((value & 8) ==  0);
+		    Globals.Tags.ParameterDPMBit4.Value = !((value & 16) ==  0);
+		    Globals.Tags.ParameterDPMBit5.Value = !((value & 32) ==  0);
+		    Globals.Tags.ParameterDPMBit6.Value = !((value & 64) ==  0);
+		    Globals.Tags.ParameterDPMBit7.Value = !((value & 128) ==  0);
+		    Globals.Tags.ParameterDPMBit8.Value = !((value & 256) ==  0);
+		    Globals.Tags.ParameterDPMBit9.Value = !((value & 512) ==  0);
+		    Globals.Tags.ParameterDPMBit10.Value = !((value & 1024) ==  0);
+		    Globals.Tags.ParameterDPMBit11.Value = !((value & 2048) ==  0);
+		    Globals.Tags.ParameterDPMBit12.Value = !((value & 4096) ==  0);
+		    Globals.Tags.ParameterDPMBit13.Value = !((value & 8192) ==  0);
+		    Globals.Tags.ParameterDPMBit14.Value = !((value & 16384) ==  0);
+		    Globals.Tags.ParameterDPMBit15.Value = !((value & 32768) ==  0);
+		    if (value >= 32768)
+		        Globals.Tags.ParameterIntDPM.Value =  -(65536 - value);
 		    else
-		        Globals.Tags.ParameterIntDPM.Value = dpm;
+		        Globals.Tags.ParameterIntDPM.Value = value;
 		    Globals.Tags.ParChanged.Value = 1;
 		}
 		#endregion
