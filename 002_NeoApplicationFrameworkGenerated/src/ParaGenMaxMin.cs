@@ -1220,14 +1220,14 @@ Neo.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Life
             // uint.MaxValue.
             uint val = Convert.ToUInt32(DW51.Value);
             // Masking and then shifting by 24 leaves a value in 0..255, so 0x05123456 gives 5.
-            uint minSub = (val & 0xff000000) >> 24;
-            if (minSub >= 32768)
+            uint maxSub = (val & 0xff000000) >> 24;
+            if (maxSub >= 32768)
             {
-                setMaxSub.Value = -(1d * (65536 - minSub));
+                setMaxSub.Value = -(1d * (65536 - maxSub));
             }
             else
             {
-                setMaxSub.Value = (1d * minSub);
+                setMaxSub.Value = (1d * maxSub);
             }
         }
 
