@@ -158,18 +158,18 @@ namespace Neo.ApplicationFramework.Generated
 		private void Delay1_InputValueChanged(object sender, ValueChangedEventArgs e)
 		{
 			uint packedValue = Convert.ToUInt32(DWpar1.Value);
-			double MinValue = Convert.ToDouble(Delay1.Value);
+			double enteredDelay = Convert.ToDouble(Delay1.Value);
 			uint rawDelay = 0;
-			if ((MinValue < 0))
+			if ((enteredDelay < 0))
 			{
 				// A negative delay is stored as its 16-bit two's-complement form. For example, -2
 				// becomes 65534 (0xFFFE), which DWpar1_ValueChanged decodes back to -2. A fraction
 				// is cut toward zero by the int cast.
-				rawDelay = ((uint)(65536 + (((int)(1 * MinValue)))));
+				rawDelay = ((uint)(65536 + (((int)(1 * enteredDelay)))));
 			}
 			else
 			{
-				rawDelay = ((uint)(1 * MinValue));
+				rawDelay = ((uint)(1 * enteredDelay));
 			}
 			// Delay1 replaces only the high half, and the low half of DWpar1 is kept. Bits above
 			// 16 in rawDelay are masked off, so a delay above 65535 wraps.
@@ -179,15 +179,15 @@ namespace Neo.ApplicationFramework.Generated
 		private void Delay2_InputValueChanged(object sender, ValueChangedEventArgs e)
 		{
 			uint packedValue = Convert.ToUInt32(DWpar1.Value);
-			double MinValue = Convert.ToDouble(Delay2.Value);
+			double enteredDelay = Convert.ToDouble(Delay2.Value);
 			uint rawDelay = 0;
-			if ((MinValue < 0))
+			if ((enteredDelay < 0))
 			{
-				rawDelay = ((uint)(65536 + (((int)(1 * MinValue)))));
+				rawDelay = ((uint)(65536 + (((int)(1 * enteredDelay)))));
 			}
 			else
 			{
-				rawDelay = ((uint)(1 * MinValue));
+				rawDelay = ((uint)(1 * enteredDelay));
 			}
 			// Delay2 replaces only the low half, and the high half of DWpar1 is kept.
 			Globals.Tags.data0041.Value = ((rawDelay & 0xFFFF) + (packedValue & 0xFFFF0000));
