@@ -1361,11 +1361,13 @@ namespace Neo.ApplicationFramework.Generated
 			this.ResumeLayout(false);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainPower, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainFrequency, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Deadband, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Interval, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_MinLength, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_GainSYNC, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Topload, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Loadramp, Neo.ApplicationFramework.Interfaces.SecurityGroups.Administrator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_LoadLimit, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_CoolDown, Neo.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 		}
 	}
